@@ -1,0 +1,1260 @@
+namespace Perforce.P4
+{
+    using Perforce.P4;
+    
+    
+    public partial class P4ClientError_Accessor : Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow {
+
+        /// <summary>
+        /// Each property here reads or writes one private static int field of P4ClientError through
+        /// m_privateType, which comes from the BaseShadow part of this class. The string in
+        /// ShadowingAttribute and the string passed to GetStaticField and SetStaticField must stay
+        /// identical to the target field's name. The compiler never checks them, so after a rename
+        /// in P4ClientError the mismatch only shows when a test runs.
+        /// </summary>
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_GotUnresolved")]
+        public static int MsgServer_GotUnresolved
+        {
+            get
+            {
+                // GetStaticField returns object, and the cast to int unboxes it. If the target
+                // field is not declared as int, this cast throws InvalidCastException rather than
+                // converting the value.
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_GotUnresolved")));
+                return ret;
+            }
+            set
+            {
+                // This writes into the static field of the class under test, so the new value
+                // holds for every later caller in the same AppDomain, other tests included. A test
+                // that sets it should restore the value it read before, or test order will change
+                // results.
+                m_privateType.SetStaticField("MsgServer_GotUnresolved", ((int)(value)));
+            }
+        }
+
+        /// <summary>
+        /// Same pattern as MsgServer_GotUnresolved: only the field name string ties this property
+        /// to its target, and a typo there fails only at run time.
+        /// </summary>
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_CantOpen")]
+        public static int MsgServer_CantOpen
+        {
+            get
+            {
+                // The unbox to int only succeeds when the stored object is a boxed int, so the
+                // target field's type must stay int.
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_CantOpen")));
+                return ret;
+            }
+            set
+            {
+                // The change is process-wide for the static field, not local to one test instance;
+                // save and restore it around the test.
+                m_privateType.SetStaticField("MsgServer_CantOpen", ((int)(value)));
+            }
+        }
+
+        /// <summary>
+        /// The field name must match exactly, including case, because the lookup goes by reflection
+        /// on the string.
+        /// </summary>
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_NoDumpName")]
+        public static int MsgServer_NoDumpName
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_NoDumpName")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_NoDumpName", ((int)(value)));
+            }
+        }
+
+        /// <summary>
+        /// If this name is not found on P4ClientError, reflection fails at the first get or set,
+        /// not at build time.
+        /// </summary>
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_DumpNameIsADbName")]
+        public static int MsgServer_DumpNameIsADbName
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_DumpNameIsADbName")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_DumpNameIsADbName", ((int)(value)));
+            }
+        }
+
+        /// <summary>
+        /// Same get/set shape as the other accessors; keep the attribute string and both field-name
+        /// strings in step when editing.
+        /// </summary>
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_NoCkptName")]
+        public static int MsgServer_NoCkptName
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_NoCkptName")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_NoCkptName", ((int)(value)));
+            }
+        }
+
+        /// <summary>
+        /// Getter and setter address the same field only while the two strings stay equal. Editing
+        /// one without the other makes a set and a following get touch different fields.
+        /// </summary>
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_BadJnlFlag")]
+        public static int MsgServer_BadJnlFlag
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_BadJnlFlag")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_BadJnlFlag", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_BadExtraFlag")]
+        public static int MsgServer_BadExtraFlag
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_BadExtraFlag")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_BadExtraFlag", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_ExtraIDUsage")]
+        public static int MsgServer_ExtraIDUsage
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_ExtraIDUsage")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_ExtraIDUsage", ((int)(value)));
+            }
+        }
+
+        /// <summary>
+        /// A value set here stays until something sets it again, because static fields are not
+        /// reset between tests in one run.
+        /// </summary>
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_ServerIDAlreadySet")]
+        public static int MsgServer_ServerIDAlreadySet
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_ServerIDAlreadySet")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_ServerIDAlreadySet", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_NoServerID")]
+        public static int MsgServer_NoServerID
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_NoServerID")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_NoServerID", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_ServerID")]
+        public static int MsgServer_ServerID
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_ServerID")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_ServerID", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_MetaDumpFailed")]
+        public static int MsgServer_MetaDumpFailed
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_MetaDumpFailed")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_MetaDumpFailed", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_SkippedJnls")]
+        public static int MsgServer_SkippedJnls
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_SkippedJnls")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_SkippedJnls", ((int)(value)));
+            }
+        }
+
+        /// <summary>
+        /// The digits in this name are part of the target field's name. Copy them exactly and do
+        /// not read them as a value.
+        /// </summary>
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_Password982")]
+        public static int MsgServer_Password982
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_Password982")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_Password982", ((int)(value)));
+            }
+        }
+
+        /// <summary>
+        /// Same accessor pattern as above; the attribute, getter and setter all name the same
+        /// field.
+        /// </summary>
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_BadPassword")]
+        public static int MsgServer_BadPassword
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_BadPassword")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_BadPassword", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_MustSetPassword")]
+        public static int MsgServer_MustSetPassword
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_MustSetPassword")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_MustSetPassword", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_WeakPassword")]
+        public static int MsgServer_WeakPassword
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_WeakPassword")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_WeakPassword", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_TicketOnly")]
+        public static int MsgServer_TicketOnly
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_TicketOnly")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_TicketOnly", ((int)(value)));
+            }
+        }
+
+        /// <summary>
+        /// The trailing 2 in the next property's name belongs to a separate field, so these two
+        /// accessors never share storage.
+        /// </summary>
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_Unicode")]
+        public static int MsgServer_Unicode
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_Unicode")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_Unicode", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_Unicode2")]
+        public static int MsgServer_Unicode2
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_Unicode2")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_Unicode2", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_OperationFailed")]
+        public static int MsgServer_OperationFailed
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_OperationFailed")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_OperationFailed", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_OperationDate")]
+        public static int MsgServer_OperationDate
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_OperationDate")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_OperationDate", ((int)(value)));
+            }
+        }
+
+        /// <summary>
+        /// Reads unbox to int and writes store a boxed int through reflection; only fields of type
+        /// int work with these casts.
+        /// </summary>
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_BadCommand")]
+        public static int MsgServer_BadCommand
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_BadCommand")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_BadCommand", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_IllegalCommand")]
+        public static int MsgServer_IllegalCommand
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_IllegalCommand")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_IllegalCommand", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_HandshakeFailed")]
+        public static int MsgServer_HandshakeFailed
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_HandshakeFailed")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_HandshakeFailed", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_ConnectBroken")]
+        public static int MsgServer_ConnectBroken
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_ConnectBroken")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_ConnectBroken", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_ClientOpFailed")]
+        public static int MsgServer_ClientOpFailed
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_ClientOpFailed")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_ClientOpFailed", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_Usage")]
+        public static int MsgServer_Usage
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_Usage")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_Usage", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_OldDiffClient")]
+        public static int MsgServer_OldDiffClient
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_OldDiffClient")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_OldDiffClient", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_OldReconcileClient")]
+        public static int MsgServer_OldReconcileClient
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_OldReconcileClient")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_OldReconcileClient", ((int)(value)));
+            }
+        }
+
+        /// <summary>
+        /// Digits and letters in this name are copied as they stand from the target field name and
+        /// must not be rewritten.
+        /// </summary>
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_Jobs982Win")]
+        public static int MsgServer_Jobs982Win
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_Jobs982Win")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_Jobs982Win", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_No973Wingui")]
+        public static int MsgServer_No973Wingui
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_No973Wingui")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_No973Wingui", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_JobsDashS")]
+        public static int MsgServer_JobsDashS
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_JobsDashS")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_JobsDashS", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_AddDelete")]
+        public static int MsgServer_AddDelete
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_AddDelete")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_AddDelete", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_ZFlagsConflict")]
+        public static int MsgServer_ZFlagsConflict
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_ZFlagsConflict")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_ZFlagsConflict", ((int)(value)));
+            }
+        }
+
+        /// <summary>
+        /// This and the similar numbered password names address distinct fields. Each accessor is
+        /// tied only to its own exact string.
+        /// </summary>
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_Password991")]
+        public static int MsgServer_Password991
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_Password991")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_Password991", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_Password032")]
+        public static int MsgServer_Password032
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_Password032")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_Password032", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_NoClearText")]
+        public static int MsgServer_NoClearText
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_NoClearText")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_NoClearText", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_LoginExpired")]
+        public static int MsgServer_LoginExpired
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_LoginExpired")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_LoginExpired", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_PasswordExpired")]
+        public static int MsgServer_PasswordExpired
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_PasswordExpired")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_PasswordExpired", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_LoginNotRequired")]
+        public static int MsgServer_LoginNotRequired
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_LoginNotRequired")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_LoginNotRequired", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_LoginPrintTicket")]
+        public static int MsgServer_LoginPrintTicket
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_LoginPrintTicket")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_LoginPrintTicket", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_LoginUser")]
+        public static int MsgServer_LoginUser
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_LoginUser")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_LoginUser", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_LoginGoodTill")]
+        public static int MsgServer_LoginGoodTill
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_LoginGoodTill")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_LoginGoodTill", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_LoginNoTicket")]
+        public static int MsgServer_LoginNoTicket
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_LoginNoTicket")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_LoginNoTicket", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_LogoutUser")]
+        public static int MsgServer_LogoutUser
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_LogoutUser")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_LogoutUser", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_LoggedOut")]
+        public static int MsgServer_LoggedOut
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_LoggedOut")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_LoggedOut", ((int)(value)));
+            }
+        }
+
+        /// <summary>
+        /// The numbered login names likewise point at separate fields, so changing one leaves the
+        /// others unchanged.
+        /// </summary>
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_Login032")]
+        public static int MsgServer_Login032
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_Login032")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_Login032", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_Login042")]
+        public static int MsgServer_Login042
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_Login042")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_Login042", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_Login072")]
+        public static int MsgServer_Login072
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_Login072")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_Login072", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_SSOfailed")]
+        public static int MsgServer_SSOfailed
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_SSOfailed")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_SSOfailed", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_SSONoEnv")]
+        public static int MsgServer_SSONoEnv
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_SSONoEnv")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_SSONoEnv", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_SSOInvalid")]
+        public static int MsgServer_SSOInvalid
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_SSOInvalid")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_SSOInvalid", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_CantAuthenticate")]
+        public static int MsgServer_CantAuthenticate
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_CantAuthenticate")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_CantAuthenticate", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_CantChangeOther")]
+        public static int MsgServer_CantChangeOther
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_CantChangeOther")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_CantChangeOther", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_NoSuchUser")]
+        public static int MsgServer_NoSuchUser
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_NoSuchUser")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_NoSuchUser", ((int)(value)));
+            }
+        }
+
+        /// <summary>
+        /// The 0 and 1 suffixes distinguish two different fields, and tests must pick the accessor
+        /// whose name matches the field they mean.
+        /// </summary>
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_BadPassword0")]
+        public static int MsgServer_BadPassword0
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_BadPassword0")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_BadPassword0", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_BadPassword1")]
+        public static int MsgServer_BadPassword1
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_BadPassword1")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_BadPassword1", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_PasswordTooShort2")]
+        public static int MsgServer_PasswordTooShort2
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_PasswordTooShort2")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_PasswordTooShort2", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_PasswordTooLong")]
+        public static int MsgServer_PasswordTooLong
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_PasswordTooLong")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_PasswordTooLong", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_PasswordTooSimple")]
+        public static int MsgServer_PasswordTooSimple
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_PasswordTooSimple")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_PasswordTooSimple", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_NoProxyAuth")]
+        public static int MsgServer_NoProxyAuth
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_NoProxyAuth")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_NoProxyAuth", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_MimAttack")]
+        public static int MsgServer_MimAttack
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_MimAttack")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_MimAttack", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_NoSuppASflag")]
+        public static int MsgServer_NoSuppASflag
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_NoSuppASflag")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_NoSuppASflag", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_NoSuppVflag")]
+        public static int MsgServer_NoSuppVflag
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_NoSuppVflag")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_NoSuppVflag", ((int)(value)));
+            }
+        }
+
+        /// <summary>
+        /// Same reflection pattern; a set here affects every piece of code in the process that
+        /// reads this static field afterwards.
+        /// </summary>
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_SubmitFailed")]
+        public static int MsgServer_SubmitFailed
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_SubmitFailed")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_SubmitFailed", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_SubmitShelvedFailed")]
+        public static int MsgServer_SubmitShelvedFailed
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_SubmitShelvedFailed")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_SubmitShelvedFailed", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_CounterWarning")]
+        public static int MsgServer_CounterWarning
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_CounterWarning")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_CounterWarning", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_SubmitIsShelved")]
+        public static int MsgServer_SubmitIsShelved
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_SubmitIsShelved")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_SubmitIsShelved", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_SubmitNeedsShelved")]
+        public static int MsgServer_SubmitNeedsShelved
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_SubmitNeedsShelved")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_SubmitNeedsShelved", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_CouldntLock")]
+        public static int MsgServer_CouldntLock
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_CouldntLock")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_CouldntLock", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_MergesPending")]
+        public static int MsgServer_MergesPending
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_MergesPending")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_MergesPending", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_ResolveOrRevert")]
+        public static int MsgServer_ResolveOrRevert
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_ResolveOrRevert")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_ResolveOrRevert", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_CantRevertToPurged")]
+        public static int MsgServer_CantRevertToPurged
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_CantRevertToPurged")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_CantRevertToPurged", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_RetypeInvalidTempobj")]
+        public static int MsgServer_RetypeInvalidTempobj
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_RetypeInvalidTempobj")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_RetypeInvalidTempobj", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_NoSubmit")]
+        public static int MsgServer_NoSubmit
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_NoSubmit")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_NoSubmit", ((int)(value)));
+            }
+        }
+
+        /// <summary>
+        /// TriggerFailed and TriggersFailed differ by one letter but name different fields. Keep
+        /// the strings exact when copying this block.
+        /// </summary>
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_TriggerFailed")]
+        public static int MsgServer_TriggerFailed
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_TriggerFailed")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_TriggerFailed", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_TriggerOutput")]
+        public static int MsgServer_TriggerOutput
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_TriggerOutput")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_TriggerOutput", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_TriggersFailed")]
+        public static int MsgServer_TriggersFailed
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_TriggersFailed")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_TriggersFailed", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_SubmitAborted")]
+        public static int MsgServer_SubmitAborted
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_SubmitAborted")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_SubmitAborted", ((int)(value)));
+            }
+        }
+
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_SubmitShelvedAborted")]
+        public static int MsgServer_SubmitShelvedAborted
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_SubmitShelvedAborted")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_SubmitShelvedAborted", ((int)(value)));
+            }
+        }
+
+        /// <summary>
+        /// Last accessor in the class. A new accessor should copy this block and change all three
+        /// name strings together, since nothing checks that they match.
+        /// </summary>
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_PopulateAborted")]
+        public static int MsgServer_PopulateAborted
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_PopulateAborted")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_PopulateAborted", ((int)(value)));
+            }
+        }
+
+        /// <summary>
+        /// As with the others, the target must be a static int field, or GetStaticField and
+        /// SetStaticField fail at run time.
+        /// </summary>
+        [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgServer_PopulateIsVirtual")]
+        public static int MsgServer_PopulateIsVirtual
+        {
+            get
+            {
+                int ret = ((int)(m_privateType.GetStaticField("MsgServer_PopulateIsVirtual")));
+                return ret;
+            }
+            set
+            {
+                m_privateType.SetStaticField("MsgServer_PopulateIsVirtual", ((int)(value)));
+            }
+        }
+    }
+}
