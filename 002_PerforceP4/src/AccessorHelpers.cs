@@ -57,6 +57,9 @@ namespace Perforce.P4
             m_privateObject.Invoke("Reset", new Type[0], new object[0]);
         }
 
+        public T Current { get { return (T)m_privateObject.Invoke("get_Current", new Type[0], new object[0]); } }
+        object System.Collections.IEnumerator.Current { get { return Current; } }
+
         [Shadowing("v")]
         public IEnumerator<StringEnum_Accessor<T>> v
         {

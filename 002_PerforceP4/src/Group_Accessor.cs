@@ -32,7 +32,7 @@ namespace Perforce.P4
         /// Null initializing constructor to allow runtime indirect
         /// calls of the default constructor
         /// </summary>
-        protected Group_Accessor(): base()
+        protected Group_Accessor(): base((PrivateObject)null)
         {
         }
 

@@ -2,7 +2,6 @@ using Microsoft.VisualStudio.TestTools.UnitTesting;
 using System.Diagnostics.CodeAnalysis;
 namespace Perforce.P4
 {
-    [Shadowing("Perforce.P4.P4ClientError")]
     public partial class P4ClientError_Accessor : BaseShadow
     {
         #region Access to static internals

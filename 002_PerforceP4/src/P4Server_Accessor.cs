@@ -1826,7 +1826,7 @@ namespace Perforce.P4
             set
             {
                 // On set, a shadow value is unwrapped to its Target before it is stored.
-                this.m_privateObject.SetField("runningCommands", ((object)(((value == null) ? value : ((value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(value)).Target : value)))));
+                this.m_privateObject.SetField("runningCommands", ((object)(((value == null) ? value : ((value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)((object)value)).Target : value)))));
             }
         }
 

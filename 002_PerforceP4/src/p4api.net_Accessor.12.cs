@@ -236,6 +236,8 @@ public class LogFile_Accessor : BaseShadow
 /// </summary>
 public class IKeepAlive_Impl : BaseShadow, IKeepAlive_Accessor
 {
+    protected static PrivateType m_privateType;
+
     #region Static Members
 
     static IKeepAlive_Impl()

@@ -33,7 +33,7 @@ namespace Perforce
             /// Null initializing constructor to allow runtime indirect
             /// calls of the default constructor
             /// </summary>
-            protected Counter_Accessor(): base()
+            protected Counter_Accessor(): base((PrivateObject)null)
             {
             }
 

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+
+namespace Perforce.P4
+{
+    public class Connection
+    {
+    }
+
+    public enum ConnectionStatus
+    {
+        Disconnected,
+        Connected
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+
+namespace Perforce.P4
+{
+    [Flags]
+    public enum GetProtectionTableCmdFlags
+    {
+        None = 0,
+        Output = 0x0001,
+        Input = 0x0002
+    }
+
+    public class GetProtectionTableCmdOptions
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+
+namespace Perforce.P4
+{
+    [Flags]
+    public enum GetReviewersCmdFlags
+    {
+        None = 0
+    }
+
+    public class GetReviewersCmdOptions
+    {
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+
+namespace Perforce.P4
+{
+    public class ClientPath
+    {
+    }
+
+    public class DepotPath
+    {
+    }
+
+    public class LocalPath
+    {
+    }
+
+    public class PathSpec
+    {
+    }
+}

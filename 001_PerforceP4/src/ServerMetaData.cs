@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+
+namespace Perforce.P4
+{
+    public class ServerMetaData
+    {
+        public class ServerTimeZone
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+
+namespace Perforce.P4
+{
+    public class StringEnumListEnumerator<T>
+    {
+    }
+
+    public class StringEnumList<T>
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+
+namespace Perforce.P4
+{
+    public class User
+    {
+    }
+
+    public enum UserType
+    {
+        Standard,
+        Service,
+        Operator
+    }
+}
