@@ -1,10 +1,45 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
+    /// <summary>
+    /// A file named by a path, with an optional version.
+    /// </summary>
     public class FileSpec
     {
+        public FileSpec()
+        {
+        }
+
+        public FileSpec(PathSpec path, VersionSpec version)
+        {
+            if (path is DepotPath)
+            {
+                DepotPath = (DepotPath)path;
+            }
+            else if (path is ClientPath)
+            {
+                ClientPath = (ClientPath)path;
+            }
+            else if (path is LocalPath)
+            {
+                LocalPath = (LocalPath)path;
+            }
+            Version = version;
+        }
+
+        public FileSpec(DepotPath dp, ClientPath cp, LocalPath lp, VersionSpec version)
+        {
+            DepotPath = dp;
+            ClientPath = cp;
+            LocalPath = lp;
+            Version = version;
+        }
+
+        public DepotPath DepotPath { get; set; }
+        public ClientPath ClientPath { get; set; }
+        public LocalPath LocalPath { get; set; }
+        public VersionSpec Version { get; set; }
     }
 }

@@ -17,8 +17,38 @@ namespace Perforce.P4
         UTF8
     }
 
+    /// <summary>
+    /// A file type: its base type, modifiers and the number of stored revisions.
+    /// </summary>
     public class FileType
     {
+        private StringEnum<BaseFileType> _baseType;
+
+        public FileType(BaseFileType baseType, FileTypeModifier modifiers, int storedRevs)
+        {
+            _baseType = baseType;
+            Modifiers = modifiers;
+            StoredRevs = storedRevs;
+        }
+
+        public FileType(String spec)
+        {
+            Parse(spec);
+        }
+
+        public BaseFileType BaseType
+        {
+            get { return _baseType; }
+            set { _baseType = value; }
+        }
+
+        public FileTypeModifier Modifiers { get; set; }
+        public int StoredRevs { get; set; }
+
+        public void Parse(String spec)
+        {
+            _baseType = spec;
+        }
     }
 
     [Flags]

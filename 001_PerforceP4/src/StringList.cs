@@ -1,10 +1,25 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
-    public class StringList
+    /// <summary>
+    /// A list of strings, as options and commands pass them.
+    /// </summary>
+    public class StringList : List<String>
     {
+        public StringList()
+        {
+        }
+
+        public StringList(int capacity)
+            : base(capacity)
+        {
+        }
+
+        public StringList(IEnumerable<String> items)
+            : base(items)
+        {
+        }
     }
 }

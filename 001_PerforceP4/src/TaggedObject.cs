@@ -1,10 +1,15 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
-    public class TaggedObject
+    /// <summary>
+    /// One record of a command's tagged output: its fields by name.
+    /// </summary>
+    public class TaggedObject : Dictionary<String, String>
     {
+        public TaggedObject()
+        {
+        }
     }
 }

@@ -1,10 +1,15 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
-    public class TaggedObjectList
+    /// <summary>
+    /// The records of a command's tagged output, in order.
+    /// </summary>
+    public class TaggedObjectList : List<TaggedObject>
     {
+        public TaggedObjectList()
+        {
+        }
     }
 }
