@@ -4,6 +4,10 @@ using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
+    public class PinnedByteArray
+    {
+    }
+
     public class PinnedByteArrays
     {
     }

@@ -16,7 +16,7 @@ namespace Perforce.P4
     /// <summary>
     /// An enum value that reads the server's word for it and writes it back.
     /// </summary>
-    public class StringEnum<T> where T : struct
+    public class StringEnum<T>
     {
         private T value;
 
@@ -31,10 +31,12 @@ namespace Perforce.P4
         /// </summary>
         public StringEnum(String spelling)
         {
-            if (!Enum.TryParse<T>(spelling, true, out value) || !Enum.IsDefined(typeof(T), value))
+            object parsed;
+            if (!Enum.TryParse(typeof(T), spelling, true, out parsed) || !Enum.IsDefined(typeof(T), parsed))
             {
                 throw new ArgumentException(String.Format("'{0}' names no {1}", spelling, typeof(T).Name));
             }
+            value = (T)parsed;
         }
 
         public static implicit operator StringEnum<T>(T t)
@@ -53,7 +55,7 @@ namespace Perforce.P4
 
         public static implicit operator T(StringEnum<T> v)
         {
-            return v.value;
+            return (object)v == null ? default(T) : v.value;
         }
 
         public static implicit operator String(StringEnum<T> v)
@@ -71,7 +73,7 @@ namespace Perforce.P4
             {
                 return (object)t1 == (object)t2;
             }
-            return t1.value.Equals(t2.value);
+            return Equals(t1.value, t2.value);
         }
 
         public static bool operator !=(StringEnum<T> t1, StringEnum<T> t2)
@@ -81,7 +83,7 @@ namespace Perforce.P4
 
         public static bool operator ==(T t1, StringEnum<T> t2)
         {
-            return (object)t2 != null && t1.Equals(t2.value);
+            return (object)t2 != null && Equals(t1, t2.value);
         }
 
         public static bool operator !=(T t1, StringEnum<T> t2)
@@ -91,7 +93,7 @@ namespace Perforce.P4
 
         public static bool operator ==(StringEnum<T> t1, T t2)
         {
-            return (object)t1 != null && t2.Equals(t1.value);
+            return (object)t1 != null && Equals(t2, t1.value);
         }
 
         public static bool operator !=(StringEnum<T> t1, T t2)
@@ -103,18 +105,14 @@ namespace Perforce.P4
         {
             if (obj is StringEnum<T>)
             {
-                return value.Equals(((StringEnum<T>)obj).value);
+                return Equals(value, ((StringEnum<T>)obj).value);
             }
-            if (obj is T)
-            {
-                return value.Equals((T)obj);
-            }
-            return false;
+            return obj is T && Equals(value, (T)obj);
         }
 
         public override int GetHashCode()
         {
-            return value.GetHashCode();
+            return value == null ? 0 : value.GetHashCode();
         }
 
         public override string ToString()
