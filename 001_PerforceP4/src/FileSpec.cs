@@ -41,5 +41,15 @@ namespace Perforce.P4
         public ClientPath ClientPath { get; set; }
         public LocalPath LocalPath { get; set; }
         public VersionSpec Version { get; set; }
+
+        /// <summary>
+        /// The spec in the server's syntax: the depot, else the workspace, else the local path,
+        /// then the version.
+        /// </summary>
+        public override String ToString()
+        {
+            PathSpec path = (PathSpec)DepotPath ?? (PathSpec)ClientPath ?? LocalPath;
+            return String.Format("{0}{1}", path, Version);
+        }
     }
 }

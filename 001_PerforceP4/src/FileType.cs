@@ -22,6 +22,26 @@ namespace Perforce.P4
     /// </summary>
     public class FileType
     {
+        /// <summary>
+        /// The modifier letters, in the order they are written; "ko" before "k" so that it is read
+        /// first. 'S' with a number of revisions is NRevsOnly, without one HeadrevOnly.
+        /// </summary>
+        private static readonly (String Letter, FileTypeModifier Flag)[] Letters =
+        {
+            ("ko", FileTypeModifier.KeywordsLimited),
+            ("k", FileTypeModifier.KeywordsAll),
+            ("l", FileTypeModifier.ExclusiveOpen),
+            ("m", FileTypeModifier.ModTime),
+            ("w", FileTypeModifier.Writable),
+            ("x", FileTypeModifier.Exec),
+            ("C", FileTypeModifier.CompressedFiles),
+            ("D", FileTypeModifier.RCSDeltaFiles),
+            ("F", FileTypeModifier.FullRevisions),
+            ("S", FileTypeModifier.HeadrevOnly),
+            ("S", FileTypeModifier.NRevsOnly),
+            ("X", FileTypeModifier.ArchiveTrigger)
+        };
+
         private StringEnum<BaseFileType> _baseType;
 
         public FileType(BaseFileType baseType, FileTypeModifier modifiers, int storedRevs)
@@ -45,9 +65,69 @@ namespace Perforce.P4
         public FileTypeModifier Modifiers { get; set; }
         public int StoredRevs { get; set; }
 
+        /// <summary>
+        /// Reads a file-type word such as "text", "binary+x" or "text+S3"; a base type or a
+        /// modifier letter it does not know throws ArgumentException.
+        /// </summary>
         public void Parse(String spec)
         {
-            _baseType = spec;
+            int plus = spec.IndexOf('+');
+            String word = plus < 0 ? spec : spec.Substring(0, plus);
+            String letters = plus < 0 ? String.Empty : spec.Substring(plus + 1);
+            _baseType = word.Length == 0 ? BaseFileType.Unspecified : new StringEnum<BaseFileType>(word);
+            Modifiers = FileTypeModifier.None;
+            StoredRevs = 0;
+            for (int i = 0; i < letters.Length;)
+            {
+                var match = Array.Find(Letters, l => String.CompareOrdinal(letters, i, l.Letter, 0, l.Letter.Length) == 0);
+                if (match.Letter == null)
+                {
+                    throw new ArgumentException(String.Format("'{0}' has an unknown modifier at '{1}'", spec, letters.Substring(i)));
+                }
+                i += match.Letter.Length;
+                int digits = i;
+                while (match.Flag == FileTypeModifier.HeadrevOnly && i < letters.Length && Char.IsDigit(letters[i]))
+                {
+                    i++;
+                }
+                if (i > digits)
+                {
+                    match.Flag = FileTypeModifier.NRevsOnly;
+                    StoredRevs = int.Parse(letters.Substring(digits, i - digits));
+                }
+                Modifiers |= match.Flag;
+            }
+        }
+
+        /// <summary>
+        /// The word as the server writes it: the base type in lower case, then '+' and the letters.
+        /// </summary>
+        public override String ToString()
+        {
+            String text = BaseType == BaseFileType.Unspecified ? String.Empty : BaseType.ToString().ToLowerInvariant();
+            if (Modifiers != FileTypeModifier.None)
+            {
+                text += "+";
+                foreach (var l in Letters)
+                {
+                    if ((Modifiers & l.Flag) != 0)
+                    {
+                        text += l.Flag == FileTypeModifier.NRevsOnly ? l.Letter + StoredRevs : l.Letter;
+                    }
+                }
+            }
+            return text;
+        }
+
+        public override bool Equals(object obj)
+        {
+            FileType other = obj as FileType;
+            return other != null && other.BaseType == BaseType && other.Modifiers == Modifiers && other.StoredRevs == StoredRevs;
+        }
+
+        public override int GetHashCode()
+        {
+            return HashCode.Combine(BaseType, Modifiers, StoredRevs);
         }
     }
 

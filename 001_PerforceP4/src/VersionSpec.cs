@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Perforce.P4
 {
@@ -11,18 +12,48 @@ namespace Perforce.P4
         public static HeadRevision Head = new HeadRevision();
         public static HaveRevision Have = new HaveRevision();
         public static NoneRevision None = new NoneRevision();
+
+        /// <summary>
+        /// The version as the server writes it after a path.
+        /// </summary>
+        public abstract override String ToString();
+
+        /// <summary>
+        /// Versions are equal when they are of the same kind and print the same.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            return obj != null && obj.GetType() == GetType() && obj.ToString() == ToString();
+        }
+
+        public override int GetHashCode()
+        {
+            return ToString().GetHashCode();
+        }
     }
 
     public class HeadRevision : VersionSpec
     {
+        public override String ToString()
+        {
+            return "#head";
+        }
     }
 
     public class HaveRevision : VersionSpec
     {
+        public override String ToString()
+        {
+            return "#have";
+        }
     }
 
     public class NoneRevision : VersionSpec
     {
+        public override String ToString()
+        {
+            return "#none";
+        }
     }
 
     public class Revision : VersionSpec
@@ -33,6 +64,11 @@ namespace Perforce.P4
         }
 
         public int Rev { get; set; }
+
+        public override String ToString()
+        {
+            return "#" + Rev;
+        }
     }
 
     public class DateTimeVersion : VersionSpec
@@ -43,6 +79,11 @@ namespace Perforce.P4
         }
 
         public DateTime Version { get; set; }
+
+        public override String ToString()
+        {
+            return "@" + Version.ToString("yyyy/MM/dd:HH:mm:ss", CultureInfo.InvariantCulture);
+        }
     }
 
     public class LabelNameVersion : VersionSpec
@@ -53,6 +94,11 @@ namespace Perforce.P4
         }
 
         public String Version { get; set; }
+
+        public override String ToString()
+        {
+            return "@" + Version;
+        }
     }
 
     public class ChangelistIdVersion : VersionSpec
@@ -63,6 +109,11 @@ namespace Perforce.P4
         }
 
         public int ChanglistId { get; set; }
+
+        public override String ToString()
+        {
+            return "@" + ChanglistId;
+        }
     }
 
     public class ClientNameVersion : VersionSpec
@@ -73,6 +124,11 @@ namespace Perforce.P4
         }
 
         public String Version { get; set; }
+
+        public override String ToString()
+        {
+            return "@" + Version;
+        }
     }
 
     public class ActionVersion : VersionSpec
@@ -83,6 +139,11 @@ namespace Perforce.P4
         }
 
         public String Version { get; set; }
+
+        public override String ToString()
+        {
+            return "@" + Version;
+        }
     }
 
     public class ShelvedInChangelistIdVersion : VersionSpec
@@ -93,6 +154,11 @@ namespace Perforce.P4
         }
 
         public int ChanglistId { get; set; }
+
+        public override String ToString()
+        {
+            return "@=" + ChanglistId;
+        }
     }
 
     public class VersionRange : VersionSpec
@@ -105,5 +171,10 @@ namespace Perforce.P4
 
         public VersionSpec Lower { get; set; }
         public VersionSpec Upper { get; set; }
+
+        public override String ToString()
+        {
+            return Lower + "," + Upper;
+        }
     }
 }
