@@ -1,11 +1,41 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
+    /// <summary>
+    /// How two depot files differ, as diff2 reports it.
+    /// </summary>
     public class DepotFileDiff
     {
+        private StringEnum<DiffType> _type;
+
+        public DepotFileDiff()
+        {
+        }
+
+        public DiffType Type
+        {
+            get { return _type; }
+            set { _type = value; }
+        }
+
+        public FileSpec LeftFile { get; set; }
+        public FileSpec RightFile { get; set; }
+        public String Diff { get; set; }
+
+        /// <summary>
+        /// Reads status (required: "content", "types", "identical", "left only" or "right only"),
+        /// depotFile and rev (the left file, if there is one), depotFile2 and rev2 (the right).
+        /// The text of the differences is not in the record: it stays null.
+        /// </summary>
+        public void FromGetDepotFileDiffsCmdTaggedOutput(TaggedObject objectInfo, Connection connection, Options options)
+        {
+            String status = RecordFields.Required(objectInfo, "status");
+            Type = status == "types" ? DiffType.FileType : RecordFields.Word<DiffType>(status);
+            LeftFile = RecordFields.Read(objectInfo, "depotFile", p => new FileSpec(new DepotPath(p), RecordFields.Rev(objectInfo, "rev")));
+            RightFile = RecordFields.Read(objectInfo, "depotFile2", p => new FileSpec(new DepotPath(p), RecordFields.Rev(objectInfo, "rev2")));
+        }
     }
 
     public enum DiffType

@@ -1,11 +1,27 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
+    /// <summary>
+    /// One resolve a file needs or had: how, from which file and revisions, on which base.
+    /// </summary>
     public class FileResolveAction
     {
+        public FileResolveAction(ResolveAction action, FileSpec baseFile, FileSpec fromFile, int startFromRev, int endFromRev)
+        {
+            ResolveAction = action;
+            ResolveBaseFile = baseFile;
+            ResolveFromFile = fromFile;
+            ResolveStartFromRev = startFromRev;
+            ResolveEndFromRev = endFromRev;
+        }
+
+        public ResolveAction ResolveAction { get; set; }
+        public FileSpec ResolveBaseFile { get; set; }
+        public FileSpec ResolveFromFile { get; set; }
+        public int ResolveStartFromRev { get; set; }
+        public int ResolveEndFromRev { get; set; }
     }
 
     public enum ResolveAction

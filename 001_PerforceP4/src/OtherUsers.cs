@@ -1,10 +1,15 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
-    public class OtherUsers
+    /// <summary>
+    /// The other users who have a file open, by their "user@workspace".
+    /// </summary>
+    public class OtherUsers : Dictionary<String, OtherFileUser>
     {
+        public OtherUsers()
+        {
+        }
     }
 }
