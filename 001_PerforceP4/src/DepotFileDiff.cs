@@ -50,13 +50,13 @@ namespace Perforce.P4
     [Flags]
     public enum DiffWhiteSpaceOptions
     {
-        none = 0x0001,
-        IgnoreWhitespaceChanges = 0x0002,
-        IgnoreWhitespace = 0x0004,
-        IgnoreLineEndings = 0x0008,
-        RCS = 0x0010,
-        ShowContext = 0x0020,
-        ShowSummary = 0x0040,
-        ShowUnified = 0x0080
+        none = 0,
+        IgnoreWhitespaceChanges = 0x0001,
+        IgnoreWhitespace = 0x0002,
+        IgnoreLineEndings = 0x0004,
+        RCS = 0x0008,
+        ShowContext = 0x0010,
+        ShowSummary = 0x0020,
+        ShowUnified = 0x0040
     }
 }
