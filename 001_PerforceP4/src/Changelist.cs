@@ -19,7 +19,145 @@ namespace Perforce.P4
         Submitted
     }
 
+    /// <summary>
+    /// A changelist: its spec, read from and written to its form and read from the server's tagged
+    /// output. A new changelist has Id -1 ("new" in the form).
+    /// </summary>
     public class Changelist
     {
+        /// <summary>
+        /// The form ToString writes: {1} holds Date, {5} Type, {6} Description and {7} Jobs, each
+        /// when set.
+        /// </summary>
+        public static String ChangelistSpecFormat =
+            "Change:\t{0}\n\n" +
+            "{1}" +
+            "Client:\t{2}\n\n" +
+            "User:\t{3}\n\n" +
+            "Status:\t{4}\n\n" +
+            "{5}" +
+            "{6}" +
+            "{7}";
+
+        /// <summary>
+        /// The form as FormBase (job 6) reads it, to keep the fields this class does not know;
+        /// unset until FormBase reads forms.
+        /// </summary>
+        internal FormBase _baseForm = null;
+        internal bool _initialized;
+        private StringEnum<ChangeListType> _type;
+
+        public Changelist()
+        {
+            Id = -1;
+            Pending = true;
+            Jobs = new Dictionary<String, String>();
+            Files = new List<FileMetaData>();
+            ShelvedFiles = new List<ShelvedFile>();
+        }
+
+        public int Id { get; set; }
+        public String Description { get; set; }
+        public String OwnerName { get; set; }
+        public String ClientId { get; set; }
+        public DateTime ModifiedDate { get; set; }
+        public bool Pending { get; set; }
+        public bool Shelved { get; set; }
+
+        public ChangeListType Type
+        {
+            get { return _type; }
+            set { _type = value; }
+        }
+
+        /// <summary>
+        /// Each job's id to the text after '#' on its line in the form, or null.
+        /// </summary>
+        public Dictionary<String, String> Jobs { get; set; }
+
+        public IList<FileMetaData> Files { get; set; }
+        public IList<ShelvedFile> ShelvedFiles { get; set; }
+        public FormSpec Spec { get; set; }
+        public Connection Connection { get; set; }
+
+        internal void initialize(Connection connection)
+        {
+            Connection = connection;
+            _initialized = true;
+        }
+
+        internal void FromChangeCmdTaggedOutput(TaggedObject objectInfo, String offset, bool dst_mismatch)
+        {
+            FromChangeCmdTaggedOutput(objectInfo, false, offset, dst_mismatch);
+        }
+
+        /// <summary>
+        /// Reads the change commands' tagged output: the form's field names as keys (Change,
+        /// Date, Client, User, Status, Type, Description), Jobs0..N, Shelved when the change has
+        /// shelved files; Date in seconds since 1970, put into the server's time by offset and
+        /// dst_mismatch. The files (Files0..N, or the shelved ones when GetShelved) are not read
+        /// yet: FileMetaData and ShelvedFile (job 7) have no members to hold them.
+        /// </summary>
+        internal void FromChangeCmdTaggedOutput(TaggedObject objectInfo, bool GetShelved, String offset, bool dst_mismatch)
+        {
+            Read(objectInfo, FormSpec.UnixDates(objectInfo, offset, dst_mismatch));
+        }
+
+        /// <summary>
+        /// Reads a changelist form; false when a line is not a field or the Change field is
+        /// missing.
+        /// </summary>
+        public bool Parse(String spec)
+        {
+            TaggedObject form = FormSpec.ReadForm(spec, "Jobs");
+            if (form == null || !form.ContainsKey("Change"))
+            {
+                return false;
+            }
+            Read(form, FormSpec.FormDates(form));
+            return true;
+        }
+
+        private void Read(TaggedObject obj, Func<String, DateTime> date)
+        {
+            String id = FormSpec.Get(obj, "Change");
+            Id = id == "new" ? -1 : int.Parse(id);
+            ModifiedDate = date("Date");
+            ClientId = FormSpec.Get(obj, "Client");
+            OwnerName = FormSpec.Get(obj, "User");
+            Pending = FormSpec.Get(obj, "Status") != "submitted";
+            Shelved = obj.ContainsKey("Shelved");
+            _type = FormSpec.Get(obj, "Type");
+            Description = FormSpec.Get(obj, "Description");
+            Jobs = new Dictionary<String, String>();
+            foreach (String line in FormSpec.List(obj, "Jobs"))
+            {
+                String[] parts = line.Split('#');
+                Jobs[parts[0].Trim()] = parts.Length > 1 ? parts[1].Trim() : null;
+            }
+        }
+
+        public override String ToString()
+        {
+            return ToString(false);
+        }
+
+        /// <summary>
+        /// The form; with the Date field when includeTime.
+        /// </summary>
+        public String ToString(bool includeTime)
+        {
+            List<String> jobs = new List<String>();
+            foreach (String job in Jobs.Keys)
+            {
+                jobs.Add(Jobs[job] == null ? job : job + "\t# " + Jobs[job]);
+            }
+            return String.Format(ChangelistSpecFormat, Id < 0 ? "new" : Id.ToString(),
+                includeTime ? FormSpec.DateField("Date", ModifiedDate) : "",
+                ClientId, OwnerName, Id < 0 ? "new" : Pending ? "pending" : "submitted",
+                FormSpec.Field("Type", Type == ChangeListType.None ? null : Type.ToString().ToLower()),
+                FormSpec.LinesField("Description", Description),
+                FormSpec.LinesField("Jobs", String.Join("\n", jobs)));
+        }
     }
 }
