@@ -101,7 +101,7 @@ namespace Perforce.P4.Tests
             };
             Stream_Accessor stream = Stream_Accessor.AttachShadow(new Stream());
             stream.FromStreamsCmdTaggedOutput(obj, "+0230", true);
-            Assert.Equal(new DateTime(1970, 1, 2, 1, 30, 0), stream.Updated);
+            Assert.Equal(new DateTime(1970, 1, 2, 3, 30, 0), stream.Updated);
             Assert.Equal(StreamType.Mainline, stream.Type);
             Assert.Equal(StreamOption.Locked | StreamOption.NoFromParent, stream.Options);
             Assert.Equal("n/a", stream.FirmerThanParent);

@@ -91,13 +91,13 @@ namespace Perforce.P4
 
         private void Read(TaggedObject obj, Func<String, DateTime> date)
         {
-            Id = FormSpec.Get(obj, "Branch");
+            Id = FormBase.Value(obj, "Branch");
             Updated = date("Update");
             Accessed = date("Access");
-            Owner = FormSpec.Get(obj, "Owner");
-            Description = FormSpec.Get(obj, "Description");
-            Options = FormSpec.Get(obj, "Options");
-            ViewMap = new ViewMap(FormSpec.List(obj, "View"));
+            Owner = FormBase.Value(obj, "Owner");
+            Description = FormBase.Value(obj, "Description");
+            Options = FormBase.Value(obj, "Options");
+            ViewMap = new ViewMap(FormBase.ReadList(obj, "View"));
             _initialized = true;
         }
 

@@ -120,17 +120,17 @@ namespace Perforce.P4
 
         private void Read(TaggedObject obj, Func<String, DateTime> date)
         {
-            String id = FormSpec.Get(obj, "Change");
+            String id = FormBase.Value(obj, "Change");
             Id = id == "new" ? -1 : int.Parse(id);
             ModifiedDate = date("Date");
-            ClientId = FormSpec.Get(obj, "Client");
-            OwnerName = FormSpec.Get(obj, "User");
-            Pending = FormSpec.Get(obj, "Status") != "submitted";
+            ClientId = FormBase.Value(obj, "Client");
+            OwnerName = FormBase.Value(obj, "User");
+            Pending = FormBase.Value(obj, "Status") != "submitted";
             Shelved = obj.ContainsKey("Shelved");
-            _type = FormSpec.Get(obj, "Type");
-            Description = FormSpec.Get(obj, "Description");
+            _type = FormBase.Value(obj, "Type");
+            Description = FormBase.Value(obj, "Description");
             Jobs = new Dictionary<String, String>();
-            foreach (String line in FormSpec.List(obj, "Jobs"))
+            foreach (String line in FormBase.ReadList(obj, "Jobs"))
             {
                 String[] parts = line.Split('#');
                 Jobs[parts[0].Trim()] = parts.Length > 1 ? parts[1].Trim() : null;

@@ -132,21 +132,21 @@ namespace Perforce.P4
 
         private void Read(TaggedObject obj, Func<string, DateTime> date)
         {
-            Name = FormSpec.Get(obj, "Client");
+            Name = FormBase.Value(obj, "Client");
             Updated = date("Update");
             Accessed = date("Access");
-            OwnerName = FormSpec.Get(obj, "Owner");
-            Host = FormSpec.Get(obj, "Host");
-            Description = FormSpec.Get(obj, "Description");
-            Root = FormSpec.Get(obj, "Root");
-            AltRoots = FormSpec.List(obj, "AltRoots");
-            _options = FormSpec.Get(obj, "Options");
-            SubmitOptions = FormSpec.Get(obj, "SubmitOptions");
-            _lineEnd = FormSpec.Get(obj, "LineEnd");
-            Stream = FormSpec.Get(obj, "Stream");
-            StreamAtChange = FormSpec.Get(obj, "StreamAtChange");
-            ServerID = FormSpec.Get(obj, "ServerID");
-            ViewMap = new ViewMap(FormSpec.List(obj, "View"));
+            OwnerName = FormBase.Value(obj, "Owner");
+            Host = FormBase.Value(obj, "Host");
+            Description = FormBase.Value(obj, "Description");
+            Root = FormBase.Value(obj, "Root");
+            AltRoots = FormBase.ReadList(obj, "AltRoots");
+            _options = FormBase.Value(obj, "Options");
+            SubmitOptions = FormBase.Value(obj, "SubmitOptions");
+            _lineEnd = FormBase.Value(obj, "LineEnd");
+            Stream = FormBase.Value(obj, "Stream");
+            StreamAtChange = FormBase.Value(obj, "StreamAtChange");
+            ServerID = FormBase.Value(obj, "ServerID");
+            ViewMap = new ViewMap(FormBase.ReadList(obj, "View"));
         }
 
         public override string ToString()

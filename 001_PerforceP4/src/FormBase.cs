@@ -103,7 +103,8 @@ namespace Perforce.P4
         /// <summary>
         /// A date field: a form's text (yyyy/MM/dd HH:mm:ss), or tagged output's seconds since
         /// 1970 (UTC) moved to the server's time by offset ("+HHMM" or "-HHMM", none for UTC)
-        /// and one hour back if dst_mismatch. DateTime.MinValue if absent or empty.
+        /// and the daylight-saving hour the offset leaves out if dst_mismatch. DateTime.MinValue
+        /// if absent or empty.
         /// </summary>
         internal static DateTime ReadDate(IDictionary<String, String> fields, String key, String offset, bool dst_mismatch)
         {
@@ -119,7 +120,7 @@ namespace Perforce.P4
             int hhmm = String.IsNullOrEmpty(offset) ? 0 : int.Parse(offset, CultureInfo.InvariantCulture);
             DateTime date = new DateTime(1970, 1, 1).AddSeconds(long.Parse(value, CultureInfo.InvariantCulture))
                 + new TimeSpan(hhmm / 100, hhmm % 100, 0);
-            return dst_mismatch ? date.AddHours(-1) : date;
+            return dst_mismatch ? date.AddHours(1) : date;
         }
 
         internal static String DateText(DateTime date)

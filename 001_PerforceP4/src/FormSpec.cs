@@ -56,25 +56,25 @@ namespace Perforce.P4
         public static FormSpec FromSpecCmdTaggedOutput(TaggedObject obj)
         {
             FormSpec spec = new FormSpec();
-            foreach (String def in List(obj, "Fields"))
+            foreach (String def in FormBase.ReadList(obj, "Fields"))
             {
                 SpecField field = SpecField.FromSpecCmdTaggedData(def);
                 spec.Fields.Add(field);
                 spec.FieldMap[field.Name] = def.Split(' ')[2];
             }
-            spec.Words = List(obj, "Words");
-            spec.Formats = List(obj, "Formats");
-            foreach (String line in List(obj, "Values"))
+            spec.Words = FormBase.ReadList(obj, "Words");
+            spec.Formats = FormBase.ReadList(obj, "Formats");
+            foreach (String line in FormBase.ReadList(obj, "Values"))
             {
                 String[] parts = line.Split(new char[] { ' ' }, 2);
                 spec.Values[parts[0]] = parts[1];
             }
-            foreach (String line in List(obj, "Presets"))
+            foreach (String line in FormBase.ReadList(obj, "Presets"))
             {
                 String[] parts = line.Split(new char[] { ' ' }, 2);
                 spec.Presets[parts[0]] = parts[1];
             }
-            spec.Comments = Get(obj, "Comments");
+            spec.Comments = FormBase.Value(obj, "Comments");
             return spec;
         }
 
@@ -91,28 +91,7 @@ namespace Perforce.P4
             return SpecField.DataTypeOf(word);
         }
 
-        /// <summary>
-        /// The value of key, null when the record has none.
-        /// </summary>
-        internal static String Get(TaggedObject obj, String key)
-        {
-            String value;
-            obj.TryGetValue(key, out value);
-            return value;
-        }
 
-        /// <summary>
-        /// A list field's lines, from the numbered keys name0, name1 ...
-        /// </summary>
-        internal static List<String> List(TaggedObject obj, String name)
-        {
-            List<String> lines = new List<String>();
-            for (int idx = 0; obj.ContainsKey(name + idx); idx++)
-            {
-                lines.Add(obj[name + idx]);
-            }
-            return lines;
-        }
 
         /// <summary>
         /// Reads form text into the keys a one-spec command's tagged output has: "Field:\tvalue"
@@ -174,11 +153,7 @@ namespace Perforce.P4
         /// </summary>
         internal static Func<String, DateTime> FormDates(TaggedObject obj)
         {
-            return delegate(String key)
-            {
-                String value = Get(obj, key);
-                return String.IsNullOrEmpty(value) ? DateTime.MinValue : DateTime.ParseExact(value, DateFormat, CultureInfo.InvariantCulture);
-            };
+            return key => FormBase.ReadDate(obj, key, null, false);
         }
 
         /// <summary>
@@ -188,21 +163,7 @@ namespace Perforce.P4
         /// </summary>
         internal static Func<String, DateTime> UnixDates(TaggedObject obj, String offset, bool dst_mismatch)
         {
-            return delegate(String key)
-            {
-                String value = Get(obj, key);
-                if (String.IsNullOrEmpty(value))
-                {
-                    return DateTime.MinValue;
-                }
-                DateTime time = new DateTime(1970, 1, 1).AddSeconds(long.Parse(value));
-                if (!String.IsNullOrEmpty(offset))
-                {
-                    int hhmm = int.Parse(offset, NumberStyles.AllowLeadingSign);
-                    time = time.AddHours(hhmm / 100).AddMinutes(hhmm % 100);
-                }
-                return dst_mismatch ? time.AddHours(1) : time;
-            };
+            return key => FormBase.ReadDate(obj, key, offset, dst_mismatch);
         }
 
         /// <summary>

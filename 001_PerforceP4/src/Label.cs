@@ -127,15 +127,15 @@ namespace Perforce.P4
 
         private void Read(TaggedObject obj, Func<String, DateTime> date)
         {
-            Id = FormSpec.Get(obj, "Label");
+            Id = FormBase.Value(obj, "Label");
             Update = date("Update");
             Access = date("Access");
-            Owner = FormSpec.Get(obj, "Owner");
-            Description = FormSpec.Get(obj, "Description");
-            Options = FormSpec.Get(obj, "Options");
-            Revision = FormSpec.Get(obj, "Revision");
-            ServerId = FormSpec.Get(obj, "ServerID");
-            ViewMap = new ViewMap(FormSpec.List(obj, "View"));
+            Owner = FormBase.Value(obj, "Owner");
+            Description = FormBase.Value(obj, "Description");
+            Options = FormBase.Value(obj, "Options");
+            Revision = FormBase.Value(obj, "Revision");
+            ServerId = FormBase.Value(obj, "ServerID");
+            ViewMap = new ViewMap(FormBase.ReadList(obj, "View"));
             _initialized = true;
         }
 
