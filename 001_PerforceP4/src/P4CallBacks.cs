@@ -4,6 +4,10 @@ using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
+    /// <summary>
+    /// The functions the bridge calls back: with the output of a command, its prompts and
+    /// resolves, and its log messages. Strings and data come as pointers into the bridge.
+    /// </summary>
     public class P4CallBacks
     {
         public delegate void BinaryResultsDelegate(uint cmdID, IntPtr data, int count);

@@ -34,6 +34,18 @@ namespace Perforce.P4
         {
         }
 
+        /// <summary>
+        /// Reads the info lines the bridge holds for a command, from the first on.
+        /// </summary>
+        internal void Init(P4Server p4Server, IntPtr pObj)
+        {
+            for (IntPtr p = pObj; p != IntPtr.Zero; p = P4Server.P4Bridge.Message_Next(p))
+            {
+                Add(new P4ClientInfoMessage(P4Server.P4Bridge.Message_Severity(p), P4Server.P4Bridge.Message_Code(p),
+                    p4Server.MarshalPtrToString(P4Server.P4Bridge.Message_Text(p))));
+            }
+        }
+
         public static implicit operator String[](P4ClientInfoMessageList l)
         {
             if (l == null)
