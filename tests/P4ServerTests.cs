@@ -83,18 +83,33 @@ namespace Perforce.P4.Tests
             Assert.Equal(Environment.GetEnvironmentVariable("HOME"), P4Server_Accessor.Get("HOME"));
         }
 
+        /// <summary>
+        /// Runs test in a new temp folder holding a/b, with the variable var set to a file name in
+        /// the folder that holds text; unsets the variable and removes the folder after.
+        /// </summary>
+        private static void WithFile(string var, string text, Action<string, string> test)
+        {
+            string root = Path.Combine(Path.GetTempPath(), "p4server-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(root, "a", "b"));
+            System.IO.File.WriteAllText(Path.Combine(root, ".p4file"), text);
+            P4Server_Accessor.Set(var, var == "P4TICKETS" ? Path.Combine(root, ".p4file") : ".p4file");
+            try
+            {
+                test(root, Path.Combine(root, "a", "b"));
+            }
+            finally
+            {
+                P4Server_Accessor.Set(var, null);
+                Directory.Delete(root, true);
+            }
+        }
+
         [Fact]
         public void ConfigFileFoundFromNestedFolderGivesItsValues()
         {
-            string root = Path.Combine(Path.GetTempPath(), "p4config-" + Guid.NewGuid().ToString("N"));
-            string nested = Path.Combine(root, "a", "b");
-            Directory.CreateDirectory(nested);
-            string config = Path.Combine(root, ".p4config-tests");
-            System.IO.File.WriteAllText(config, "P4USER=carol\n");
-            P4Server_Accessor.Set("P4CONFIG", ".p4config-tests");
-            try
+            WithFile("P4CONFIG", "P4USER=carol\n", (root, nested) =>
             {
-                Assert.Equal(config, P4Server_Accessor.GetConfig(nested));
+                Assert.Equal(Path.Combine(root, ".p4file"), P4Server_Accessor.GetConfig(nested));
                 using (P4Server server = new P4Server("config-test", null, null, null))
                 {
                     P4Server_Accessor target = P4Server_Accessor.AttachShadow(server);
@@ -102,12 +117,37 @@ namespace Perforce.P4.Tests
                     Assert.True(target.RunCommand("info", target.getCmdId(), true, new string[0], 0));
                     Assert.Equal("carol", target.LastResults.TaggedOutput[0]["userName"]);
                 }
-            }
-            finally
+            });
+        }
+
+        [Fact]
+        public void IgnoreFilePatternsMatchFilesBelowIt()
+        {
+            WithFile("P4IGNORE", "# build output\n*.tmp\na/b/keep.txt\n", (root, nested) =>
             {
-                P4Server_Accessor.Set("P4CONFIG", null);
-                Directory.Delete(root, true);
-            }
+                Assert.True(P4Server_Accessor.IsIgnored(Path.Combine(nested, "x.tmp")));
+                Assert.True(P4Server_Accessor.IsIgnored(Path.Combine(nested, "keep.txt")));
+                Assert.False(P4Server_Accessor.IsIgnored(Path.Combine(nested, "x.txt")));
+            });
+        }
+
+        [Fact]
+        public void TicketFileGivesTheTicketOfAUserOnAPort()
+        {
+            WithFile("P4TICKETS", "host:1666=ann:AAA\nhost:1666=bob:BBB\n", (root, nested) =>
+            {
+                Assert.Equal(Path.Combine(root, ".p4file"), P4Server_Accessor.GetTicketFile());
+                Assert.Equal("BBB", P4Server_Accessor.GetTicket("host:1666", "bob"));
+                Assert.Null(P4Server_Accessor.GetTicket("other:1666", "bob"));
+            });
+        }
+
+        [Fact]
+        public void ConnectWithoutPortFailsWithATcpError()
+        {
+            P4Exception ex = Assert.Throws<P4Exception>(() => new P4Server("", "bob", null, null));
+            Assert.True(P4ClientError.IsTCPError(ex.ErrorCode));
+            Assert.Equal(ex.ErrorCode, P4Server_Accessor.ConnectionErrorInt.ErrorCode);
         }
 
         /// <summary>

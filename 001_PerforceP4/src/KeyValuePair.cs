@@ -1,18 +1,16 @@
 using System;
-using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
     /// <summary>
-    /// One field of a tagged record: its name and value.
+    /// A key and its value, both strings.
     /// </summary>
     public class KeyValuePair
     {
-        internal String Key;
-        internal String Value;
+        public String Key;
+        public String Value;
 
-        internal KeyValuePair(String key, String value)
+        public KeyValuePair(String key, String value)
         {
             Key = key;
             Value = value;

@@ -435,7 +435,7 @@ namespace Perforce.P4
 
         // ---- marshalling ----
 
-        private Encoding Encoding
+        private Encoding BridgeEncoding
         {
             get
             {
@@ -506,7 +506,7 @@ namespace Perforce.P4
         /// </summary>
         internal PinnedByteArray MarshalStringToIntPtr(string arg)
         {
-            return MarshalStringToIntPtr(Encoding, arg);
+            return MarshalStringToIntPtr(BridgeEncoding, arg);
         }
 
         internal static PinnedByteArray MarshalStringToIntPtr(Encoding encode, string arg)
@@ -519,7 +519,7 @@ namespace Perforce.P4
         /// </summary>
         internal void CopyStringToIntPtr(string src, IntPtr dst, int maxBytes)
         {
-            byte[] bytes = Encoding.GetBytes(src ?? "");
+            byte[] bytes = BridgeEncoding.GetBytes(src ?? "");
             int count = Math.Min(bytes.Length, maxBytes - 1);
             Marshal.Copy(bytes, 0, dst, count);
             Marshal.WriteByte(dst, count, 0);

@@ -4,6 +4,7 @@
 
 #include <cstdio>
 #include <ctime>
+#include <filesystem>
 
 namespace
 {
@@ -33,7 +34,9 @@ void Info(Command& cmd)
         info.emplace_back("clientRoot", spec->second["Root"]);
     }
     long long now = Now();
+    std::string cwd = cmd.bridge.cwd.empty() ? std::filesystem::current_path().string() : cmd.bridge.cwd;
     Record more = {{"clientHost", HostName()},
+                   {"clientCwd", cwd},
                    {"serverAddress", cmd.server.port},
                    {"serverRoot", "/p4root"},
                    {"serverDate", ServerDate(now)},
