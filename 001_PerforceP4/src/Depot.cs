@@ -41,8 +41,7 @@ namespace Perforce.P4
 
         /// <summary>
         /// Reads the depot command's tagged output: keys Depot, Owner, Date (seconds since 1970,
-        /// UTC), Description, Type, Suffix, Map. Address is not read: ServerAddress has no way
-        /// yet to be made from its text.
+        /// UTC), Description, Type, Address, Suffix, Map.
         /// </summary>
         public void FromDepotCmdTaggedOutput(TaggedObject objectInfo)
         {
@@ -76,6 +75,8 @@ namespace Perforce.P4
             Modified = FormBase.ReadDate(fields, "Date", offset, dst_mismatch);
             Description = FormBase.Value(fields, "Description");
             _type = FormBase.Value(fields, "Type");
+            String address = FormBase.Value(fields, "Address");
+            Address = String.IsNullOrEmpty(address) ? null : new ServerAddress(address);
             Suffix = FormBase.Value(fields, "Suffix");
             Map = FormBase.Value(fields, "Map");
             _initialized = true;
