@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -14,7 +13,19 @@ namespace Perforce.P4
         PreviewOnly = 0x0008
     }
 
-    public class AddFilesCmdOptions
+    /// <summary>
+    /// Options of the add command.
+    /// </summary>
+    public class AddFilesCmdOptions : Options
     {
+        public AddFilesCmdOptions(AddFilesCmdFlags flags, int changeList, FileType fileType)
+        {
+            Flag(flags, AddFilesCmdFlags.Downgrade, "-d");
+            Flag(flags, AddFilesCmdFlags.KeepWildcards, "-f");
+            Flag(flags, AddFilesCmdFlags.NoP4Ignore, "-I");
+            Flag(flags, AddFilesCmdFlags.PreviewOnly, "-n");
+            Value("-c", changeList);
+            Value("-t", fileType == null ? null : fileType.ToString());
+        }
     }
 }

@@ -1,11 +1,20 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
-    public class BranchCmdOptions
+    /// <summary>
+    /// Options of the branch command.
+    /// </summary>
+    public class BranchCmdOptions : Options
     {
+        public BranchCmdOptions(BranchSpecCmdFlags flags)
+        {
+            Flag(flags, BranchSpecCmdFlags.Delete, "-d");
+            Flag(flags, BranchSpecCmdFlags.Output, "-o");
+            Flag(flags, BranchSpecCmdFlags.Input, "-i");
+            Flag(flags, BranchSpecCmdFlags.Force, "-f");
+        }
     }
 
     [Flags]

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -12,7 +11,17 @@ namespace Perforce.P4
         IgnoreCase = 0x0002
     }
 
-    public class BranchesCmdOptions
+    /// <summary>
+    /// Options of the branches command.
+    /// </summary>
+    public class BranchesCmdOptions : Options
     {
+        public BranchesCmdOptions(BranchSpecsCmdFlags flags, String userName, String nameFilter, int maxItems)
+        {
+            Flag(flags, BranchSpecsCmdFlags.Time, "-t");
+            Value("-u", userName);
+            Value(flags.HasFlag(BranchSpecsCmdFlags.IgnoreCase) ? "-E" : "-e", nameFilter);
+            Value("-m", maxItems);
+        }
     }
 }

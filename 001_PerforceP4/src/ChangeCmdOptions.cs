@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -16,7 +15,19 @@ namespace Perforce.P4
         IncludeJobs = 0x0020
     }
 
-    public class ChangeCmdOptions
+    /// <summary>
+    /// Options of the change command.
+    /// </summary>
+    public class ChangeCmdOptions : Options
     {
+        public ChangeCmdOptions(ChangeCmdFlags flags)
+        {
+            Flag(flags, ChangeCmdFlags.Delete, "-d");
+            Flag(flags, ChangeCmdFlags.Output, "-o");
+            Flag(flags, ChangeCmdFlags.Input, "-i");
+            Flag(flags, ChangeCmdFlags.Force, "-f");
+            Flag(flags, ChangeCmdFlags.Update, "-u");
+            Flag(flags, ChangeCmdFlags.IncludeJobs, "-s");
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -15,7 +14,22 @@ namespace Perforce.P4
         ViewRestricted = 0x0010
     }
 
-    public class ChangesCmdOptions
+    /// <summary>
+    /// Options of the changes command.
+    /// </summary>
+    public class ChangesCmdOptions : Options
     {
+        public ChangesCmdOptions(ChangesCmdFlags flags, String clientName, int maxItems, ChangeListStatus status, String userName)
+        {
+            Flag(flags, ChangesCmdFlags.IncludeIntegrated, "-i");
+            Flag(flags, ChangesCmdFlags.IncludeTime, "-t");
+            Flag(flags, ChangesCmdFlags.FullDescription, "-l");
+            Flag(flags, ChangesCmdFlags.LongDescription, "-L");
+            Flag(flags, ChangesCmdFlags.ViewRestricted, "-f");
+            Value("-c", clientName);
+            Value("-m", maxItems);
+            Value("-s", status == ChangeListStatus.None ? null : status.ToString().ToLower());
+            Value("-u", userName);
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -15,7 +14,18 @@ namespace Perforce.P4
         Switch = 0x0010
     }
 
-    public class ClientCmdOptions
+    /// <summary>
+    /// Options of the client command.
+    /// </summary>
+    public class ClientCmdOptions : Options
     {
+        public ClientCmdOptions(ClientCmdFlags flags)
+        {
+            Flag(flags, ClientCmdFlags.Delete, "-d");
+            Flag(flags, ClientCmdFlags.Output, "-o");
+            Flag(flags, ClientCmdFlags.Input, "-i");
+            Flag(flags, ClientCmdFlags.Force, "-f");
+            Flag(flags, ClientCmdFlags.Switch, "-s");
+        }
     }
 }

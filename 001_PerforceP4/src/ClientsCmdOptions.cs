@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -12,7 +11,17 @@ namespace Perforce.P4
         IgnoreCase = 0x0002
     }
 
-    public class ClientsCmdOptions
+    /// <summary>
+    /// Options of the clients command.
+    /// </summary>
+    public class ClientsCmdOptions : Options
     {
+        public ClientsCmdOptions(ClientsCmdFlags flags, String userName, String nameFilter, int maxItems)
+        {
+            Flag(flags, ClientsCmdFlags.IncludeTime, "-t");
+            Value("-u", userName);
+            Value(flags.HasFlag(ClientsCmdFlags.IgnoreCase) ? "-E" : "-e", nameFilter);
+            Value("-m", maxItems);
+        }
     }
 }

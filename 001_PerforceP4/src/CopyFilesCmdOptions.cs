@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -15,7 +14,21 @@ namespace Perforce.P4
         SourceBranch = 0x0010
     }
 
-    public class CopyFilesCmdOptions
+    /// <summary>
+    /// Options of the copy command.
+    /// </summary>
+    public class CopyFilesCmdOptions : Options
     {
+        public CopyFilesCmdOptions(CopyFilesCmdFlags flags, String branchSpec, int changeList, int maxItems)
+        {
+            Flag(flags, CopyFilesCmdFlags.Preview, "-n");
+            Flag(flags, CopyFilesCmdFlags.Virtual, "-v");
+            Flag(flags, CopyFilesCmdFlags.Reverse, "-r");
+            Flag(flags, CopyFilesCmdFlags.Force, "-f");
+            Flag(flags, CopyFilesCmdFlags.SourceBranch, "-s");
+            Value("-b", branchSpec);
+            Value("-c", changeList);
+            Value("-m", maxItems);
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -13,7 +12,16 @@ namespace Perforce.P4
         Increment = 0x0004
     }
 
-    public class CoutnerCmdOptions
+    /// <summary>
+    /// Options of the counter command.
+    /// </summary>
+    public class CoutnerCmdOptions : Options
     {
+        public CoutnerCmdOptions(CounterCmdFlags flags)
+        {
+            Flag(flags, CounterCmdFlags.Set, "-f");
+            Flag(flags, CounterCmdFlags.Delete, "-d");
+            Flag(flags, CounterCmdFlags.Increment, "-i");
+        }
     }
 }

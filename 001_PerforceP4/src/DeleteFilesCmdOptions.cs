@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -13,7 +12,17 @@ namespace Perforce.P4
         ServerOnly = 0x0004
     }
 
-    public class DeleteFilesCmdOptions
+    /// <summary>
+    /// Options of the delete command.
+    /// </summary>
+    public class DeleteFilesCmdOptions : Options
     {
+        public DeleteFilesCmdOptions(DeleteFilesCmdFlags flags, int changeList)
+        {
+            Flag(flags, DeleteFilesCmdFlags.PreviewOnly, "-n");
+            Flag(flags, DeleteFilesCmdFlags.DeleteUnsynced, "-v");
+            Flag(flags, DeleteFilesCmdFlags.ServerOnly, "-k");
+            Value("-c", changeList);
+        }
     }
 }

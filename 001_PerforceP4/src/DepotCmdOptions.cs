@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -13,7 +12,16 @@ namespace Perforce.P4
         Input = 0x0004
     }
 
-    public class DepotCmdOptions
+    /// <summary>
+    /// Options of the depot command.
+    /// </summary>
+    public class DepotCmdOptions : Options
     {
+        public DepotCmdOptions(DepotCmdFlags flags)
+        {
+            Flag(flags, DepotCmdFlags.Delete, "-d");
+            Flag(flags, DepotCmdFlags.Output, "-o");
+            Flag(flags, DepotCmdFlags.Input, "-i");
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -20,7 +19,24 @@ namespace Perforce.P4
         Force = 0x0200
     }
 
-    public class DescribeCmdOptions
+    /// <summary>
+    /// Options of the describe command.
+    /// </summary>
+    public class DescribeCmdOptions : Options
     {
+        public DescribeCmdOptions(DescribeChangelistCmdFlags flags, int maxItems)
+        {
+            Flag(flags, DescribeChangelistCmdFlags.RCS, "-dn");
+            Flag(flags, DescribeChangelistCmdFlags.Context, "-dc");
+            Flag(flags, DescribeChangelistCmdFlags.Summary, "-ds");
+            Flag(flags, DescribeChangelistCmdFlags.Unified, "-du");
+            Flag(flags, DescribeChangelistCmdFlags.IgnoreWhitespaceChanges, "-db");
+            Flag(flags, DescribeChangelistCmdFlags.IgnoreWhitespace, "-dw");
+            Flag(flags, DescribeChangelistCmdFlags.IgnoreLineEndings, "-dl");
+            Flag(flags, DescribeChangelistCmdFlags.Omit, "-s");
+            Flag(flags, DescribeChangelistCmdFlags.Shelved, "-S");
+            Flag(flags, DescribeChangelistCmdFlags.Force, "-f");
+            Value("-m", maxItems);
+        }
     }
 }

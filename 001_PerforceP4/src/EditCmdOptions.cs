@@ -1,11 +1,20 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
-    public class EditCmdOptions
+    /// <summary>
+    /// Options of the edit command.
+    /// </summary>
+    public class EditCmdOptions : Options
     {
+        public EditCmdOptions(EditFilesCmdFlags flags, int changeList, FileType fileType)
+        {
+            Flag(flags, EditFilesCmdFlags.PreviewOnly, "-n");
+            Flag(flags, EditFilesCmdFlags.ServerOnly, "-k");
+            Value("-c", changeList);
+            Value("-t", fileType == null ? null : fileType.ToString());
+        }
     }
 
     [Flags]

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -16,7 +15,21 @@ namespace Perforce.P4
         ShortForm = 0x0020
     }
 
-    public class FilelogCmdOptions
+    /// <summary>
+    /// Options of the filelog command.
+    /// </summary>
+    public class FilelogCmdOptions : Options
     {
+        public FilelogCmdOptions(FileLogCmdFlags flags, int changeList, int maxItems)
+        {
+            Flag(flags, FileLogCmdFlags.IncludeInherited, "-i");
+            Flag(flags, FileLogCmdFlags.DisplayContentHistory, "-h");
+            Flag(flags, FileLogCmdFlags.IncludeTime, "-t");
+            Flag(flags, FileLogCmdFlags.LongOutput, "-l");
+            Flag(flags, FileLogCmdFlags.TruncatedLongOutput, "-L");
+            Flag(flags, FileLogCmdFlags.ShortForm, "-s");
+            Value("-c", changeList);
+            Value("-m", maxItems);
+        }
     }
 }

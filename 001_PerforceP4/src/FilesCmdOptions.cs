@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -12,7 +11,16 @@ namespace Perforce.P4
         IncludeArchives = 0x0002
     }
 
-    public class FilesCmdOptions
+    /// <summary>
+    /// Options of the files command.
+    /// </summary>
+    public class FilesCmdOptions : Options
     {
+        public FilesCmdOptions(FilesCmdFlags flags, int maxItems)
+        {
+            Flag(flags, FilesCmdFlags.AllRevisions, "-a");
+            Flag(flags, FilesCmdFlags.IncludeArchives, "-A");
+            Value("-m", maxItems);
+        }
     }
 }

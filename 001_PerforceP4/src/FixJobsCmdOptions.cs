@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -11,7 +10,16 @@ namespace Perforce.P4
         Delete = 0x0001
     }
 
-    public class FixJobsCmdOptions
+    /// <summary>
+    /// Options of the fix command.
+    /// </summary>
+    public class FixJobsCmdOptions : Options
     {
+        public FixJobsCmdOptions(FixJobsCmdFlags flags, int changeList, String status)
+        {
+            Flag(flags, FixJobsCmdFlags.Delete, "-d");
+            Value("-c", changeList);
+            Value("-s", status);
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -13,7 +12,17 @@ namespace Perforce.P4
         SyncedDirs = 0x0004
     }
 
-    public class GetDepotDirsCmdOptions
+    /// <summary>
+    /// Options of the dirs command.
+    /// </summary>
+    public class GetDepotDirsCmdOptions : Options
     {
+        public GetDepotDirsCmdOptions(GetDepotDirsCmdFlags flags, String stream)
+        {
+            Flag(flags, GetDepotDirsCmdFlags.CurrentClientOnly, "-C");
+            Flag(flags, GetDepotDirsCmdFlags.IncludeDeletedFilesDirs, "-D");
+            Flag(flags, GetDepotDirsCmdFlags.SyncedDirs, "-H");
+            Value("-S", stream);
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -21,7 +20,25 @@ namespace Perforce.P4
         GNU = 0x0400
     }
 
-    public class GetDepotFileDiffsCmdOptions
+    /// <summary>
+    /// Options of the diff2 command.
+    /// </summary>
+    public class GetDepotFileDiffsCmdOptions : Options
     {
+        public GetDepotFileDiffsCmdOptions(GetDepotFileDiffsCmdFlags flags, String branch)
+        {
+            Flag(flags, GetDepotFileDiffsCmdFlags.RCS, "-dn");
+            Flag(flags, GetDepotFileDiffsCmdFlags.Context, "-dc");
+            Flag(flags, GetDepotFileDiffsCmdFlags.Summary, "-ds");
+            Flag(flags, GetDepotFileDiffsCmdFlags.Unified, "-du");
+            Flag(flags, GetDepotFileDiffsCmdFlags.IgnoreWhitespaceChanges, "-db");
+            Flag(flags, GetDepotFileDiffsCmdFlags.IgnoreWhitespace, "-dw");
+            Flag(flags, GetDepotFileDiffsCmdFlags.IgnoreLineEndings, "-dl");
+            Flag(flags, GetDepotFileDiffsCmdFlags.Limit, "-Od");
+            Flag(flags, GetDepotFileDiffsCmdFlags.Supress, "-q");
+            Flag(flags, GetDepotFileDiffsCmdFlags.DiffBinary, "-t");
+            Flag(flags, GetDepotFileDiffsCmdFlags.GNU, "-u");
+            Value("-b", branch);
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -14,7 +13,18 @@ namespace Perforce.P4
         InUnloadDepot = 0x0008
     }
 
-    public class GetDepotFilesCmdOptions
+    /// <summary>
+    /// Options of the files command, as the depot file query gives them.
+    /// </summary>
+    public class GetDepotFilesCmdOptions : Options
     {
+        public GetDepotFilesCmdOptions(GetDepotFilesCmdFlags flags, int maxItems)
+        {
+            Flag(flags, GetDepotFilesCmdFlags.AllRevisions, "-a");
+            Flag(flags, GetDepotFilesCmdFlags.InArchiveDepots, "-A");
+            Flag(flags, GetDepotFilesCmdFlags.NotDeleted, "-e");
+            Flag(flags, GetDepotFilesCmdFlags.InUnloadDepot, "-U");
+            Value("-m", maxItems);
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -18,7 +17,21 @@ namespace Perforce.P4
         Suppress = 0x0080
     }
 
-    public class GetFileAnnotationsCmdOptions
+    /// <summary>
+    /// Options of the annotate command.
+    /// </summary>
+    public class GetFileAnnotationsCmdOptions : Options
     {
+        public GetFileAnnotationsCmdOptions(GetFileAnnotationsCmdFlags flags)
+        {
+            Flag(flags, GetFileAnnotationsCmdFlags.AllResults, "-a");
+            Flag(flags, GetFileAnnotationsCmdFlags.UseChangeNumbers, "-c");
+            Flag(flags, GetFileAnnotationsCmdFlags.IgnoreWhitespaceChanges, "-db");
+            Flag(flags, GetFileAnnotationsCmdFlags.IgnoreWhitespace, "-dw");
+            Flag(flags, GetFileAnnotationsCmdFlags.IgnoreLineEndings, "-dl");
+            Flag(flags, GetFileAnnotationsCmdFlags.FollowBranches, "-i");
+            Flag(flags, GetFileAnnotationsCmdFlags.FollowIntegrations, "-I");
+            Flag(flags, GetFileAnnotationsCmdFlags.Suppress, "-q");
+        }
     }
 }

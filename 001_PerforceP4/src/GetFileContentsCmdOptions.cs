@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -12,7 +11,15 @@ namespace Perforce.P4
         Suppress = 0x0002
     }
 
-    public class GetFileContentsCmdOptions
+    /// <summary>
+    /// Options of the print command.
+    /// </summary>
+    public class GetFileContentsCmdOptions : Options
     {
+        public GetFileContentsCmdOptions(GetFileContentsCmdFlags flags)
+        {
+            Flag(flags, GetFileContentsCmdFlags.AllRevisions, "-a");
+            Flag(flags, GetFileContentsCmdFlags.Suppress, "-q");
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -16,7 +15,21 @@ namespace Perforce.P4
         Shortened = 0x0020
     }
 
-    public class GetFileHistoryCmdOptions
+    /// <summary>
+    /// Options of the filelog command, as the file history query gives them.
+    /// </summary>
+    public class GetFileHistoryCmdOptions : Options
     {
+        public GetFileHistoryCmdOptions(GetFileHistoryCmdFlags flags, int changeList, int maxItems)
+        {
+            Flag(flags, GetFileHistoryCmdFlags.IncludeInherited, "-i");
+            Flag(flags, GetFileHistoryCmdFlags.ContentHistory, "-h");
+            Flag(flags, GetFileHistoryCmdFlags.Time, "-t");
+            Flag(flags, GetFileHistoryCmdFlags.FullDescription, "-l");
+            Flag(flags, GetFileHistoryCmdFlags.TruncatedDescription, "-L");
+            Flag(flags, GetFileHistoryCmdFlags.Shortened, "-s");
+            Value("-c", changeList);
+            Value("-m", maxItems);
+        }
     }
 }

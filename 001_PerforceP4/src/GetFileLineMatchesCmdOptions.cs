@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -20,7 +19,24 @@ namespace Perforce.P4
         RegularExpression = 0x0200
     }
 
-    public class GetFileLineMatchesCmdOptions
+    /// <summary>
+    /// Options of the grep command.
+    /// </summary>
+    public class GetFileLineMatchesCmdOptions : Options
     {
+        public GetFileLineMatchesCmdOptions(GetFileLineMatchesCmdFlags flags, String pattern)
+        {
+            Flag(flags, GetFileLineMatchesCmdFlags.AllRevisions, "-a");
+            Flag(flags, GetFileLineMatchesCmdFlags.CaseInsensitive, "-i");
+            Flag(flags, GetFileLineMatchesCmdFlags.IncludeLineNumbers, "-n");
+            Flag(flags, GetFileLineMatchesCmdFlags.NonMatchingLines, "-v");
+            Flag(flags, GetFileLineMatchesCmdFlags.SearchBinaries, "-t");
+            Flag(flags, GetFileLineMatchesCmdFlags.NameNoOutput, "-L");
+            Flag(flags, GetFileLineMatchesCmdFlags.NameMatchingText, "-l");
+            Flag(flags, GetFileLineMatchesCmdFlags.Supress, "-s");
+            Flag(flags, GetFileLineMatchesCmdFlags.FixedPattern, "-F");
+            Flag(flags, GetFileLineMatchesCmdFlags.RegularExpression, "-G");
+            Value("-e", pattern);
+        }
     }
 }

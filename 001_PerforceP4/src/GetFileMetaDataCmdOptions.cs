@@ -1,11 +1,42 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
-    public class GetFileMetaDataCmdOptions
+    /// <summary>
+    /// Options of the fstat command.
+    /// </summary>
+    public class GetFileMetaDataCmdOptions : Options
     {
+        public GetFileMetaDataCmdOptions(GetFileMetadataCmdFlags flags, String filter, String taggedFields, int maxItems)
+        {
+            Flag(flags, GetFileMetadataCmdFlags.MultiFileArgs, "-P");
+            Flag(flags, GetFileMetadataCmdFlags.Reverse, "-r");
+            Flag(flags, GetFileMetadataCmdFlags.Attributes, "-Oa");
+            Flag(flags, GetFileMetadataCmdFlags.AttributeDigest, "-Od");
+            Flag(flags, GetFileMetadataCmdFlags.HexAttributes, "-Oe");
+            Flag(flags, GetFileMetadataCmdFlags.AllRevisions, "-Of");
+            Flag(flags, GetFileMetadataCmdFlags.FileSize, "-Ol");
+            Flag(flags, GetFileMetadataCmdFlags.LocalPath, "-L");
+            Flag(flags, GetFileMetadataCmdFlags.PendingInteg, "-Op");
+            Flag(flags, GetFileMetadataCmdFlags.ExcludeClientData, "-Os");
+            Flag(flags, GetFileMetadataCmdFlags.ClientMapped, "-Rc");
+            Flag(flags, GetFileMetadataCmdFlags.Synced, "-Rh");
+            Flag(flags, GetFileMetadataCmdFlags.NotHeadRev, "-Rn");
+            Flag(flags, GetFileMetadataCmdFlags.Opened, "-Ro");
+            Flag(flags, GetFileMetadataCmdFlags.Resolved, "-Rr");
+            Flag(flags, GetFileMetadataCmdFlags.Shelved, "-Rs");
+            Flag(flags, GetFileMetadataCmdFlags.NeedsResolve, "-Ru");
+            Flag(flags, GetFileMetadataCmdFlags.FileTypeSort, "-St");
+            Flag(flags, GetFileMetadataCmdFlags.DateSort, "-Sd");
+            Flag(flags, GetFileMetadataCmdFlags.HeadRevSort, "-Sr");
+            Flag(flags, GetFileMetadataCmdFlags.HaveRevSort, "-Sh");
+            Flag(flags, GetFileMetadataCmdFlags.FileSizeSort, "-Ss");
+            Flag(flags, GetFileMetadataCmdFlags.InUnloadDepot, "-U");
+            Value("-F", filter);
+            Value("-T", taggedFields);
+            Value("-m", maxItems);
+        }
     }
 
     [Flags]

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -11,7 +10,17 @@ namespace Perforce.P4
         IncludeIntegrations = 0x0001
     }
 
-    public class GetFixesCmdOptions
+    /// <summary>
+    /// Options of the fixes command.
+    /// </summary>
+    public class GetFixesCmdOptions : Options
     {
+        public GetFixesCmdOptions(GetFixesCmdFlags flags, int changeList, String jobId, int maxItems)
+        {
+            Flag(flags, GetFixesCmdFlags.IncludeIntegrations, "-i");
+            Value("-c", changeList);
+            Value("-j", jobId);
+            Value("-m", maxItems);
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -13,7 +12,20 @@ namespace Perforce.P4
         Exclusive = 0x0004
     }
 
-    public class GetOpenedFilesOptions
+    /// <summary>
+    /// Options of the opened command.
+    /// </summary>
+    public class GetOpenedFilesOptions : Options
     {
+        public GetOpenedFilesOptions(GetOpenedFilesCmdFlags flags, int changeList, String clientName, String userName, int maxItems)
+        {
+            Flag(flags, GetOpenedFilesCmdFlags.AllClients, "-a");
+            Flag(flags, GetOpenedFilesCmdFlags.ShortOutput, "-s");
+            Flag(flags, GetOpenedFilesCmdFlags.Exclusive, "-x");
+            Value("-c", changeList);
+            Value("-C", clientName);
+            Value("-u", userName);
+            Value("-m", maxItems);
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -12,7 +11,18 @@ namespace Perforce.P4
         AccessSummary = 0x0002
     }
 
-    public class GetProtectionEntriesCmdOptions
+    /// <summary>
+    /// Options of the protects command.
+    /// </summary>
+    public class GetProtectionEntriesCmdOptions : Options
     {
+        public GetProtectionEntriesCmdOptions(GetProtectionEntriesCmdFlags flags, String groupName, String userName, String hostName)
+        {
+            Flag(flags, GetProtectionEntriesCmdFlags.AllUsers, "-a");
+            Flag(flags, GetProtectionEntriesCmdFlags.AccessSummary, "-m");
+            Value("-g", groupName);
+            Value("-u", userName);
+            Value("-h", hostName);
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -12,7 +11,15 @@ namespace Perforce.P4
         Input = 0x0002
     }
 
-    public class GetProtectionTableCmdOptions
+    /// <summary>
+    /// Options of the protect command.
+    /// </summary>
+    public class GetProtectionTableCmdOptions : Options
     {
+        public GetProtectionTableCmdOptions(GetProtectionTableCmdFlags flags)
+        {
+            Flag(flags, GetProtectionTableCmdFlags.Output, "-o");
+            Flag(flags, GetProtectionTableCmdFlags.Input, "-i");
+        }
     }
 }

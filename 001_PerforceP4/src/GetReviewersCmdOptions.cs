@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -10,7 +9,14 @@ namespace Perforce.P4
         None = 0
     }
 
-    public class GetReviewersCmdOptions
+    /// <summary>
+    /// Options of the reviews command.
+    /// </summary>
+    public class GetReviewersCmdOptions : Options
     {
+        public GetReviewersCmdOptions(GetReviewersCmdFlags flags, int changeList)
+        {
+            Value("-c", changeList);
+        }
     }
 }

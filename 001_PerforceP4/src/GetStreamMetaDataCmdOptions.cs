@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -14,7 +13,17 @@ namespace Perforce.P4
         Cached = 0x0008
     }
 
-    public class GetStreamMetaDataCmdOptions
+    /// <summary>
+    /// Options of the istat command.
+    /// </summary>
+    public class GetStreamMetaDataCmdOptions : Options
     {
+        public GetStreamMetaDataCmdOptions(GetStreamMetaDataCmdFlags flags)
+        {
+            Flag(flags, GetStreamMetaDataCmdFlags.Reverse, "-r");
+            Flag(flags, GetStreamMetaDataCmdFlags.All, "-a");
+            Flag(flags, GetStreamMetaDataCmdFlags.Refresh, "-c");
+            Flag(flags, GetStreamMetaDataCmdFlags.Cached, "-s");
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -11,7 +10,15 @@ namespace Perforce.P4
         ReverseMappings = 0x0001
     }
 
-    public class GetSubmittedIntegrationsCmdOptions
+    /// <summary>
+    /// Options of the integrated command.
+    /// </summary>
+    public class GetSubmittedIntegrationsCmdOptions : Options
     {
+        public GetSubmittedIntegrationsCmdOptions(GetSubmittedIntegrationsCmdFlags flags, String branch)
+        {
+            Flag(flags, GetSubmittedIntegrationsCmdFlags.ReverseMappings, "-r");
+            Value("-b", branch);
+        }
     }
 }

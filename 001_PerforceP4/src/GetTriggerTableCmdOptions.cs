@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -12,7 +11,15 @@ namespace Perforce.P4
         Input = 0x0002
     }
 
-    public class GetTriggerTableCmdOptions
+    /// <summary>
+    /// Options of the triggers command.
+    /// </summary>
+    public class GetTriggerTableCmdOptions : Options
     {
+        public GetTriggerTableCmdOptions(GetTriggerTableCmdFlags flags)
+        {
+            Flag(flags, GetTriggerTableCmdFlags.Output, "-o");
+            Flag(flags, GetTriggerTableCmdFlags.Input, "-i");
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -12,7 +11,15 @@ namespace Perforce.P4
         Input = 0x0002
     }
 
-    public class GetTypeMapCmdOptions
+    /// <summary>
+    /// Options of the typemap command.
+    /// </summary>
+    public class GetTypeMapCmdOptions : Options
     {
+        public GetTypeMapCmdOptions(GetTypeMapCmdFlags flags)
+        {
+            Flag(flags, GetTypeMapCmdFlags.Output, "-o");
+            Flag(flags, GetTypeMapCmdFlags.Input, "-i");
+        }
     }
 }

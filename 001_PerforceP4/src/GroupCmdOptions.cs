@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -15,7 +14,18 @@ namespace Perforce.P4
         AdminAdd = 0x0010
     }
 
-    public class GroupCmdOptions
+    /// <summary>
+    /// Options of the group command.
+    /// </summary>
+    public class GroupCmdOptions : Options
     {
+        public GroupCmdOptions(GroupCmdFlags flags)
+        {
+            Flag(flags, GroupCmdFlags.Delete, "-d");
+            Flag(flags, GroupCmdFlags.Output, "-o");
+            Flag(flags, GroupCmdFlags.Input, "-i");
+            Flag(flags, GroupCmdFlags.OwnerAccess, "-a");
+            Flag(flags, GroupCmdFlags.AdminAdd, "-A");
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -12,7 +11,17 @@ namespace Perforce.P4
         IncludeAllValues = 0x0002
     }
 
-    public class GroupsCmdOptions
+    /// <summary>
+    /// Options of the groups command.
+    /// </summary>
+    public class GroupsCmdOptions : Options
     {
+        public GroupsCmdOptions(GroupsCmdFlags flags, String userName, int maxItems)
+        {
+            Flag(flags, GroupsCmdFlags.IncludeIndirect, "-i");
+            Flag(flags, GroupsCmdFlags.IncludeAllValues, "-v");
+            Value("-u", userName);
+            Value("-m", maxItems);
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -11,7 +10,14 @@ namespace Perforce.P4
         Short = 0x0001
     }
 
-    public class InfoCmdOptions
+    /// <summary>
+    /// Options of the info command.
+    /// </summary>
+    public class InfoCmdOptions : Options
     {
+        public InfoCmdOptions(InfoCmdFlags flags)
+        {
+            Flag(flags, InfoCmdFlags.Short, "-s");
+        }
     }
 }

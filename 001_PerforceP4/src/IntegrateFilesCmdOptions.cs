@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -25,7 +24,31 @@ namespace Perforce.P4
         SkipRevisions = 0x4000
     }
 
-    public class IntegrateFilesCmdOptions
+    /// <summary>
+    /// Options of the integrate command.
+    /// </summary>
+    public class IntegrateFilesCmdOptions : Options
     {
+        public IntegrateFilesCmdOptions(IntegrateFilesCmdFlags flags, String branch, int changeList, int maxItems)
+        {
+            Flag(flags, IntegrateFilesCmdFlags.Force, "-f");
+            Flag(flags, IntegrateFilesCmdFlags.BranchIfTargetDeleted, "-Dt");
+            Flag(flags, IntegrateFilesCmdFlags.DeleteIfSourceDeleted, "-Ds");
+            Flag(flags, IntegrateFilesCmdFlags.IntegrateAllIfSourceDeleted, "-Di");
+            Flag(flags, IntegrateFilesCmdFlags.LeaveHaveVersion, "-h");
+            Flag(flags, IntegrateFilesCmdFlags.IntegrateUnrelated, "-i");
+            Flag(flags, IntegrateFilesCmdFlags.DisplayBaseFile, "-o");
+            Flag(flags, IntegrateFilesCmdFlags.PreviewIntegrationsOnly, "-n");
+            Flag(flags, IntegrateFilesCmdFlags.SwapSourceAndTarget, "-r");
+            Flag(flags, IntegrateFilesCmdFlags.BidirectionalView, "-s");
+            Flag(flags, IntegrateFilesCmdFlags.PropogateType, "-t");
+            Flag(flags, IntegrateFilesCmdFlags.DontCopyNewBranchFiles, "-v");
+            Flag(flags, IntegrateFilesCmdFlags.BranchResolves, "-Rb");
+            Flag(flags, IntegrateFilesCmdFlags.DeleteResolves, "-Rd");
+            Flag(flags, IntegrateFilesCmdFlags.SkipRevisions, "-Rs");
+            Value("-b", branch);
+            Value("-c", changeList);
+            Value("-m", maxItems);
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -14,7 +13,17 @@ namespace Perforce.P4
         Force = 0x0008
     }
 
-    public class JobCmdOptions
+    /// <summary>
+    /// Options of the job command.
+    /// </summary>
+    public class JobCmdOptions : Options
     {
+        public JobCmdOptions(JobCmdFlags flags)
+        {
+            Flag(flags, JobCmdFlags.Delete, "-d");
+            Flag(flags, JobCmdFlags.Output, "-o");
+            Flag(flags, JobCmdFlags.Input, "-i");
+            Flag(flags, JobCmdFlags.Force, "-f");
+        }
     }
 }

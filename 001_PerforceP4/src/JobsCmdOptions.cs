@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -14,7 +13,19 @@ namespace Perforce.P4
         RebuildJobsTable = 0x0008
     }
 
-    public class JobsCmdOptions
+    /// <summary>
+    /// Options of the jobs command.
+    /// </summary>
+    public class JobsCmdOptions : Options
     {
+        public JobsCmdOptions(JobsCmdFlags flags, String jobView, int maxItems)
+        {
+            Flag(flags, JobsCmdFlags.IncludeIntegratedFixes, "-i");
+            Flag(flags, JobsCmdFlags.LongDescriptions, "-l");
+            Flag(flags, JobsCmdFlags.ReverseSort, "-r");
+            Flag(flags, JobsCmdFlags.RebuildJobsTable, "-R");
+            Value("-e", jobView);
+            Value("-m", maxItems);
+        }
     }
 }

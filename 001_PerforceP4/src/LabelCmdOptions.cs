@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -15,7 +14,18 @@ namespace Perforce.P4
         Global = 0x0010
     }
 
-    public class LabelCmdOptions
+    /// <summary>
+    /// Options of the label command.
+    /// </summary>
+    public class LabelCmdOptions : Options
     {
+        public LabelCmdOptions(LabelCmdFlags flags)
+        {
+            Flag(flags, LabelCmdFlags.Delete, "-d");
+            Flag(flags, LabelCmdFlags.Output, "-o");
+            Flag(flags, LabelCmdFlags.Input, "-i");
+            Flag(flags, LabelCmdFlags.Force, "-f");
+            Flag(flags, LabelCmdFlags.Global, "-g");
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -14,7 +13,18 @@ namespace Perforce.P4
         Quiet = 0x0008
     }
 
-    public class LabelSyncCmdOptions
+    /// <summary>
+    /// Options of the labelsync command.
+    /// </summary>
+    public class LabelSyncCmdOptions : Options
     {
+        public LabelSyncCmdOptions(LabelSyncCmdFlags flags, String labelName)
+        {
+            Flag(flags, LabelSyncCmdFlags.AddFile, "-a");
+            Flag(flags, LabelSyncCmdFlags.DeleteFile, "-d");
+            Flag(flags, LabelSyncCmdFlags.Preview, "-n");
+            Flag(flags, LabelSyncCmdFlags.Quiet, "-q");
+            Value("-l", labelName);
+        }
     }
 }

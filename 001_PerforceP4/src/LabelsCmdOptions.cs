@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -14,7 +13,19 @@ namespace Perforce.P4
         All = 0x0008
     }
 
-    public class LabelsCmdOptions
+    /// <summary>
+    /// Options of the labels command.
+    /// </summary>
+    public class LabelsCmdOptions : Options
     {
+        public LabelsCmdOptions(LabelsCmdFlags flags, String userName, String nameFilter, int maxItems)
+        {
+            Flag(flags, LabelsCmdFlags.Time, "-t");
+            Flag(flags, LabelsCmdFlags.Unloaded, "-U");
+            Flag(flags, LabelsCmdFlags.All, "-a");
+            Value("-u", userName);
+            Value(flags.HasFlag(LabelsCmdFlags.IgnoreCase) ? "-E" : "-e", nameFilter);
+            Value("-m", maxItems);
+        }
     }
 }

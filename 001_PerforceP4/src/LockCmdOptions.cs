@@ -1,10 +1,16 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
-    public class LockCmdOptions
+    /// <summary>
+    /// Options of the lock command.
+    /// </summary>
+    public class LockCmdOptions : Options
     {
+        public LockCmdOptions(int changeList)
+        {
+            Value("-c", changeList);
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -13,7 +12,17 @@ namespace Perforce.P4
         DisplayStatus = 0x0004
     }
 
-    public class LoginCmdOptions
+    /// <summary>
+    /// Options of the login command.
+    /// </summary>
+    public class LoginCmdOptions : Options
     {
+        public LoginCmdOptions(LoginCmdFlags flags, String host)
+        {
+            Flag(flags, LoginCmdFlags.AllHosts, "-a");
+            Flag(flags, LoginCmdFlags.DisplayTicket, "-p");
+            Flag(flags, LoginCmdFlags.DisplayStatus, "-s");
+            Value("-h", host);
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -11,7 +10,14 @@ namespace Perforce.P4
         AllHosts = 0x0001
     }
 
-    public class LogoutCmdOptions
+    /// <summary>
+    /// Options of the logout command.
+    /// </summary>
+    public class LogoutCmdOptions : Options
     {
+        public LogoutCmdOptions(LogoutCmdFlags flags)
+        {
+            Flag(flags, LogoutCmdFlags.AllHosts, "-a");
+        }
     }
 }

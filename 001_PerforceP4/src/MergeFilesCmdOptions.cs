@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -14,7 +13,20 @@ namespace Perforce.P4
         SourceBranch = 0x0008
     }
 
-    public class MergeFilesCmdOptions
+    /// <summary>
+    /// Options of the merge command.
+    /// </summary>
+    public class MergeFilesCmdOptions : Options
     {
+        public MergeFilesCmdOptions(MergeFilesCmdFlags flags, String branchSpec, int changeList, int maxItems)
+        {
+            Flag(flags, MergeFilesCmdFlags.Preview, "-n");
+            Flag(flags, MergeFilesCmdFlags.Reverse, "-r");
+            Flag(flags, MergeFilesCmdFlags.Force, "-F");
+            Flag(flags, MergeFilesCmdFlags.SourceBranch, "-s");
+            Value("-b", branchSpec);
+            Value("-c", changeList);
+            Value("-m", maxItems);
+        }
     }
 }

@@ -1,11 +1,21 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
-    public class MoveCmdOptions
+    /// <summary>
+    /// Options of the move command.
+    /// </summary>
+    public class MoveCmdOptions : Options
     {
+        public MoveCmdOptions(MoveFileCmdFlags flags, int changeList, FileType fileType)
+        {
+            Flag(flags, MoveFileCmdFlags.Force, "-f");
+            Flag(flags, MoveFileCmdFlags.Preview, "-n");
+            Flag(flags, MoveFileCmdFlags.ServerOnly, "-k");
+            Value("-c", changeList);
+            Value("-t", fileType == null ? null : fileType.ToString());
+        }
     }
 
     [Flags]

@@ -1,10 +1,17 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
-    public class ReopenCmdOptions
+    /// <summary>
+    /// Options of the reopen command.
+    /// </summary>
+    public class ReopenCmdOptions : Options
     {
+        public ReopenCmdOptions(int changeList, FileType fileType)
+        {
+            Value("-c", changeList);
+            Value("-t", fileType == null ? null : fileType.ToString());
+        }
     }
 }

@@ -1,11 +1,40 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
-    public class ResolveCmdOptions
+    /// <summary>
+    /// Options of the resolve command.
+    /// </summary>
+    public class ResolveCmdOptions : Options
     {
+        public ResolveCmdOptions(ResolveFilesCmdFlags flags, int changeList)
+        {
+            Flag(flags, ResolveFilesCmdFlags.FileAttributesOnly, "-Aa");
+            Flag(flags, ResolveFilesCmdFlags.FileBranchingOnly, "-Ab");
+            Flag(flags, ResolveFilesCmdFlags.FileContentChangesOnly, "-Ac");
+            Flag(flags, ResolveFilesCmdFlags.FileDeletionsOnly, "-Ad");
+            Flag(flags, ResolveFilesCmdFlags.FileMovesOnly, "-Am");
+            Flag(flags, ResolveFilesCmdFlags.FileTypeChangesOnly, "-At");
+            Flag(flags, ResolveFilesCmdFlags.AFlags, "-A");
+            Flag(flags, ResolveFilesCmdFlags.AutomaticSafeMode, "-as");
+            Flag(flags, ResolveFilesCmdFlags.AutomaticMergeMode, "-am");
+            Flag(flags, ResolveFilesCmdFlags.AutomaticForceMergeMode, "-af");
+            Flag(flags, ResolveFilesCmdFlags.AutomaticTheirsMode, "-at");
+            Flag(flags, ResolveFilesCmdFlags.AutomaticYoursMode, "-ay");
+            Flag(flags, ResolveFilesCmdFlags.aFlags, "-a");
+            Flag(flags, ResolveFilesCmdFlags.ForceResolve, "-f");
+            Flag(flags, ResolveFilesCmdFlags.PreviewOnly, "-n");
+            Flag(flags, ResolveFilesCmdFlags.PreviewPlusOnly, "-N");
+            Flag(flags, ResolveFilesCmdFlags.DisplayBaseFile, "-o");
+            Flag(flags, ResolveFilesCmdFlags.ForceTextualMerge, "-t");
+            Flag(flags, ResolveFilesCmdFlags.MarkAllChanges, "-v");
+            Flag(flags, ResolveFilesCmdFlags.IgnoreWhitespaceChanges, "-db");
+            Flag(flags, ResolveFilesCmdFlags.IgnoreWhitespace, "-dw");
+            Flag(flags, ResolveFilesCmdFlags.IgnoreLineEndings, "-dl");
+            Flag(flags, ResolveFilesCmdFlags.WsFlags, "-d");
+            Value("-c", changeList);
+        }
     }
 
     [Flags]

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -11,7 +10,14 @@ namespace Perforce.P4
         IncludeBaseRevision = 0x0001
     }
 
-    public class ResolvedCmdOptions
+    /// <summary>
+    /// Options of the resolved command.
+    /// </summary>
+    public class ResolvedCmdOptions : Options
     {
+        public ResolvedCmdOptions(GetResolvedFilesCmdFlags flags)
+        {
+            Flag(flags, GetResolvedFilesCmdFlags.IncludeBaseRevision, "-o");
+        }
     }
 }

@@ -1,11 +1,20 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
-    public class RevertCmdOptions
+    /// <summary>
+    /// Options of the revert command.
+    /// </summary>
+    public class RevertCmdOptions : Options
     {
+        public RevertCmdOptions(RevertFilesCmdFlags flags, int changeList)
+        {
+            Flag(flags, RevertFilesCmdFlags.UnchangedOnly, "-a");
+            Flag(flags, RevertFilesCmdFlags.Preview, "-n");
+            Flag(flags, RevertFilesCmdFlags.ServerOnly, "-k");
+            Value("-c", changeList);
+        }
     }
 
     [Flags]

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -16,7 +15,20 @@ namespace Perforce.P4
         Promote = 0x0020
     }
 
-    public class ShelveFilesCmdOptions
+    /// <summary>
+    /// Options of the shelve command.
+    /// </summary>
+    public class ShelveFilesCmdOptions : Options
     {
+        public ShelveFilesCmdOptions(ShelveFilesCmdFlags flags, int changeList)
+        {
+            Flag(flags, ShelveFilesCmdFlags.Force, "-f");
+            Flag(flags, ShelveFilesCmdFlags.Replace, "-r");
+            Flag(flags, ShelveFilesCmdFlags.Delete, "-d");
+            Flag(flags, ShelveFilesCmdFlags.ShelveUnchanged, "-a", "submitunchanged");
+            Flag(flags, ShelveFilesCmdFlags.LeaveUnchanged, "-a", "leaveunchanged");
+            Flag(flags, ShelveFilesCmdFlags.Promote, "-p");
+            Value("-c", changeList);
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -15,7 +14,18 @@ namespace Perforce.P4
         Force = 0x0010
     }
 
-    public class StreamCmdOptions
+    /// <summary>
+    /// Options of the stream command.
+    /// </summary>
+    public class StreamCmdOptions : Options
     {
+        public StreamCmdOptions(StreamCmdFlags flags)
+        {
+            Flag(flags, StreamCmdFlags.Delete, "-d");
+            Flag(flags, StreamCmdFlags.Output, "-o");
+            Flag(flags, StreamCmdFlags.View, "-v");
+            Flag(flags, StreamCmdFlags.Input, "-i");
+            Flag(flags, StreamCmdFlags.Force, "-f");
+        }
     }
 }

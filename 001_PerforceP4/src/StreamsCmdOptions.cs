@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -10,7 +9,16 @@ namespace Perforce.P4
         None = 0
     }
 
-    public class StreamsCmdOptions
+    /// <summary>
+    /// Options of the streams command.
+    /// </summary>
+    public class StreamsCmdOptions : Options
     {
+        public StreamsCmdOptions(StreamsCmdFlags flags, String filter, String taggedFields, int maxItems)
+        {
+            Value("-F", filter);
+            Value("-T", taggedFields);
+            Value("-m", maxItems);
+        }
     }
 }

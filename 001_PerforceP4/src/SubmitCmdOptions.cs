@@ -1,11 +1,20 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
-    public class SubmitCmdOptions
+    /// <summary>
+    /// Options of the submit command.
+    /// </summary>
+    public class SubmitCmdOptions : Options
     {
+        public SubmitCmdOptions(SubmitFilesCmdFlags flags, int changeList, String description)
+        {
+            Flag(flags, SubmitFilesCmdFlags.ReopenFiles, "-r");
+            Flag(flags, SubmitFilesCmdFlags.IncludeJobs, "-s");
+            Value(flags.HasFlag(SubmitFilesCmdFlags.SubmitShelved) ? "-e" : "-c", changeList);
+            Value("-d", description);
+        }
     }
 
     [Flags]

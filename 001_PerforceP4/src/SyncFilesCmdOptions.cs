@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -17,7 +16,21 @@ namespace Perforce.P4
         SafeMode = 0x0040
     }
 
-    public class SyncFilesCmdOptions
+    /// <summary>
+    /// Options of the sync command.
+    /// </summary>
+    public class SyncFilesCmdOptions : Options
     {
+        public SyncFilesCmdOptions(SyncFilesCmdFlags flags, int maxItems)
+        {
+            Flag(flags, SyncFilesCmdFlags.Force, "-f");
+            Flag(flags, SyncFilesCmdFlags.ProcessLikeLabel, "-L");
+            Flag(flags, SyncFilesCmdFlags.Preview, "-n");
+            Flag(flags, SyncFilesCmdFlags.ServerOnly, "-k");
+            Flag(flags, SyncFilesCmdFlags.PopulateClient, "-p");
+            Flag(flags, SyncFilesCmdFlags.Quiet, "-q");
+            Flag(flags, SyncFilesCmdFlags.SafeMode, "-s");
+            Value("-m", maxItems);
+        }
     }
 }

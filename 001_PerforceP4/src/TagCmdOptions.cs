@@ -1,11 +1,19 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
-    public class TagCmdOptions
+    /// <summary>
+    /// Options of the tag command.
+    /// </summary>
+    public class TagCmdOptions : Options
     {
+        public TagCmdOptions(TagFilesCmdFlags flags, String labelName)
+        {
+            Flag(flags, TagFilesCmdFlags.Delete, "-d");
+            Flag(flags, TagFilesCmdFlags.ListOnly, "-n");
+            Value("-l", labelName);
+        }
     }
 
     [Flags]

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -17,7 +16,20 @@ namespace Perforce.P4
         Replacement = 0x0040
     }
 
-    public class TrustCmdOptions
+    /// <summary>
+    /// Options of the trust command.
+    /// </summary>
+    public class TrustCmdOptions : Options
     {
+        public TrustCmdOptions(TrustCmdFlags flags, String fingerprint)
+        {
+            Flag(flags, TrustCmdFlags.List, "-l");
+            Flag(flags, TrustCmdFlags.AutoAccept, "-y");
+            Flag(flags, TrustCmdFlags.AutoReject, "-n");
+            Flag(flags, TrustCmdFlags.Delete, "-d");
+            Flag(flags, TrustCmdFlags.ForceReplacement, "-f");
+            Flag(flags, TrustCmdFlags.Install, "-i", fingerprint);
+            Flag(flags, TrustCmdFlags.Replacement, "-r");
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -11,7 +10,15 @@ namespace Perforce.P4
         Force = 0x0001
     }
 
-    public class UnlockFilesCmdOptions
+    /// <summary>
+    /// Options of the unlock command.
+    /// </summary>
+    public class UnlockFilesCmdOptions : Options
     {
+        public UnlockFilesCmdOptions(UnlockFilesCmdFlags flags, int changeList)
+        {
+            Flag(flags, UnlockFilesCmdFlags.Force, "-f");
+            Value("-c", changeList);
+        }
     }
 }

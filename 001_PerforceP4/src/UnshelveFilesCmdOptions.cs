@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -12,7 +11,17 @@ namespace Perforce.P4
         Preview = 0x0002
     }
 
-    public class UnshelveFilesCmdOptions
+    /// <summary>
+    /// Options of the unshelve command.
+    /// </summary>
+    public class UnshelveFilesCmdOptions : Options
     {
+        public UnshelveFilesCmdOptions(UnshelveFilesCmdFlags flags, int shelvedChangeList, int changeList)
+        {
+            Flag(flags, UnshelveFilesCmdFlags.Force, "-f");
+            Flag(flags, UnshelveFilesCmdFlags.Preview, "-n");
+            Value("-s", shelvedChangeList);
+            Value("-c", changeList);
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -14,7 +13,17 @@ namespace Perforce.P4
         Force = 0x0008
     }
 
-    public class UserCmdOptions
+    /// <summary>
+    /// Options of the user command.
+    /// </summary>
+    public class UserCmdOptions : Options
     {
+        public UserCmdOptions(UserCmdFlags flags)
+        {
+            Flag(flags, UserCmdFlags.Delete, "-d");
+            Flag(flags, UserCmdFlags.Output, "-o");
+            Flag(flags, UserCmdFlags.Input, "-i");
+            Flag(flags, UserCmdFlags.Force, "-f");
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Perforce.P4
 {
@@ -12,7 +11,16 @@ namespace Perforce.P4
         LongForm = 0x0002
     }
 
-    public class UsersCmdOptions
+    /// <summary>
+    /// Options of the users command.
+    /// </summary>
+    public class UsersCmdOptions : Options
     {
+        public UsersCmdOptions(UsersCmdFlags flags, int maxItems)
+        {
+            Flag(flags, UsersCmdFlags.IncludeAll, "-a");
+            Flag(flags, UsersCmdFlags.LongForm, "-l");
+            Value("-m", maxItems);
+        }
     }
 }
