@@ -1,14 +1,142 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
+using System.Linq;
 
 namespace Perforce.P4
 {
-    public class StringEnumListEnumerator<T>
+    /// <summary>
+    /// Enumerates a StringEnumList's values.
+    /// </summary>
+    public class StringEnumListEnumerator<T> : IEnumerator<T>
     {
+        private IEnumerator<StringEnum<T>> v;
+
+        public StringEnumListEnumerator(IEnumerator<StringEnum<T>> v)
+        {
+            this.v = v;
+        }
+
+        public T Current
+        {
+            get { return v.Current; }
+        }
+
+        object IEnumerator.Current
+        {
+            get { return Current; }
+        }
+
+        public bool MoveNext()
+        {
+            return v.MoveNext();
+        }
+
+        public void Reset()
+        {
+            v.Reset();
+        }
+
+        public void Dispose()
+        {
+            v.Dispose();
+        }
     }
 
-    public class StringEnumList<T>
+    /// <summary>
+    /// A list of enum values, read from and written as the server's line of words.
+    /// </summary>
+    public class StringEnumList<T> : IList<T>
     {
+        private IList<StringEnum<T>> v = new List<StringEnum<T>>();
+
+        /// <summary>
+        /// Reads a line of space-separated words; a word that names no member throws
+        /// ArgumentException.
+        /// </summary>
+        public StringEnumList(String line)
+        {
+            foreach (String word in line.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                v.Add(word);
+            }
+        }
+
+        public T this[int index]
+        {
+            get { return v[index]; }
+            set { v[index] = value; }
+        }
+
+        public int Count
+        {
+            get { return v.Count; }
+        }
+
+        public bool IsReadOnly
+        {
+            get { return v.IsReadOnly; }
+        }
+
+        public int IndexOf(T item)
+        {
+            return v.IndexOf(item);
+        }
+
+        public void Insert(int index, T item)
+        {
+            v.Insert(index, item);
+        }
+
+        public void RemoveAt(int index)
+        {
+            v.RemoveAt(index);
+        }
+
+        public void Add(T item)
+        {
+            v.Add(item);
+        }
+
+        public void Clear()
+        {
+            v.Clear();
+        }
+
+        public bool Contains(T item)
+        {
+            return v.Contains(item);
+        }
+
+        public void CopyTo(T[] array, int arrayIndex)
+        {
+            foreach (StringEnum<T> item in v)
+            {
+                array[arrayIndex++] = item;
+            }
+        }
+
+        public bool Remove(T item)
+        {
+            return v.Remove(item);
+        }
+
+        public IEnumerator<T> GetEnumerator()
+        {
+            return new StringEnumListEnumerator<T>(v.GetEnumerator());
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+
+        /// <summary>
+        /// The words separated by spaces, in the case asked for.
+        /// </summary>
+        public String ToString(StringEnumCase c)
+        {
+            return String.Join(" ", v.Select(item => item.ToString(c)));
+        }
     }
 }

@@ -11,5 +11,10 @@ namespace Perforce.P4
         public TaggedObject()
         {
         }
+
+        public TaggedObject(TaggedObject fields)
+            : base(fields)
+        {
+        }
     }
 }

@@ -11,5 +11,12 @@ namespace Perforce.P4
         public TaggedObjectList()
         {
         }
+
+        public static explicit operator TaggedObjectList(SimpleList<TaggedObject> l)
+        {
+            TaggedObjectList list = new TaggedObjectList();
+            list.AddRange((TaggedObject[])l);
+            return list;
+        }
     }
 }
