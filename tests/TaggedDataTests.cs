@@ -3,16 +3,13 @@ using Xunit;
 
 namespace Perforce.P4.Tests
 {
-    /// <summary>
-    /// The generic accessors (StringEnum, StringEnumList, SimpleList) cannot load their target
-    /// type, so these tests use the library objects themselves where a generic type is involved.
-    /// </summary>
     public class TaggedDataTests
     {
         [Fact]
         public void StringEnumReadsAWordAndWritesItInEachCase()
         {
-            StringEnum<BaseFileType> type = "SYMLINK";
+            StringEnum_Accessor<BaseFileType> type = StringEnum_Accessor<BaseFileType>.AttachShadow(new StringEnum<BaseFileType>("SYMLINK"));
+            Assert.True(type.Equals(new StringEnum<BaseFileType>(BaseFileType.Symlink)));
             Assert.Equal("Symlink", type.ToString(StringEnumCase.None));
             Assert.Equal("symlink", type.ToString(StringEnumCase.Lower));
             Assert.Equal("SYMLINK", type.ToString(StringEnumCase.Upper));
@@ -28,8 +25,10 @@ namespace Perforce.P4.Tests
         public void StringEnumListReadsALineAndWritesItBack()
         {
             StringEnumList<BaseFileType> types = new StringEnumList<BaseFileType>("text  Binary symlink");
-            Assert.Equal(new[] { BaseFileType.Text, BaseFileType.Binary, BaseFileType.Symlink }, types);
-            Assert.Equal(2, types.IndexOf(BaseFileType.Symlink));
+            StringEnumList_Accessor<BaseFileType> acc = StringEnumList_Accessor<BaseFileType>.AttachShadow(types);
+            Assert.Equal(new[] { BaseFileType.Text, BaseFileType.Binary, BaseFileType.Symlink }, acc);
+            Assert.Equal(2, acc.IndexOf(BaseFileType.Symlink));
+            Assert.Equal(BaseFileType.Binary, acc[1]);
             Assert.Equal("text binary symlink", types.ToString(StringEnumCase.Lower));
         }
 
@@ -39,9 +38,11 @@ namespace Perforce.P4.Tests
             TaggedObject first = new TaggedObject();
             TaggedObject second = new TaggedObject();
             SimpleList<TaggedObject> records = new SimpleList<TaggedObject>();
-            Assert.Equal(0, records.Add(first));
-            Assert.Equal(1, records.Add(second));
-            Assert.Same(records.Tail, records.Head.Next);
+            SimpleList_Accessor<TaggedObject> acc = SimpleList_Accessor<TaggedObject>.AttachShadow(records);
+            Assert.Equal(0, acc.Add(first));
+            Assert.Equal(1, acc.Add(second));
+            Assert.Same(acc.Tail, acc.Head.Next);
+            Assert.Equal(new[] { first, second }, acc.ToArray());
             Assert.Equal(new[] { first, second }, (TaggedObjectList)OptionsTests.Op(typeof(TaggedObjectList_Accessor), "op_Explicit", records));
         }
     }
