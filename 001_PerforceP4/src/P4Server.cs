@@ -189,7 +189,7 @@ namespace Perforce.P4
         /// <summary>
         /// How long a command runs before KeepAlive is asked whether to cancel it.
         /// </summary>
-        private TimeSpan KeepAliveDelay = TimeSpan.FromSeconds(5);
+        internal TimeSpan KeepAliveDelay = TimeSpan.FromSeconds(5);
 
         /// <summary>
         /// Milliseconds: how long after a command the idle timer frees the connections released
@@ -425,12 +425,13 @@ namespace Perforce.P4
         }
 
         /// <summary>
-        /// The ticket file's entry for a user on a port, as a credential. Credential has no way
-        /// yet to be given its user, host, ticket and expiry (job 6), so there is none to give.
+        /// The ticket file's entry for a user on a port, as a credential good on any host until
+        /// the server drops it; null when there is none.
         /// </summary>
         public static Credential GetTicketFileCredential(string port, string user)
         {
-            return null;
+            string ticket = GetTicket(port, user);
+            return ticket == null ? null : new Credential(user, ticket, null, DateTime.MaxValue);
         }
 
         // ---- marshalling ----

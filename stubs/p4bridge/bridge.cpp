@@ -335,11 +335,11 @@ int RunCommand(Bridge* b, const char* name, unsigned cmdId, int tagged, const ch
         try
         {
             CommandFn* fn = FindCommand(name);
-            if (fn)
+            if (fn && LoginAllows(cmd, name))
             {
                 fn(cmd);
             }
-            else
+            else if (!fn)
             {
                 cmd.Error(E_FAILED, MsgUnknownCommand, std::string("Unknown command: ") + name);
             }

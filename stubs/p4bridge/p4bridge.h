@@ -50,7 +50,7 @@ struct Change
 struct OpenFile { std::string action, type, user; int change = 0, rev = 0; };
 struct ShelvedFile { std::string action, type, contents; int rev = 0; };
 struct Fix { std::string job, client, user, status; int change = 0; long long time = 0; };
-struct User { std::string password; std::map<std::string, std::string> tickets; };   // ticket by host
+struct User { std::string password; std::map<std::string, std::string> tickets; };   // ticket by host ("*": all)
 
 struct Server
 {
@@ -175,10 +175,16 @@ struct RegisterCommand
 
 CommandFn* FindCommand(const std::string& name);
 
+// cmd_auth.cpp: false, with the error answered, when the command's user has a password and
+// presents no valid ticket; info, login and trust need none.
+bool LoginAllows(Command& cmd, const std::string& name);
+
 // ---- the client's settings (settings.cpp) ----
 
 std::string Setting(const std::string& name, const std::string& cwd);   // config file (found from cwd), then
                                                                         // the values Set gave, then environment
 std::string ConfigFile(const std::string& cwd);                         // "" when there is none
+std::string Ticket(const std::string& port, const std::string& user);   // the ticket file's, or ""
+void SetTicket(const std::string& port, const std::string& user, const std::string& ticket);   // "" drops it
 std::string HostName();
 long long Now();   // seconds since the epoch

@@ -58,6 +58,45 @@ std::string TicketFile()
     const char* home = std::getenv("HOME");
     return file.empty() ? std::string(home ? home : ".") + "/.p4tickets" : file;
 }
+
+std::mutex ticketLock;   // held while the ticket file is rewritten
+
+// Whether a line of the ticket file ("port=user:ticket") is the ticket of user on port.
+bool IsTicketOf(const std::pair<std::string, std::string>& line, const std::string& port, const std::string& user)
+{
+    return line.first == port && line.second.compare(0, user.size() + 1, user + ":") == 0;
+}
+}
+
+std::string Ticket(const std::string& port, const std::string& user)
+{
+    for (const auto& line : Lines(TicketFile()))
+    {
+        if (IsTicketOf(line, port, user))
+        {
+            return line.second.substr(user.size() + 1);
+        }
+    }
+    return "";
+}
+
+void SetTicket(const std::string& port, const std::string& user, const std::string& ticket)
+{
+    std::string file = TicketFile();
+    std::lock_guard<std::mutex> guard(ticketLock);
+    auto lines = Lines(file);
+    std::ofstream out(file, std::ios::trunc);
+    for (const auto& line : lines)
+    {
+        if (!IsTicketOf(line, port, user))
+        {
+            out << line.first << '=' << line.second << '\n';
+        }
+    }
+    if (!ticket.empty())
+    {
+        out << port << '=' << user << ':' << ticket << '\n';
+    }
 }
 
 std::string Setting(const std::string& name, const std::string& cwd)
@@ -172,14 +211,6 @@ const char* GetTicketFile()
 // The ticket of a "port=user:ticket" line of the ticket file; null when there is none.
 const char* GetTicket(const char* port, const char* user)
 {
-    std::string prefix = std::string(user) + ":";
-    for (const auto& line : Lines(TicketFile()))
-    {
-        if (line.first == port && line.second.compare(0, prefix.size(), prefix) == 0)
-        {
-            return Answer(line.second.substr(prefix.size()));
-        }
-    }
-    return nullptr;
+    return Answer(Ticket(port, user));
 }
 }
