@@ -8,9 +8,11 @@ namespace Perforce.P4.Tests
         [Fact]
         public void MapTranslatesBothWaysAndRefusesExcludedPath()
         {
-            using (P4Server server = new P4Server("map-test", "bob", null, null))
-            using (P4MapApi map = new P4MapApi(server))
+            using (Connection connection = new Connection(new Server(new ServerAddress("map-test"))))
             {
+                connection.UserName = "bob";
+                connection.Connect(null);
+                P4MapApi map = Connection_Accessor.AttachShadow(connection).GetMapApi();
                 P4MapApi_Accessor acc = P4MapApi_Accessor.AttachShadow(map);
                 acc.Insert("//depot/main/...", "//ws/main/...", P4MapApi.Type.Include);
                 acc.Insert("//depot/main/secret/...", "//ws/main/secret/...", P4MapApi.Type.Exclude);
@@ -24,6 +26,7 @@ namespace Perforce.P4.Tests
                 Assert.Equal("//ws/src/lib/x.cc", acc.Translate("//depot/lib/x.c", P4MapApi.Direction.LeftRight));
                 Assert.Null(acc.Translate("//depot/lib/deeper/x.c", P4MapApi.Direction.LeftRight));
                 Assert.Null(acc.Translate("//other/x", P4MapApi.Direction.LeftRight));
+                map.Dispose();
             }
         }
 

@@ -150,12 +150,11 @@ namespace Perforce.P4
         }
 
         /// <summary>
-        /// The switches of options. Options gives none yet (command options are job 2), so none
-        /// are passed.
+        /// The switches of options, none for null.
         /// </summary>
         private static StringList Switches(Options options)
         {
-            return new StringList();
+            return options == null ? new StringList() : options.ToStringList();
         }
 
         /// <summary>
@@ -359,7 +358,7 @@ namespace Perforce.P4
 
         public P4MapApi GetMapApi()
         {
-            return null;   // P4MapApi can't be made over a server connection yet (the map API, job 12).
+            return new P4MapApi(_p4server);
         }
 
         // The client's settings.
