@@ -43,7 +43,7 @@ struct Change
 {
     int id = 0;
     bool submitted = false;
-    std::string user, client, description;
+    std::string user, client, description, type;   // type: "public", "restricted" or empty
     long long time = 0;
     std::vector<std::string> files, jobs;
 };
