@@ -137,6 +137,50 @@ namespace Perforce.P4
             }
         }
 
+        /// <summary>
+        /// Submits the change (the default change, -1, with its Description); it then has the
+        /// number the server gave it and is no longer pending.
+        /// </summary>
+        public SubmitResults Submit(Options options)
+        {
+            String[] args = Id > 0 ? new String[] { "-c", Id.ToString() } : new String[] { "-d", Description };
+            SubmitResults results = new SubmitResults();
+            results.FromSubmitCmdTaggedOutput(new P4Command(Connection, "submit", true, args).Run(options).TaggedOutput);
+            Id = results.ChangeIdAfterSubmit;
+            Pending = false;
+            return results;
+        }
+
+        /// <summary>
+        /// Marks the jobs fixed by the change (with the options' -d: no longer); the fixes made.
+        /// </summary>
+        public IList<Fix> FixJobs(Options options, params String[] jobIds)
+        {
+            List<String> args = new List<String> { "-c", Id.ToString() };
+            args.AddRange(jobIds);
+            List<Fix> fixes = new List<Fix>();
+            foreach (TaggedObject obj in new P4Command(Connection, "fix", true, args.ToArray()).Run(options).TaggedOutput)
+            {
+                fixes.Add(Fix.FromFixesCmdTaggedOutput(obj));
+            }
+            return fixes;
+        }
+
+        public IList<Fix> FixJobs(IList<String> jobIds, Options options)
+        {
+            return FixJobs(options, new List<String>(jobIds).ToArray());
+        }
+
+        public IList<Fix> FixJobs(Options options, params Job[] jobs)
+        {
+            return FixJobs(options, Job.ToStrings(jobs));
+        }
+
+        public IList<Fix> FixJobs(IList<Job> jobs, Options options)
+        {
+            return FixJobs(options, Job.ToStrings(jobs));
+        }
+
         public override String ToString()
         {
             return ToString(false);

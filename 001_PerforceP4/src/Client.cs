@@ -167,6 +167,299 @@ namespace Perforce.P4
         {
             return dt.ToString(FormSpec.DateFormat, CultureInfo.InvariantCulture);
         }
+
+        // ---- file operations: each runs its command on the workspace's connection ----
+
+        /// <summary>
+        /// Runs a command over files and returns the files its tagged output names (depotFile,
+        /// clientFile, path, rev). commandData, when set, is an argument before the files.
+        /// </summary>
+        internal List<FileSpec> runFileListCmd(string cmdName, Options options, string commandData, params FileSpec[] files)
+        {
+            List<FileSpec> specs = new List<FileSpec>();
+            foreach (TaggedObject obj in Run(cmdName, options, commandData, files))
+            {
+                if (obj.ContainsKey("depotFile"))
+                {
+                    specs.Add(new FileSpec(RecordFields.Read(obj, "depotFile", p => new DepotPath(p)),
+                        RecordFields.Read(obj, "clientFile", p => new ClientPath(p)),
+                        RecordFields.Read(obj, "path", p => new LocalPath(p)), RecordFields.Rev(obj, "rev")));
+                }
+            }
+            return specs;
+        }
+
+        internal List<FileSpec> runFileListCmd(string cmdName, Options options, params FileSpec[] files)
+        {
+            return runFileListCmd(cmdName, options, null, files);
+        }
+
+        /// <summary>
+        /// The tagged output of a command over files (none when it has none).
+        /// </summary>
+        private TaggedObjectList Run(string cmdName, Options options, string commandData, FileSpec[] files)
+        {
+            List<string> args = new List<string>();
+            if (commandData != null)
+            {
+                args.Add(commandData);
+            }
+            foreach (FileSpec file in files ?? new FileSpec[0])
+            {
+                args.Add(file.ToString());
+            }
+            return new P4Command(Connection, cmdName, true, args.ToArray()).Run(options).TaggedOutput ?? new TaggedObjectList();
+        }
+
+        /// <summary>
+        /// Runs the command once for each target, from the same source.
+        /// </summary>
+        private IList<FileSpec> FromTo(string cmdName, Options options, FileSpec fromFile, IList<FileSpec> toFiles)
+        {
+            List<FileSpec> specs = new List<FileSpec>();
+            foreach (FileSpec toFile in toFiles)
+            {
+                specs.AddRange(runFileListCmd(cmdName, options, fromFile.ToString(), toFile));
+            }
+            return specs;
+        }
+
+        private static FileSpec[] Array(IList<FileSpec> files)
+        {
+            return files == null ? null : new List<FileSpec>(files).ToArray();
+        }
+
+        public IList<FileSpec> AddFiles(Options options, params FileSpec[] files)
+        {
+            return runFileListCmd("add", options, files);
+        }
+
+        public IList<FileSpec> AddFiles(IList<FileSpec> toFiles, Options options)
+        {
+            return AddFiles(options, Array(toFiles));
+        }
+
+        public IList<FileSpec> DeleteFiles(Options options, params FileSpec[] files)
+        {
+            return runFileListCmd("delete", options, files);
+        }
+
+        public IList<FileSpec> DeleteFiles(IList<FileSpec> toFiles, Options options)
+        {
+            return DeleteFiles(options, Array(toFiles));
+        }
+
+        public IList<FileSpec> EditFiles(Options options, params FileSpec[] files)
+        {
+            return runFileListCmd("edit", options, files);
+        }
+
+        public IList<FileSpec> EditFiles(IList<FileSpec> toFiles, Options options)
+        {
+            return EditFiles(options, Array(toFiles));
+        }
+
+        /// <summary>
+        /// The revisions synced to the workspace (have).
+        /// </summary>
+        public IList<FileSpec> GetSyncedFiles(Options options, params FileSpec[] files)
+        {
+            return runFileListCmd("have", options, files);
+        }
+
+        public IList<FileSpec> GetSyncedFiles(IList<FileSpec> toFiles, Options options)
+        {
+            return GetSyncedFiles(options, Array(toFiles));
+        }
+
+        public IList<FileSpec> SyncFiles(Options options, params FileSpec[] files)
+        {
+            return runFileListCmd("sync", options, files);
+        }
+
+        public IList<FileSpec> SyncFiles(IList<FileSpec> Files, Options options)
+        {
+            return SyncFiles(options, Array(Files));
+        }
+
+        /// <summary>
+        /// Integrates by the options (-b branch) into the files, or from the first file to the
+        /// second.
+        /// </summary>
+        public IList<FileSpec> IntegrateFiles(Options options, params FileSpec[] files)
+        {
+            return runFileListCmd("integrate", options, files);
+        }
+
+        public IList<FileSpec> IntegrateFiles(IList<FileSpec> toFiles, Options options)
+        {
+            return IntegrateFiles(options, Array(toFiles));
+        }
+
+        public IList<FileSpec> IntegrateFiles(FileSpec fromFile, Options options, params FileSpec[] toFiles)
+        {
+            return FromTo("integrate", options, fromFile, toFiles);
+        }
+
+        public IList<FileSpec> IntegrateFiles(IList<FileSpec> toFiles, FileSpec fromFile, Options options)
+        {
+            return FromTo("integrate", options, fromFile, toFiles);
+        }
+
+        public IList<FileSpec> CopyFiles(Options options, FileSpec fromFile, params FileSpec[] toFiles)
+        {
+            return FromTo("copy", options, fromFile, toFiles);
+        }
+
+        public IList<FileSpec> CopyFiles(FileSpec fromFile, IList<FileSpec> toFiles, Options options)
+        {
+            return FromTo("copy", options, fromFile, toFiles);
+        }
+
+        /// <summary>
+        /// Copies by the options alone (-b branch).
+        /// </summary>
+        public IList<FileSpec> CopyFiles(Options options)
+        {
+            return runFileListCmd("copy", options);
+        }
+
+        public IList<FileSpec> MergeFiles(Options options, FileSpec fromFile, params FileSpec[] toFiles)
+        {
+            return FromTo("merge", options, fromFile, toFiles);
+        }
+
+        public IList<FileSpec> MergeFiles(FileSpec fromFile, IList<FileSpec> toFiles, Options options)
+        {
+            return FromTo("merge", options, fromFile, toFiles);
+        }
+
+        /// <summary>
+        /// Merges by the options alone (-b branch).
+        /// </summary>
+        public IList<FileSpec> MergeFiles(Options options)
+        {
+            return runFileListCmd("merge", options);
+        }
+
+        /// <summary>
+        /// Puts the workspace's synced revisions of the files in the label.
+        /// </summary>
+        public IList<FileSpec> LabelSync(Options options, string labelName, params FileSpec[] files)
+        {
+            return runFileListCmd("labelsync", options, "-l" + labelName, files);
+        }
+
+        public IList<FileSpec> LabelSync(IList<FileSpec> toFiles, string labelName, Options options)
+        {
+            return LabelSync(options, labelName, Array(toFiles));
+        }
+
+        public IList<FileSpec> LockFiles(Options options, params FileSpec[] files)
+        {
+            return runFileListCmd("lock", options, files);
+        }
+
+        public IList<FileSpec> LockFiles(IList<FileSpec> files, Options options)
+        {
+            return LockFiles(options, Array(files));
+        }
+
+        public IList<FileSpec> UnlockFiles(Options options, params FileSpec[] files)
+        {
+            return runFileListCmd("unlock", options, files);
+        }
+
+        public IList<FileSpec> UnlockFiles(IList<FileSpec> Files, Options options)
+        {
+            return UnlockFiles(options, Array(Files));
+        }
+
+        public IList<FileSpec> MoveFiles(FileSpec fromFile, FileSpec toFile, Options options)
+        {
+            return runFileListCmd("move", options, fromFile.ToString(), toFile);
+        }
+
+        public IList<FileSpec> ReopenFiles(Options options, params FileSpec[] files)
+        {
+            return runFileListCmd("reopen", options, files);
+        }
+
+        public IList<FileSpec> ReopenFiles(IList<FileSpec> files, Options options)
+        {
+            return ReopenFiles(options, Array(files));
+        }
+
+        public IList<FileSpec> RevertFiles(Options options, params FileSpec[] files)
+        {
+            return runFileListCmd("revert", options, files);
+        }
+
+        public IList<FileSpec> RevertFiles(IList<FileSpec> Files, Options options)
+        {
+            return RevertFiles(options, Array(Files));
+        }
+
+        public IList<FileSpec> ShelveFiles(Options options, params FileSpec[] files)
+        {
+            return runFileListCmd("shelve", options, files);
+        }
+
+        public IList<FileSpec> ShelveFiles(IList<FileSpec> Files, Options options)
+        {
+            return ShelveFiles(options, Array(Files));
+        }
+
+        public IList<FileSpec> UnshelveFiles(Options options, params FileSpec[] files)
+        {
+            return runFileListCmd("unshelve", options, files);
+        }
+
+        public IList<FileSpec> UnshelveFiles(IList<FileSpec> Files, Options options)
+        {
+            return UnshelveFiles(options, Array(Files));
+        }
+
+        /// <summary>
+        /// Each file in the depot's, the workspace's and the local syntax (where).
+        /// </summary>
+        public IList<FileSpec> GetClientFileMappings(params FileSpec[] files)
+        {
+            return runFileListCmd("where", null, files);
+        }
+
+        public IList<FileSpec> GetClientFileMappings(IList<FileSpec> Files)
+        {
+            return GetClientFileMappings(Array(Files));
+        }
+
+        /// <summary>
+        /// Submits the files opened in the change the options name (the default change with a
+        /// description, -d), or those of the file spec.
+        /// </summary>
+        public SubmitResults SubmitFiles(Options options, FileSpec file)
+        {
+            SubmitResults results = new SubmitResults();
+            results.FromSubmitCmdTaggedOutput(Run("submit", options, null, file == null ? null : new[] { file }));
+            return results;
+        }
+
+        public IList<FileResolveRecord> GetResolvedFiles(Options options, params FileSpec[] files)
+        {
+            List<FileResolveRecord> records = new List<FileResolveRecord>();
+            foreach (TaggedObject obj in Run("resolved", options, null, files))
+            {
+                FileResolveRecord record = new FileResolveRecord();
+                record.FromResolveCmdTaggedOutput(obj);
+                records.Add(record);
+            }
+            return records;
+        }
+
+        public IList<FileResolveRecord> GetResolvedFiles(IList<FileSpec> Files, Options options)
+        {
+            return GetResolvedFiles(options, Array(Files));
+        }
     }
 
     [Flags]

@@ -39,7 +39,7 @@ using Spec = std::map<std::string, std::string>;   // a spec form's fields by na
 
 struct Revision { int change = 0; std::string action, type, digest, contents; long long time = 0; };
 struct DepotFile { std::vector<Revision> revs; };   // revs[0] is #1
-struct Change
+struct Change   // files: those of a submitted change (a pending one has those opened in it)
 {
     int id = 0;
     bool submitted = false;
@@ -47,7 +47,22 @@ struct Change
     long long time = 0;
     std::vector<std::string> files, jobs;
 };
-struct OpenFile { std::string action, type, user; int change = 0, rev = 0; };
+struct OpenFile   // change 0 is the default change; rev is the revision opened (0 for add and branch)
+{
+    std::string action, type, user;
+    int change = 0, rev = 0;
+    bool locked = false;
+    std::string movedFile;                  // the other half of a move/add or move/delete
+    std::string fromFile;                   // a pending integration from fromFile, its revisions
+    int startFromRev = 0, endFromRev = 0;   // after startFromRev up to endFromRev, and how it was
+    std::string how;                        // resolved ("branch from", "copy from", "merge from",
+                                            // "edit from", "ignored"); "" while unresolved
+};
+struct Integration   // a submitted integration, seen from its target
+{
+    std::string fromFile, toFile, how;
+    int startFromRev = 0, endFromRev = 0, startToRev = 0, endToRev = 0, change = 0;
+};
 struct ShelvedFile { std::string action, type, contents; int rev = 0; };
 struct Fix { std::string job, client, user, status; int change = 0; long long time = 0; };
 struct User { std::string password; std::map<std::string, std::string> tickets; };   // ticket by host
@@ -66,6 +81,8 @@ struct Server
     std::map<std::string, std::map<std::string, int>> have;         // client -> depot path -> revision
     std::map<int, std::map<std::string, ShelvedFile>> shelved;      // change -> depot path -> shelved file
     std::vector<Fix> fixes;
+    std::vector<Integration> integrations;
+    std::map<std::string, std::map<std::string, int>> labels;      // label -> depot path -> revision
     std::map<std::string, std::string> counters;
     std::map<std::string, User> users;
     std::mutex lock;                                                // held while a command runs

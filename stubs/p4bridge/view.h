@@ -1,0 +1,31 @@
+// Stand-in for the version-control server: the mapping of paths through a view (a workspace's,
+// a branch's or a label's), inside the server only. Each line maps a left path to a right one;
+// "..." matches any text, "*" any text within one folder; a line written "-left right" excludes,
+// "+left right" overlays; of the lines that match a path, the last one decides.
+#pragma once
+
+#include <string>
+#include <vector>
+
+class View
+{
+public:
+    View() = default;
+    explicit View(const std::string& lines);   // one mapping a line; paths with spaces in quotes
+    void Add(const std::string& left, const std::string& right, bool exclude = false);
+
+    // The path on the other side: right of a left path, or left of a right path when reverse;
+    // false when no line maps it.
+    bool Translate(const std::string& path, std::string& result, bool reverse = false) const;
+
+    // Whether path matches pattern ("..." and "*" as in view lines).
+    static bool Match(const std::string& pattern, const std::string& path);
+
+private:
+    struct Line
+    {
+        std::string left, right;
+        bool exclude = false;
+    };
+    std::vector<Line> lines;
+};
