@@ -343,11 +343,12 @@ namespace Perforce.P4
         }
 
         /// <summary>
-        /// Puts the workspace's synced revisions of the files in the label.
+        /// Puts the workspace's synced revisions of the files in the label (named by the options'
+        /// -l when labelName is null).
         /// </summary>
         public IList<FileSpec> LabelSync(Options options, string labelName, params FileSpec[] files)
         {
-            return runFileListCmd("labelsync", options, "-l" + labelName, files);
+            return runFileListCmd("labelsync", options, labelName == null ? null : "-l" + labelName, files);
         }
 
         public IList<FileSpec> LabelSync(IList<FileSpec> toFiles, string labelName, Options options)

@@ -7,6 +7,8 @@
 #include <filesystem>
 #include <sstream>
 
+using namespace filework;
+
 namespace
 {
 const Msg AddExisting{ErrorOf(ES_DM, 428, E_WARN, EV_NONE, 1), "can't add existing file."};       // OpenWarnExists
@@ -252,8 +254,9 @@ void Sync(Command& cmd)
             }
         }
         std::string action = !rev ? "deleted" : !have ? "added" : rev == have ? "refreshed" : "updated";
-        Record record = FileRecord(ref, rev, action, target ? target->type : "", target ? target->change : 0);
-        record.emplace_back("fileSize", std::to_string(target ? target->contents.size() : 0));
+        const Revision* shown = target ? target : RevisionOf(cmd.server, ref.depot, have);
+        Record record = FileRecord(ref, rev, action, shown->type, shown->change);
+        record.emplace_back("fileSize", std::to_string(rev ? target->contents.size() : 0));
         Answer(cmd, record);
         return true;
     });

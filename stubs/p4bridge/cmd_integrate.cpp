@@ -5,6 +5,8 @@
 
 #include <climits>
 
+using namespace filework;
+
 namespace
 {
 const Msg IntegOpened{ErrorOf(ES_DM, 244, E_WARN, EV_NONE, 1), "can't integrate - already opened."};      // IntegAlreadyOpened

@@ -4,6 +4,8 @@
 
 #include <algorithm>
 
+using namespace filework;
+
 namespace
 {
 const Msg NoSubmit{ErrorOf(ES_SERVER, 202, E_FAILED, EV_NONE, 0), "No files to submit."};                      // NoSubmit

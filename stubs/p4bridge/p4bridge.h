@@ -15,7 +15,7 @@
 // ---- error numbers, packed like the library's P4ClientError.ErrorOf ----
 
 enum Severity { E_EMPTY = 0, E_INFO = 1, E_WARN = 2, E_FAILED = 3, E_FATAL = 4 };
-enum Subsystem { ES_RPC = 3, ES_SERVER = 7 };
+enum Subsystem { ES_RPC = 3, ES_DM = 6, ES_SERVER = 7 };
 enum Generic { EV_NONE = 0, EV_USAGE = 1, EV_UNKNOWN = 2, EV_COMM = 13 };
 
 constexpr int ErrorOf(int sub, int code, int sev, int gen, int args)

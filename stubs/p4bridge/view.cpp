@@ -4,6 +4,8 @@
 #include <cctype>
 #include <sstream>
 
+namespace filework
+{
 namespace
 {
 // Matches path from s against pattern from p; the text each wildcard took goes to caps in order.
@@ -117,4 +119,5 @@ bool View::Match(const std::string& pattern, const std::string& path)
 {
     std::vector<std::string> caps;
     return MatchAt(pattern, 0, path, 0, caps);
+}
 }

@@ -7,6 +7,8 @@
 #include <string>
 #include <vector>
 
+namespace filework
+{
 class View
 {
 public:
@@ -29,3 +31,4 @@ private:
     };
     std::vector<Line> lines;
 };
+}

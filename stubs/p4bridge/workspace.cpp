@@ -9,6 +9,9 @@
 
 namespace fs = std::filesystem;
 
+namespace filework
+{
+
 Args::Args(const std::vector<std::string>& args, const std::set<std::string>& valued)
 {
     for (size_t i = 0; i < args.size(); i++)
@@ -151,7 +154,7 @@ void Workspace::ForFiles(const std::vector<std::string>& args, const std::vector
     for (const std::string& arg : args)
     {
         size_t at = arg.find_first_of("#@");
-        std::string path = arg.substr(0, at), rev = at == std::string::npos ? "" : arg.substr(at);
+        std::string path = at ? arg.substr(0, at) : "//" + name + "/...", rev = at == std::string::npos ? "" : arg.substr(at);
         bool named = false, acted = false;
         for (const std::string& depot : candidates)
         {
@@ -277,11 +280,6 @@ std::string ChangeText(int change)
     return change ? std::to_string(change) : "default";
 }
 
-std::string Word(const std::string& text)
-{
-    return text.substr(0, text.find(' '));
-}
-
 std::string ReadLocal(const std::string& path)
 {
     std::ifstream in(path, std::ios::binary);
@@ -328,4 +326,5 @@ void Answer(Command& cmd, const Record& record, const std::string& line)
     }
     std::map<std::string, std::string> fields(record.begin(), record.end());
     cmd.Info(0, line.empty() ? fields["depotFile"] + "#" + fields["rev"] + " - " + fields["action"] : line);
+}
 }

@@ -1,6 +1,7 @@
 // Stand-in for the version-control server: what the workspace file commands (cmd_files.cpp,
-// cmd_submit.cpp) share: their switches and file arguments, the workspace a command runs in
-// (its spec's Root and View), the files its arguments name, and their answers.
+// cmd_submit.cpp, cmd_integrate.cpp) share, in namespace filework: their switches and file
+// arguments, the workspace a command runs in (its spec's Root and View), the files its
+// arguments name, and their answers.
 #pragma once
 
 #include "p4bridge.h"
@@ -9,9 +10,10 @@
 #include <functional>
 #include <set>
 
+namespace filework
+{
 // The messages of these commands, by the subsystem and subcode of the library's table (its
 // MsgDm_... and MsgServer_... names in the comments).
-enum { ES_DM = 6 };
 struct Msg
 {
     int code;
@@ -19,8 +21,8 @@ struct Msg
 };
 const Msg NotInView{ErrorOf(ES_DM, 191, E_FAILED, EV_NONE, 1), "file(s) not in client view."};         // ExVIEW
 const Msg NoSuchFile{ErrorOf(ES_DM, 161, E_FAILED, EV_NONE, 1), "no such file(s)."};                   // ExFILE
-const Msg NotOnClient{ErrorOf(ES_DM, 162, E_FAILED, EV_NONE, 1), "file(s) not on client."};            // ExHAVE
-const Msg NotOpened{ErrorOf(ES_DM, 171, E_FAILED, EV_NONE, 1), "file(s) not opened on this client."};  // ExOPENCLIENT
+const Msg NotOnClient{ErrorOf(ES_DM, 162, E_WARN, EV_NONE, 1), "file(s) not on client."};            // ExHAVE
+const Msg NotOpened{ErrorOf(ES_DM, 171, E_WARN, EV_NONE, 1), "file(s) not opened on this client."};  // ExOPENCLIENT
 const Msg UpToDate{ErrorOf(ES_DM, 189, E_WARN, EV_NONE, 1), "file(s) up-to-date."};                    // ExUPTODATE
 const Msg Integrated{ErrorOf(ES_DM, 163, E_WARN, EV_NONE, 1), "all revision(s) already integrated."};  // ExINTEGED
 const Msg NoClient{ErrorOf(ES_DM, 357, E_FAILED, EV_NONE, 1), "unknown - use 'client' command to create it."};  // NoClient
@@ -94,7 +96,6 @@ int RevOf(const Server& server, const std::string& client, const std::string& de
 std::vector<std::string> DepotFiles(const Server& server);
 int NextChange(const Server& server);
 std::string ChangeText(int change);   // "default" for 0
-std::string Word(const std::string& text);   // text up to a space
 
 // ---- the workspace's files on disk ----
 
@@ -108,3 +109,4 @@ void SetWritable(const std::string& path, bool writable);
 Record FileRecord(const FileRef& ref, int rev, const std::string& action, const std::string& type, int change);
 // The record tagged, else the line (by default "depotFile#rev - action").
 void Answer(Command& cmd, const Record& record, const std::string& line = "");
+}
