@@ -17,12 +17,10 @@ const Msg MoveBadAction{ErrorOf(ES_DM, 336, E_FAILED, EV_NONE, 1), "not opened f
 const Msg MoveExists{ErrorOf(ES_DM, 338, E_FAILED, EV_NONE, 1), "can't move to an existing file."};  // MoveExists
 
 // Opens a file in the change of -c (the default change without it), as the type of -t.
-OpenFile& Open(Workspace& ws, const Args& args, const std::string& depot, const std::string& action,
-               const std::string& type, int rev)
+void Open(Workspace& ws, const Args& args, const std::string& depot, const std::string& action, const std::string& type,
+          int rev)
 {
-    OpenFile& file = ws.Opened()[depot];
-    file = OpenFile{action, args.Has("-t") ? args.Get("-t") : type, ws.cmd.User(), args.Change(), rev};
-    return file;
+    ws.Opened()[depot] = OpenFile{action, args.Has("-t") ? args.Get("-t") : type, ws.cmd.User(), args.Change(), rev};
 }
 
 // True when the file is not opened; else warns.
@@ -47,12 +45,6 @@ std::vector<std::string> LiveFiles(const Server& server)
         }
     }
     return files;
-}
-
-// The command's file arguments, or all of the workspace without any.
-std::vector<std::string> FilesOrAll(const Workspace& ws, const Args& args)
-{
-    return args.files.empty() ? std::vector<std::string>{"//" + ws.name + "/..."} : args.files;
 }
 
 // add [-c change] [-t type] [-n] files: opens new files (or files deleted at head) for add.
@@ -217,7 +209,7 @@ void Sync(Command& cmd)
         return;
     }
     int left = args.Has("-m") ? std::atoi(args.Get("-m").c_str()) : INT_MAX;
-    ws.ForFiles(FilesOrAll(ws, args), DepotFiles(cmd.server), NoSuchFile, UpToDate, [&](const FileRef& ref, const std::string& spec) {
+    ws.ForFiles(ws.FilesOrAll(args.files), DepotFiles(cmd.server), NoSuchFile, UpToDate, [&](const FileRef& ref, const std::string& spec) {
         int rev = RevOf(cmd.server, ws.name, ref.depot, spec), have = ws.HaveRev(ref.depot);
         if (rev < 0)
         {
@@ -276,7 +268,7 @@ void Have(Command& cmd)
     {
         synced.push_back(file.first);
     }
-    ws.ForFiles(FilesOrAll(ws, args), synced, NotOnClient, [&](const FileRef& ref, const std::string&) {
+    ws.ForFiles(ws.FilesOrAll(args.files), synced, NotOnClient, [&](const FileRef& ref, const std::string&) {
         Answer(cmd, {{"depotFile", ref.depot}, {"clientFile", ref.client}, {"path", ref.local},
                      {"rev", std::to_string(ws.HaveRev(ref.depot))}});
         return true;
@@ -305,7 +297,7 @@ void Opened(Command& cmd)
         {
             continue;
         }
-        ws.ForFiles(FilesOrAll(ws, args), ws.OpenedFiles(), args.Has("-a") ? None : NotOpened, [&](const FileRef& ref, const std::string&) {
+        ws.ForFiles(ws.FilesOrAll(args.files), ws.OpenedFiles(), args.Has("-a") ? None : NotOpened, [&](const FileRef& ref, const std::string&) {
             const OpenFile& file = ws.Opened()[ref.depot];
             if ((args.Has("-c") && file.change != args.Change()) || (args.Has("-u") && file.user != args.Get("-u")) || left <= 0)
             {
@@ -334,7 +326,7 @@ void Lock(Command& cmd, bool lock)
     {
         return;
     }
-    ws.ForFiles(FilesOrAll(ws, args), ws.OpenedFiles(), NotOpened, [&](const FileRef& ref, const std::string&) {
+    ws.ForFiles(ws.FilesOrAll(args.files), ws.OpenedFiles(), NotOpened, [&](const FileRef& ref, const std::string&) {
         OpenFile& file = ws.Opened()[ref.depot];
         if (args.Has("-c") && file.change != args.Change())
         {
@@ -449,7 +441,7 @@ void Where(Command& cmd)
     {
         return;
     }
-    for (const std::string& path : FilesOrAll(ws, args))
+    for (const std::string& path : ws.FilesOrAll(args.files))
     {
         FileRef ref;
         if (!ws.Locate(path, ref))

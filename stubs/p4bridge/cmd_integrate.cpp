@@ -22,7 +22,7 @@ const Msg NoLabel{ErrorOf(ES_DM, 167, E_FAILED, EV_NONE, 1), "unknown label - us
 void Integ(Command& cmd, const std::string& kind, int usage)
 {
     Workspace ws(cmd);
-    Args args(cmd.args, {"-c", "-b", "-m", "-S", "-P"});
+    Args args(cmd.args, {"-c", "-b", "-m"});
     Server& server = cmd.server;
     View branch;
     std::string revs, source;
@@ -32,9 +32,9 @@ void Integ(Command& cmd, const std::string& kind, int usage)
     {
         return;
     }
-    auto spec = server.specs["branch"].find(args.Get("-b"));
     if (args.Has("-b"))
     {
+        auto spec = server.specs["branch"].find(args.Get("-b"));
         branch = spec == server.specs["branch"].end() ? View() : View(spec->second["View"]);
     }
     else if (args.files.size() == 2)
@@ -70,18 +70,14 @@ void Integ(Command& cmd, const std::string& kind, int usage)
         {
             continue;
         }
-        if (!ws.Map(target.depot, target))
-        {
-            Fail(cmd, target.depot, NotInView);
-            continue;
-        }
-        bool inTargets = targets.empty();
+        bool mapped = ws.Map(target.depot, target), inTargets = targets.empty();
         for (const std::string& path : targets)
         {
             inTargets = inTargets || ws.Names(path.substr(0, path.find_first_of("#@")), target);
         }
-        if (!inTargets)
+        if (!inTargets || !mapped)
         {
+            Fail(cmd, target.depot, inTargets ? NotInView : None);
             continue;
         }
         named++;
@@ -156,7 +152,7 @@ void Resolved(Command& cmd)
     {
         return;
     }
-    std::vector<std::string> files = args.files.empty() ? std::vector<std::string>{"//" + ws.name + "/..."} : args.files;
+    std::vector<std::string> files = ws.FilesOrAll(args.files);
     ws.ForFiles(files, ws.OpenedFiles(), NotOpened, NotResolved, [&](const FileRef& ref, const std::string&) {
         const OpenFile& open = ws.Opened()[ref.depot];
         if (open.fromFile.empty() || open.how.empty())
@@ -202,7 +198,7 @@ void LabelSync(Command& cmd)
             candidates.push_back(depot);
         }
     }
-    std::vector<std::string> files = args.files.empty() ? std::vector<std::string>{"//" + ws.name + "/..."} : args.files;
+    std::vector<std::string> files = ws.FilesOrAll(args.files);
     ws.ForFiles(files, candidates, NoSuchFile, UpToDate, [&](const FileRef& ref, const std::string&) {
         int have = ws.HaveRev(ref.depot), labeled = label.count(ref.depot) ? label[ref.depot] : 0;
         bool remove = args.Has("-d") || (!have && !args.Has("-a"));

@@ -64,7 +64,7 @@ void Submit(Command& cmd)
     }
     else
     {
-        ws.ForFiles(args.files.empty() ? std::vector<std::string>{"//" + ws.name + "/..."} : args.files, ws.OpenedFiles(),
+        ws.ForFiles(ws.FilesOrAll(args.files), ws.OpenedFiles(),
                     args.files.empty() ? None : NotOpened, [&](const FileRef& ref, const std::string&) {
             const OpenFile& open = ws.Opened()[ref.depot];
             if (open.change == from)
@@ -152,7 +152,7 @@ void Shelve(Command& cmd)
     Workspace ws(cmd);
     Args args(cmd.args, {"-c", "-a"});
     int change = args.Change();
-    std::vector<std::string> files = args.files.empty() || args.Has("-r") ? std::vector<std::string>{"//" + ws.name + "/..."} : args.files;
+    std::vector<std::string> files = ws.FilesOrAll(args.Has("-r") ? std::vector<std::string>{} : args.files);
     if (!change && args.Has("-d"))
     {
         Fail(cmd, "", NoDefaultShelve);
@@ -175,7 +175,7 @@ void Shelve(Command& cmd)
     auto& shelf = cmd.server.shelved[change];
     if (args.Has("-d"))
     {
-        ws.ForFiles(args.files.empty() ? std::vector<std::string>{"//..."} : args.files, ShelvedFiles(cmd.server, change),
+        ws.ForFiles(ws.FilesOrAll(args.files), ShelvedFiles(cmd.server, change),
                     NotShelved, [&](const FileRef& ref, const std::string&) {
             const ShelvedFile& file = shelf[ref.depot];
             Answer(cmd, FileRecord(ref, file.rev, file.action, file.type, change));
@@ -230,7 +230,7 @@ void Unshelve(Command& cmd)
     {
         return;
     }
-    ws.ForFiles(args.files.empty() ? std::vector<std::string>{"//..."} : args.files, ShelvedFiles(cmd.server, from),
+    ws.ForFiles(ws.FilesOrAll(args.files), ShelvedFiles(cmd.server, from),
                 NotShelved, [&](const FileRef& ref, const std::string&) {
         const ShelvedFile& file = cmd.server.shelved[from][ref.depot];
         auto opened = ws.Opened().find(ref.depot);

@@ -191,8 +191,17 @@ std::vector<std::string> Workspace::OpenedFiles() const
     return files;
 }
 
+std::vector<std::string> Workspace::FilesOrAll(const std::vector<std::string>& files) const
+{
+    return files.empty() ? std::vector<std::string>{"//" + name + "/..."} : files;
+}
+
 void Fail(Command& cmd, const std::string& what, const Msg& msg, const std::string& more)
 {
+    if (!msg.text)
+    {
+        return;
+    }
     std::string text = (what.empty() ? "" : what + " - ") + msg.text + (more.empty() ? "" : " " + more);
     cmd.Error((msg.code >> 28) & 0xf, msg.code, text);
 }

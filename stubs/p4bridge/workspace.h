@@ -77,9 +77,11 @@ struct Workspace
     void ForFiles(const std::vector<std::string>& args, const std::vector<std::string>& candidates, const Msg& none,
                   const std::function<bool(const FileRef&, const std::string&)>& act);
     std::vector<std::string> OpenedFiles() const;   // the depot paths opened in this workspace
+    std::vector<std::string> FilesOrAll(const std::vector<std::string>& files) const;   // all: "//name/..."
 };
 
-// The error "what - text more" (the text alone without what), with the message's severity.
+// The error "what - text more" (the text alone without what), with the message's severity;
+// none for a message without text.
 void Fail(Command& cmd, const std::string& what, const Msg& msg, const std::string& more = "");
 
 // The usage error of a command: its MsgServer_Use... subcode and the text "Usage: usage".
