@@ -95,6 +95,124 @@ namespace Perforce.P4
             Initialized = true;
         }
 
+        // ---- resolve: the resolve command, with the library's handlers of each file it hands over ----
+
+        /// <summary>
+        /// Chooses how each file the server hands over is resolved; without one, AutoResolve with
+        /// ForceMerge chooses.
+        /// </summary>
+        internal ResolveFileDelegate ResolveFileHandler;
+        internal P4ClientMerge.MergeForce ForceMerge = P4ClientMerge.MergeForce.CMF_AUTO;
+
+        /// <summary>
+        /// The record of the file being resolved, and those of the resolve so far.
+        /// </summary>
+        internal FileResolveRecord CurrentResolveRecord;
+        internal List<FileResolveRecord> CurrentResolveRecords;
+        internal P4Server.TaggedOutputDelegate ResultsTaggedOutputHandler;
+
+        public IList<FileResolveRecord> ResolveFiles(Options options, params FileSpec[] files)
+        {
+            return ResolveFiles((ResolveFileDelegate)null, options, files);
+        }
+
+        public IList<FileResolveRecord> ResolveFiles(IList<FileSpec> files, Options options)
+        {
+            return ResolveFiles(options, Array(files));
+        }
+
+        /// <summary>
+        /// Resolves the files (options: -am, -as, -af, -at, -ay, -n ...); resolveHandler chooses
+        /// for each file the options leave open.
+        /// </summary>
+        public IList<FileResolveRecord> ResolveFiles(ResolveFileDelegate resolveHandler, Options options, params FileSpec[] files)
+        {
+            ResolveFileHandler = resolveHandler;
+            return RunResolve(HandleResolveFile, null, options, files);
+        }
+
+        /// <summary>
+        /// Resolves the files, resolveHandler choosing for each merge; a prompt is answered from
+        /// promptResponses (by its text), else by promptHandler.
+        /// </summary>
+        public List<FileResolveRecord> ResolveFiles(P4Server.ResolveHandlerDelegate resolveHandler, P4Server.PromptHandlerDelegate promptHandler,
+            Dictionary<string, string> promptResponses, Options options, params FileSpec[] files)
+        {
+            ResolveFileHandler = null;
+            return RunResolve(resolveHandler, (cmdId, msg, displayText) =>
+            {
+                string response;
+                return promptResponses != null && promptResponses.TryGetValue(msg, out response) ? response : promptHandler?.Invoke(cmdId, msg, displayText);
+            }, options, files);
+        }
+
+        /// <summary>
+        /// Runs resolve with the server's handlers set for it (a null promptHandler keeps the
+        /// server's), and returns a record for each file it reported.
+        /// </summary>
+        private List<FileResolveRecord> RunResolve(P4Server.ResolveHandlerDelegate resolveHandler, P4Server.PromptHandlerDelegate promptHandler,
+            Options options, FileSpec[] files)
+        {
+            P4Server server = Connection._p4server;
+            P4Server.ResolveHandlerDelegate oldResolve = server.ResolveHandler;
+            P4Server.ResolveAHandlerDelegate oldResolveA = server.ResolveAHandler;
+            P4Server.PromptHandlerDelegate oldPrompt = server.PromptHandler;
+            CurrentResolveRecords = new List<FileResolveRecord>();
+            CurrentResolveRecord = null;
+            ResultsTaggedOutputHandler = ResultsTaggedOutputReceived;
+            server.TaggedOutputReceived += ResultsTaggedOutputHandler;
+            server.ResolveHandler = resolveHandler;
+            server.ResolveAHandler = HandleResolveAFile;
+            server.PromptHandler = promptHandler ?? oldPrompt;
+            try
+            {
+                Run("resolve", options, null, files);
+            }
+            finally
+            {
+                server.TaggedOutputReceived -= ResultsTaggedOutputHandler;
+                server.ResolveHandler = oldResolve;
+                server.ResolveAHandler = oldResolveA;
+                server.PromptHandler = oldPrompt;
+            }
+            return CurrentResolveRecords;
+        }
+
+        /// <summary>
+        /// Each record resolve reports comes before the server hands over its file.
+        /// </summary>
+        internal void ResultsTaggedOutputReceived(uint cmdId, int ObjId, TaggedObject Obj)
+        {
+            CurrentResolveRecord = new FileResolveRecord();
+            CurrentResolveRecord.FromResolveCmdTaggedOutput(Obj);
+            CurrentResolveRecords.Add(CurrentResolveRecord);
+        }
+
+        /// <summary>
+        /// Resolves a merge the server hands over: theirs is the source, yours the target.
+        /// </summary>
+        internal P4ClientMerge.MergeStatus HandleResolveFile(uint cmdId, P4ClientMerge cm)
+        {
+            return HandleResolve(cm.AutoResolve, cm.GetTheirFile(), cm.GetYourFile(), cm.GetBaseFile(), cm.GetResultFile());
+        }
+
+        /// <summary>
+        /// Resolves an action resolve the server hands over; it has no files.
+        /// </summary>
+        internal P4ClientMerge.MergeStatus HandleResolveAFile(uint cmdId, P4ClientResolve cr)
+        {
+            return HandleResolve(cr.AutoResolve, null, null, null, null);
+        }
+
+        private P4ClientMerge.MergeStatus HandleResolve(AutoResolveDelegate autoResolve, string sourcePath, string targetPath, string basePath, string resultsPath)
+        {
+            if (ResolveFileHandler == null)
+            {
+                return autoResolve(ForceMerge);
+            }
+            return ResolveFileHandler(CurrentResolveRecord, autoResolve, sourcePath, targetPath, basePath, resultsPath);
+        }
+
         /// <summary>
         /// Reads the client command's tagged output: the form's field names as keys (Client,
         /// Update, Access, Owner, Host, Description, Root, Options, SubmitOptions, LineEnd,

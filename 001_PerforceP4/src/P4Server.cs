@@ -161,7 +161,6 @@ namespace Perforce.P4
         private object TextResultsCallback_Int_Sync = new object();
         private object BinaryResultsCallback_Int_Sync = new object();
         private object PromptCallback_Int_Sync = new object();
-        // The resolve callbacks take these once they reach their handlers (job 13).
         private object ResolveCallback_Int_Sync = new object();
         private object ResolveACallback_Int_Sync = new object();
 
@@ -691,22 +690,36 @@ namespace Perforce.P4
         }
 
         /// <summary>
-        /// The bridge asks how to resolve a file. ResolveHandler is to get a P4ClientMerge over
-        /// pMerger, which has no way yet to be made over one (merge and resolve, job 13); until
-        /// then the file is skipped.
+        /// The bridge asks how to resolve a file: ResolveHandler gets the merge (skip without
+        /// one); the command's timer is paused while it answers.
         /// </summary>
         private int ResolveCallback_Int(uint cmdId, IntPtr pMerger)
         {
-            return (int)P4ClientMerge.MergeStatus.CMS_SKIP;
+            lock (ResolveCallback_Int_Sync)
+            {
+                return RunResolveHandler(cmdId, () => ResolveHandler?.Invoke(cmdId, new P4ClientMerge(this, pMerger)));
+            }
         }
 
         /// <summary>
-        /// As ResolveCallback_Int, for an action resolve: ResolveAHandler is to get a
-        /// P4ClientResolve over pResolver (job 13); until then the file is skipped.
+        /// As ResolveCallback_Int, for an action resolve (of a file type, ...): ResolveAHandler
+        /// gets it.
         /// </summary>
         private int ResolveACallback_Int(uint cmdId, IntPtr pResolver, bool Preview)
         {
-            return (int)P4ClientMerge.MergeStatus.CMS_SKIP;
+            lock (ResolveACallback_Int_Sync)
+            {
+                return RunResolveHandler(cmdId, () => ResolveAHandler?.Invoke(cmdId, new P4ClientResolve(this, pResolver)));
+            }
+        }
+
+        private int RunResolveHandler(uint cmdId, Func<P4ClientMerge.MergeStatus?> handler)
+        {
+            P4ClientMerge.MergeStatus? status = null;
+            PauseRunCmdTimer(cmdId);
+            Deliver(cmdId, () => status = handler());
+            ContinueRunCmdTimer(cmdId);
+            return (int)(status ?? P4ClientMerge.MergeStatus.CMS_SKIP);
         }
 
         private void LogBridgeMessage(int log_level, string file, int line, string message)

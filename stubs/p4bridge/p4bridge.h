@@ -199,3 +199,42 @@ std::string Setting(const std::string& name, const std::string& cwd);   // confi
 std::string ConfigFile(const std::string& cwd);                         // "" when there is none
 std::string HostName();
 long long Now();   // seconds since the epoch
+
+// ---- the client's three-way merge and action resolve (merge.cpp), which resolve hands to the library ----
+
+enum MergeStatus { CMS_NONE, CMS_QUIT, CMS_SKIP, CMS_MERGED, CMS_EDIT, CMS_THEIRS, CMS_YOURS };
+enum MergeForce { CMF_AUTO, CMF_SAFE, CMF_FORCE };
+
+struct ClientMerge   // a content merge of base and theirs into yours
+{
+    Command& cmd;   // the resolve it is part of; Resolve asks through its prompt
+    std::string baseFile, theirFile, yourFile, resultFile;   // all but yours are temporary
+    std::string base, theirs, yours, merged;                 // merged holds conflict markers
+    int yourChunks = 0, theirChunks = 0, bothChunks = 0, conflictChunks = 0;
+    std::string yourDigest, theirDigest, mergeDigest;
+    Message lastError;
+
+    // Reads yours, writes base, theirs and the merge to a temporary folder; the labels name base
+    // and theirs in the conflict markers.
+    ClientMerge(Command& cmd, const std::string& yourFile, const std::string& base, const std::string& baseLabel,
+                const std::string& theirs, const std::string& theirLabel);
+    ~ClientMerge();                    // removes the temporary files
+    int Detect() const;                // what an automatic resolve would choose: theirs, yours, merged or skip
+    int Auto(int force) const;         // the choice for a MergeForce
+    int Ask();                         // the choice the user answers at the prompt
+    std::string Result(int status);    // the contents a choice gives the workspace file
+};
+
+struct ClientResolve   // an action resolve (e.g. of a file type): theirs, yours or the merged value
+{
+    Command& cmd;
+    std::string resolveType, mergeAction, yoursAction, theirAction, mergePrompt, yoursPrompt, theirPrompt,
+        mergeOpt, yoursOpt, theirOpt, skipOpt, helpOpt, autoOpt, prompt, typePrompt, usageError, help;
+    std::string baseAction;   // the value both started from: decides the automatic choice
+    Message lastError;
+
+    ClientResolve(Command& cmd, const std::string& type, const std::string& base, const std::string& theirs,
+                  const std::string& yours, const std::string& merged);
+    int Auto(int force) const;
+    int Ask(bool preview);   // a preview answers the automatic choice without asking
+};
