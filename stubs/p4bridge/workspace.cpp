@@ -2,6 +2,7 @@
 // workspace.h).
 #include "workspace.h"
 
+#include <algorithm>
 #include <cstdlib>
 #include <filesystem>
 #include <fstream>
@@ -279,9 +280,12 @@ std::vector<std::string> DepotFiles(const Server& server)
     return files;
 }
 
-int NextChange(const Server& server)
+int NextChange(Server& server)
 {
-    return server.changes.empty() ? 1 : server.changes.rbegin()->first + 1;
+    std::string& counter = server.counters["change"];
+    int last = std::max(std::atoi(counter.c_str()), server.changes.empty() ? 0 : server.changes.rbegin()->first);
+    counter = std::to_string(last + 1);
+    return last + 1;
 }
 
 std::string ChangeText(int change)

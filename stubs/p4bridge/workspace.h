@@ -96,7 +96,7 @@ const Revision* RevisionOf(const Server& server, const std::string& depot, int r
 // -1 when it is none of these.
 int RevOf(const Server& server, const std::string& client, const std::string& depot, const std::string& spec);
 std::vector<std::string> DepotFiles(const Server& server);
-int NextChange(const Server& server);
+int NextChange(Server& server);   // after the "change" counter and every change; counts it
 std::string ChangeText(int change);   // "default" for 0
 
 // ---- the workspace's files on disk ----
