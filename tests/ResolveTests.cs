@@ -77,7 +77,9 @@ namespace Perforce.P4.Tests
         {
             Client_Accessor ws = Integrated("resolve-am", "1\n2\n3\n4\n5 theirs\n", "1 yours\n2\n3\n4\n5\n");
 
-            FileResolveRecord record = Assert.Single(ws.ResolveFiles(new Options { { "-am", null } }, Depot("//depot/rel/a.txt")));
+            ResolveCmdOptions options = new ResolveCmdOptions(ResolveFilesCmdFlags.AutomaticMergeMode, 0);
+
+            FileResolveRecord record = Assert.Single(ws.ResolveFiles(options, Depot("//depot/rel/a.txt")));
 
             Assert.Equal("//depot/main/a.txt", record.Action.ResolveFromFile.DepotPath.Path);
             Assert.Equal(ResolveType.Content, record.Analysis.ResolveType);
@@ -105,7 +107,8 @@ namespace Perforce.P4.Tests
 
             Assert.Equal(1, conflicts);
             Assert.Equal(P4ClientMerge.MergeStatus.CMS_SKIP, automatic);
-            Assert.Contains(">>>> ORIGINAL //depot/main/a.txt#1\n3\n==== THEIRS //depot/main/a.txt#2\n3 theirs\n==== YOURS ", result);
+            Assert.Contains(">>>> ORIGINAL //depot/main/a.txt#1\n3\n==== THEIRS //depot/main/a.txt#2\n3 theirs\n==== YOURS ",
+                result);
             Assert.Equal("1\n2\n3 theirs\n4\n5\n", Read("rel/a.txt"));
             Assert.Equal(ResolveAction.CopyFrom, Assert.Single(ws.GetResolvedFiles(new Options())).Action.ResolveAction);
         }
@@ -113,7 +116,8 @@ namespace Perforce.P4.Tests
         [Fact]
         public void HandlerChoosesTheFiletypeAndTheContent()
         {
-            Client_Accessor ws = Integrated("resolve-handler", "1\n2\n3\n4\n5 theirs\n", "1 yours\n2\n3\n4\n5\n", new Options { { "-t", "text+x" } });
+            Client_Accessor ws = Integrated("resolve-handler", "1\n2\n3\n4\n5 theirs\n", "1 yours\n2\n3\n4\n5\n",
+                new Options { { "-t", "text+x" } });
             List<ResolveType> kinds = new List<ResolveType>();
             string theirAction = null, baseText = null, merged = null;
             Client.ResolveFileDelegate handler = (record, autoResolve, sourcePath, targetPath, basePath, resultsPath) =>

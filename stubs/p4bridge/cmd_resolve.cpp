@@ -39,7 +39,9 @@ int Choose(const Args& args, const std::function<int(int)>& automatic, const std
         if (args.Has(mode))
         {
             std::string m = mode;
-            return m == "-at" ? CMS_THEIRS : m == "-ay" ? CMS_YOURS : automatic(m == "-as" ? CMF_SAFE : m == "-af" ? CMF_FORCE : CMF_AUTO);
+            return m == "-at"   ? CMS_THEIRS
+                   : m == "-ay" ? CMS_YOURS
+                                : automatic(m == "-as" ? CMF_SAFE : m == "-af" ? CMF_FORCE : CMF_AUTO);
         }
     }
     return args.Has("-n") ? CMS_SKIP : ask();

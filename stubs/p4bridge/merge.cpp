@@ -225,8 +225,8 @@ ClientMerge::ClientMerge(Command& cmd, const std::string& yourFile, const std::s
         else
         {
             ++conflictChunks;
-            merged += Block(">>>> ORIGINAL " + baseLabel, Join(lines, start, end)) + Block("==== THEIRS " + theirLabel, theirText) +
-                      Block("==== YOURS " + yourFile, yourText) + "<<<<\n";
+            merged += Block(">>>> ORIGINAL " + baseLabel, Join(lines, start, end)) +
+                      Block("==== THEIRS " + theirLabel, theirText) + Block("==== YOURS " + yourFile, yourText) + "<<<<\n";
         }
         pos = end;
     }
@@ -273,7 +273,8 @@ int ClientMerge::Ask()
                      "at: accept theirs\nay: accept yours\nam: accept the merge\nae: accept the edited result\n"
                      "s: skip this file\nq: quit\na: accept the suggestion",
                      "Unknown response: expected a, at, ay, am, ae, s, q or ?.",
-                     {{"at", CMS_THEIRS}, {"ay", CMS_YOURS}, {"am", CMS_MERGED}, {"ae", CMS_EDIT}, {"s", CMS_SKIP}, {"q", CMS_QUIT}},
+                     {{"at", CMS_THEIRS}, {"ay", CMS_YOURS}, {"am", CMS_MERGED}, {"ae", CMS_EDIT}, {"s", CMS_SKIP},
+                      {"q", CMS_QUIT}},
                      suggestion, lastError);
 }
 
@@ -336,7 +337,10 @@ extern "C"
 int P4ClientMergeBridge_AutoResolve(ClientMerge* m, int force) { return m->Auto(force); }
 int P4ClientMergeBridge_Resolve(ClientMerge* m) { return m->Ask(); }
 int P4ClientMergeBridge_DetectResolve(ClientMerge* m) { return m->Detect(); }
-int P4ClientMergeBridge_IsAcceptable(ClientMerge* m) { return ReadFile(m->resultFile).find(">>>> ORIGINAL") == std::string::npos; }
+int P4ClientMergeBridge_IsAcceptable(ClientMerge* m)
+{
+    return ReadFile(m->resultFile).find(">>>> ORIGINAL") == std::string::npos;
+}
 const char* P4ClientMergeBridge_GetBaseFile(ClientMerge* m) { return m->baseFile.c_str(); }
 const char* P4ClientMergeBridge_GetYourFile(ClientMerge* m) { return m->yourFile.c_str(); }
 const char* P4ClientMergeBridge_GetTheirFile(ClientMerge* m) { return m->theirFile.c_str(); }
