@@ -15,7 +15,7 @@
 // ---- error numbers, packed like the library's P4ClientError.ErrorOf ----
 
 enum Severity { E_EMPTY = 0, E_INFO = 1, E_WARN = 2, E_FAILED = 3, E_FATAL = 4 };
-enum Subsystem { ES_RPC = 3, ES_SERVER = 7 };
+enum Subsystem { ES_RPC = 3, ES_DM = 6, ES_SERVER = 7 };
 enum Generic { EV_NONE = 0, EV_USAGE = 1, EV_UNKNOWN = 2, EV_COMM = 13 };
 
 constexpr int ErrorOf(int sub, int code, int sev, int gen, int args)
@@ -39,7 +39,7 @@ using Spec = std::map<std::string, std::string>;   // a spec form's fields by na
 
 struct Revision { int change = 0; std::string action, type, digest, contents; long long time = 0; };
 struct DepotFile { std::vector<Revision> revs; };   // revs[0] is #1
-struct Change
+struct Change   // files: those of a submitted change (a pending one has those opened in it)
 {
     int id = 0;
     bool submitted = false;
@@ -47,7 +47,22 @@ struct Change
     long long time = 0;
     std::vector<std::string> files, jobs;
 };
-struct OpenFile { std::string action, type, user; int change = 0, rev = 0; };
+struct OpenFile   // change 0 is the default change; rev is the revision opened (0 for add and branch)
+{
+    std::string action, type, user;
+    int change = 0, rev = 0;
+    bool locked = false;
+    std::string movedFile;                  // the other half of a move/add or move/delete
+    std::string fromFile;                   // a pending integration from fromFile, its revisions
+    int startFromRev = 0, endFromRev = 0;   // after startFromRev up to endFromRev, and how it was
+    std::string how;                        // resolved ("branch from", "copy from", "merge from",
+                                            // "edit from", "ignored"); "" while unresolved
+};
+struct Integration   // a submitted integration, seen from its target
+{
+    std::string fromFile, toFile, how;
+    int startFromRev = 0, endFromRev = 0, startToRev = 0, endToRev = 0, change = 0;
+};
 struct ShelvedFile { std::string action, type, contents; int rev = 0; };
 struct Fix { std::string job, client, user, status; int change = 0; long long time = 0; };
 struct User { std::string password; std::map<std::string, std::string> tickets; };   // ticket by host ("*": all)
@@ -66,6 +81,8 @@ struct Server
     std::map<std::string, std::map<std::string, int>> have;         // client -> depot path -> revision
     std::map<int, std::map<std::string, ShelvedFile>> shelved;      // change -> depot path -> shelved file
     std::vector<Fix> fixes;
+    std::vector<Integration> integrations;
+    std::map<std::string, std::map<std::string, int>> labels;      // label -> depot path -> revision
     std::map<std::string, std::string> counters;
     std::map<std::string, User> users;
     std::mutex lock;                                                // held while a command runs
@@ -188,3 +205,42 @@ std::string Ticket(const std::string& port, const std::string& user);   // the t
 void SetTicket(const std::string& port, const std::string& user, const std::string& ticket);   // "" drops it
 std::string HostName();
 long long Now();   // seconds since the epoch
+
+// ---- the client's three-way merge and action resolve (merge.cpp), which resolve hands to the library ----
+
+enum MergeStatus { CMS_NONE, CMS_QUIT, CMS_SKIP, CMS_MERGED, CMS_EDIT, CMS_THEIRS, CMS_YOURS };
+enum MergeForce { CMF_AUTO, CMF_SAFE, CMF_FORCE };
+
+struct ClientMerge   // a content merge of base and theirs into yours
+{
+    Command& cmd;   // the resolve it is part of; Resolve asks through its prompt
+    std::string baseFile, theirFile, yourFile, resultFile;   // all but yours are temporary
+    std::string base, theirs, yours, merged;                 // merged holds conflict markers
+    int yourChunks = 0, theirChunks = 0, bothChunks = 0, conflictChunks = 0;
+    std::string yourDigest, theirDigest, mergeDigest;
+    Message lastError;
+
+    // Reads yours, writes base, theirs and the merge to a temporary folder; the labels name base
+    // and theirs in the conflict markers.
+    ClientMerge(Command& cmd, const std::string& yourFile, const std::string& base, const std::string& baseLabel,
+                const std::string& theirs, const std::string& theirLabel);
+    ~ClientMerge();                    // removes the temporary files
+    int Detect() const;                // what an automatic resolve would choose: theirs, yours, merged or skip
+    int Auto(int force) const;         // the choice for a MergeForce
+    int Ask();                         // the choice the user answers at the prompt
+    std::string Result(int status);    // the contents a choice gives the workspace file
+};
+
+struct ClientResolve   // an action resolve (e.g. of a file type): theirs, yours or the merged value
+{
+    Command& cmd;
+    std::string resolveType, mergeAction, yoursAction, theirAction, mergePrompt, yoursPrompt, theirPrompt,
+        mergeOpt, yoursOpt, theirOpt, skipOpt, helpOpt, autoOpt, prompt, typePrompt, usageError, help;
+    std::string baseAction;   // the value both started from: decides the automatic choice
+    Message lastError;
+
+    ClientResolve(Command& cmd, const std::string& type, const std::string& base, const std::string& theirs,
+                  const std::string& yours, const std::string& merged);
+    int Auto(int force) const;
+    int Ask(bool preview);   // a preview answers the automatic choice without asking
+};
