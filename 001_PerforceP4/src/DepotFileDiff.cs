@@ -27,7 +27,8 @@ namespace Perforce.P4
         /// <summary>
         /// Reads status (required: "content", "types", "identical", "left only" or "right only"),
         /// depotFile and rev (the left file, if there is one), depotFile2 and rev2 (the right).
-        /// The text of the differences is not in the record: it stays null.
+        /// The text of differing contents is not in the record: diff2 run untagged on the two
+        /// revisions with the same options gives it.
         /// </summary>
         public void FromGetDepotFileDiffsCmdTaggedOutput(TaggedObject objectInfo, Connection connection, Options options)
         {
@@ -35,6 +36,10 @@ namespace Perforce.P4
             Type = status == "types" ? DiffType.FileType : RecordFields.Word<DiffType>(status);
             LeftFile = RecordFields.Read(objectInfo, "depotFile", p => new FileSpec(new DepotPath(p), RecordFields.Rev(objectInfo, "rev")));
             RightFile = RecordFields.Read(objectInfo, "depotFile2", p => new FileSpec(new DepotPath(p), RecordFields.Rev(objectInfo, "rev2")));
+            if (Type == DiffType.Content)
+            {
+                Diff = new P4Command(connection, "diff2", false, LeftFile.ToString(), RightFile.ToString()).Run(options).TextOutput;
+            }
         }
     }
 

@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Xunit;
+
+namespace Perforce.P4.Tests
+{
+    /// <summary>
+    /// Job 10: the repository's file queries, on the stand-in server (each test its own port),
+    /// over files submitted from a workspace in a folder of its own.
+    /// </summary>
+    public class RepositoryQueryTests : IDisposable
+    {
+        private readonly string root = Path.Combine(Path.GetTempPath(), "queries-" + Guid.NewGuid().ToString("N"));
+        private Connection connection;
+
+        public void Dispose()
+        {
+            connection.Dispose();
+            if (Directory.Exists(root))
+            {
+                Directory.Delete(root, true);
+            }
+        }
+
+        /// <summary>
+        /// A repository on the server of port, connected as bob in the workspace "ws" that maps
+        /// the depot into the test's folder.
+        /// </summary>
+        private Repository_Accessor Repository(string port)
+        {
+            Repository repository = new Repository(new Server(new ServerAddress(port)));
+            connection = repository.Connection;
+            connection.UserName = "bob";
+            connection.Client = new Client { Name = "ws", OwnerName = "bob", Root = root };
+            connection.Client.ViewMap.Add("//depot/... //ws/...");
+            connection.Connect(null);
+            new P4Command(connection, "client", true, "-i") { DataSet = connection.Client.ToString() }.Run();
+            return Repository_Accessor.AttachShadow(repository);
+        }
+
+        /// <summary>
+        /// Adds the file (or edits it, once submitted) with the contents and submits it.
+        /// </summary>
+        private void Submit(string name, string contents, string description)
+        {
+            string path = Path.Combine(root, name);
+            bool exists = System.IO.File.Exists(path);
+            if (exists)
+            {
+                new P4Command(connection, "edit", true, path).Run();
+            }
+            Directory.CreateDirectory(root);
+            System.IO.File.WriteAllText(path, contents);
+            if (!exists)
+            {
+                new P4Command(connection, "add", true, path).Run();
+            }
+            new P4Command(connection, "submit", true, "-d", description).Run();
+        }
+
+        private static FileSpec Depot(string path, VersionSpec version = null)
+        {
+            return new FileSpec(new DepotPath(path), version);
+        }
+
+        [Fact]
+        public void QueriesReadTheSubmittedRevisions()
+        {
+            Repository_Accessor target = Repository("queries-files");
+            Submit("a.txt", "one\ntwo\nthree\n", "first");
+            Submit("a.txt", "one\n2\nthree\nfour\n", "second");
+            new P4Command(connection, "fix", true, "-c", "2", "job1").Run();
+
+            FileMetaData data = Assert.Single(target.GetFileMetaData(new Options(), Depot("//depot/a.txt")));
+            Assert.Equal(2, data.HeadRev);
+            Assert.Equal(FileAction.Edit, data.HeadAction);
+            Assert.Equal(2, data.HaveRev);
+            Assert.Equal("//ws/a.txt", data.ClientPath.Path);
+
+            Assert.Equal(new[] { "one\ntwo\nthree\n", "one\n2\nthree\nfour\n" },
+                target.GetFileContents(new Options(), Depot("//depot/a.txt", new Revision(1)), Depot("//depot/a.txt")));
+
+            IList<FileHistory> history = target.GetFileHistory(new Options(), Depot("//depot/a.txt"));
+            Assert.Equal(new[] { 2, 1 }, new[] { history[0].Revision, history[1].Revision });
+            Assert.Equal("first", history[1].Description);
+
+            DepotFileDiff diff = Assert.Single(target.GetDepotFileDiffs("//depot/a.txt#1", "//depot/a.txt#2", new Options()));
+            Assert.Equal(DiffType.Content, diff.Type);
+            Assert.Equal("  one\n- two\n+ 2\n  three\n+ four\n", diff.Diff);
+
+            IList<FileAnnotation> lines = target.GetFileAnnotations(new[] { Depot("//depot/a.txt") }, new Options());
+            Assert.Equal(new[] { "one\n", "2\n", "three\n", "four\n" }, new[] { lines[0].Line, lines[1].Line, lines[2].Line, lines[3].Line });
+            Assert.Equal(new Revision(1), ((VersionRange)lines[2].File.Version).Lower);
+            Assert.Equal(new Revision(2), ((VersionRange)lines[3].File.Version).Lower);
+
+            FileLineMatch match = Assert.Single(target.GetFileLineMatches(new[] { Depot("//depot/...") }, "^TH", new Options { { "-i", null }, { "-n", null } }));
+            Assert.Equal("three", match.Line);
+            Assert.Equal(3, match.LineNumber);
+
+            Fix fix = Assert.Single(target.GetFixes(new[] { Depot("//depot/a.txt") }, new Options()));
+            Assert.Equal("job1", fix.JobId);
+            Assert.Equal(2, fix.ChangeId);
+        }
+
+        [Fact]
+        public void EmptyDepotAnswersNoFiles()
+        {
+            Repository_Accessor target = Repository("queries-empty");
+
+            Assert.Empty(target.GetFiles(new Options(), Depot("//depot/...")));
+        }
+
+        [Fact]
+        public void MaximumCountLimitsTheFiles()
+        {
+            Repository_Accessor target = Repository("queries-max");
+            Submit("a.txt", "a", "first");
+            Submit("b.txt", "b", "second");
+
+            File file = Assert.Single(target.GetFiles(new Options { { "-m", "1" } }, Depot("//depot/...")));
+            Assert.Equal("//depot/a.txt", file.DepotPath.Path);
+        }
+    }
+}
