@@ -512,7 +512,7 @@ void Fixes(Command& cmd)
 void Protects(Command& cmd)
 {
     Args args(cmd.args, {"-g", "-u", "-h"});
-    Lines table = Split(cmd.server.specs["protect"]["protect"]["Protections"]);
+    Lines table = Split(cmd.server.specs["protect"][""]["Protections"]);
     if (table.empty())
     {
         table = {"write user * * //..."};
