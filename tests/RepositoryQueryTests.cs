@@ -94,7 +94,8 @@ namespace Perforce.P4.Tests
             Assert.Equal(new Revision(1), ((VersionRange)lines[2].File.Version).Lower);
             Assert.Equal(new Revision(2), ((VersionRange)lines[3].File.Version).Lower);
 
-            FileLineMatch match = Assert.Single(target.GetFileLineMatches(new[] { Depot("//depot/...") }, "^TH", new Options { { "-i", null }, { "-n", null } }));
+            FileLineMatch match = Assert.Single(target.GetFileLineMatches(new[] { Depot("//depot/...") }, "^TH",
+                new GetFileLineMatchesCmdOptions(GetFileLineMatchesCmdFlags.CaseInsensitive | GetFileLineMatchesCmdFlags.IncludeLineNumbers, null)));
             Assert.Equal("three", match.Line);
             Assert.Equal(3, match.LineNumber);
 
@@ -118,7 +119,7 @@ namespace Perforce.P4.Tests
             Submit("a.txt", "a", "first");
             Submit("b.txt", "b", "second");
 
-            File file = Assert.Single(target.GetFiles(new Options { { "-m", "1" } }, Depot("//depot/...")));
+            File file = Assert.Single(target.GetFiles(new FilesCmdOptions(FilesCmdFlags.None, 1), Depot("//depot/...")));
             Assert.Equal("//depot/a.txt", file.DepotPath.Path);
         }
     }
