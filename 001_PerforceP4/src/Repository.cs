@@ -610,5 +610,182 @@ namespace Perforce.P4
         }
 
         #endregion
+
+        #region File queries
+
+        /// <summary>
+        /// A query's records, each read with read; none, an empty list.
+        /// </summary>
+        private IList<T> Query<T>(String cmd, Options options, IEnumerable<String> args, Func<TaggedObject, T> read)
+        {
+            return ListSpecs(cmd, options, (record, offset) => read(record), args);
+        }
+
+        public IList<FileSpec> GetDepotFiles(IList<FileSpec> filespecs, Options options)
+        {
+            return Query<FileSpec>("files", options, Paths(filespecs), File.FromFilesCmdTaggedData);
+        }
+
+        public IList<File> GetOpenedFiles(IList<FileSpec> filespecs, Options options)
+        {
+            return Query("opened", options, Paths(filespecs), File.FromFilesCmdTaggedData);
+        }
+
+        public IList<FileMetaData> GetFileMetaData(Options options, params FileSpec[] filespecs)
+        {
+            return GetFileMetaData((IList<FileSpec>)filespecs, options);
+        }
+
+        public IList<FileMetaData> GetFileMetaData(IList<FileSpec> filespecs, Options options)
+        {
+            return Query("fstat", options, Paths(filespecs), o => Read<FileMetaData>(m => m.FromFstatCmdTaggedData(o)));
+        }
+
+        public IList<File> GetFiles(Options options, params FileSpec[] filespecs)
+        {
+            return GetFiles((IList<FileSpec>)filespecs, options);
+        }
+
+        public IList<File> GetFiles(IList<FileSpec> filespecs, Options options)
+        {
+            return Query("files", options, Paths(filespecs), File.FromFilesCmdTaggedData);
+        }
+
+        public IList<String> GetDepotDirs(Options options, params String[] dirs)
+        {
+            return GetDepotDirs((IList<String>)dirs, options);
+        }
+
+        public IList<String> GetDepotDirs(IList<String> dirs, Options options)
+        {
+            return Query("dirs", options, dirs, o => o["dir"]);
+        }
+
+        /// <summary>
+        /// The contents of each file revision, in order.
+        /// </summary>
+        public IList<String> GetFileContents(Options options, params FileSpec[] filespecs)
+        {
+            return GetFileContents((IList<FileSpec>)filespecs, options);
+        }
+
+        public IList<String> GetFileContents(IList<FileSpec> filespecs, Options options)
+        {
+            return GetFileContentsEx(filespecs, options).OfType<String>().ToList();
+        }
+
+        public IList<object> GetFileContentsEx(Options options, params FileSpec[] filespecs)
+        {
+            return GetFileContentsEx((IList<FileSpec>)filespecs, options);
+        }
+
+        /// <summary>
+        /// For each file revision its record (a File), then its contents (a String): print
+        /// answers a file's record, then its text.
+        /// </summary>
+        public IList<object> GetFileContentsEx(IList<FileSpec> filespecs, Options options)
+        {
+            List<object> contents = new List<object>();
+            P4Command print = new P4Command(Connection, "print", true, Paths(filespecs).ToArray());
+            P4Server.TaggedOutputDelegate onRecord = (cmdId, objId, obj) =>
+            {
+                if (cmdId == print.CommandId)
+                {
+                    contents.Add(File.FromFilesCmdTaggedData(obj));
+                    contents.Add(String.Empty);
+                }
+            };
+            P4Server.TextResultsDelegate onText = (cmdId, text) =>
+            {
+                if (cmdId == print.CommandId)
+                {
+                    contents[contents.Count - 1] = (String)contents[contents.Count - 1] + text;
+                }
+            };
+            P4Server server = Connection._p4server;
+            server.TaggedOutputReceived += onRecord;
+            server.TextResultsReceived += onText;
+            try
+            {
+                print.Run(options);
+            }
+            finally
+            {
+                server.TaggedOutputReceived -= onRecord;
+                server.TextResultsReceived -= onText;
+            }
+            return contents;
+        }
+
+        public IList<FileHistory> GetFileHistory(Options options, params FileSpec[] filespecs)
+        {
+            return GetFileHistory((IList<FileSpec>)filespecs, options);
+        }
+
+        /// <summary>
+        /// Every revision filelog lists, file after file.
+        /// </summary>
+        public IList<FileHistory> GetFileHistory(IList<FileSpec> filespecs, Options options)
+        {
+            return Query("filelog", options, Paths(filespecs), FileHistory.FromFilelogCmdTaggedData).SelectMany(h => h).ToList();
+        }
+
+        public IList<DepotFileDiff> GetDepotFileDiffs(String filespecleft, String filespecright, Options options)
+        {
+            return Query("diff2", options, new[] { filespecleft, filespecright },
+                o => Read<DepotFileDiff>(d => d.FromGetDepotFileDiffsCmdTaggedOutput(o, Connection, options)));
+        }
+
+        public IList<FileAnnotation> GetFileAnnotations(IList<FileSpec> filespecs, Options options)
+        {
+            return FileAnnotation.FromAnnotateCmdTaggedOutput(Run("annotate", options, null, Paths(filespecs)).TaggedOutput ?? new TaggedObjectList());
+        }
+
+        /// <summary>
+        /// Tags the file revisions with the label; the revisions tagged.
+        /// </summary>
+        public IList<FileSpec> TagFiles(IList<FileSpec> filespecs, String labelid, Options options)
+        {
+            return Query("tag", options, new[] { "-l", labelid }.Concat(Paths(filespecs)),
+                o => new FileSpec(new DepotPath(o["depotFile"]), RecordFields.Rev(o, "rev")));
+        }
+
+        public IList<Fix> GetFixes(IList<FileSpec> filespecs, Options options)
+        {
+            return Query("fixes", options, Paths(filespecs), Fix.FromFixesCmdTaggedOutput);
+        }
+
+        /// <summary>
+        /// The lines of the files that match the regular expression pattern.
+        /// </summary>
+        public IList<FileLineMatch> GetFileLineMatches(IList<FileSpec> filespecs, String pattern, Options options)
+        {
+            return Query("grep", options, new[] { "-e", pattern }.Concat(Paths(filespecs)), FileLineMatch.FromGrepCmdTaggedData);
+        }
+
+        public IList<FileIntegrationRecord> GetSubmittedIntegrations(IList<FileSpec> filespecs, Options options)
+        {
+            return Query("integrated", options, Paths(filespecs), FileIntegrationRecord.FromIntegratedCmdTaggedData);
+        }
+
+        /// <summary>
+        /// The lines of the protections table that apply, from protects' perm, isgroup, user,
+        /// host, unmap and depotFile.
+        /// </summary>
+        public IList<ProtectionEntry> GetProtectionEntries(IList<FileSpec> filespecs, Options options)
+        {
+            return Query("protects", options, Paths(filespecs), o => new ProtectionEntry(String.Join(" ", o["perm"],
+                o.ContainsKey("isgroup") ? "group" : "user", o["user"], o["host"], (o.ContainsKey("unmap") ? "-" : "") + o["depotFile"])));
+        }
+
+        /// <summary>
+        /// The users who review the files, from reviews' user, email and name.
+        /// </summary>
+        public IList<User> GetReviewers(IList<FileSpec> filespecs, Options options)
+        {
+            return Query("reviews", options, Paths(filespecs), o => new User { Id = o["user"], EmailAddress = o["email"], FullName = o["name"] });
+        }
+
+        #endregion
     }
 }
