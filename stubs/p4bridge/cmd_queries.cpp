@@ -9,6 +9,8 @@
 #include <regex>
 #include <sstream>
 
+using namespace filework;
+
 namespace
 {
 using Lines = std::vector<std::string>;
@@ -137,7 +139,7 @@ Integration Reversed(Integration i)
     std::swap(i.fromFile, i.toFile);
     std::swap(i.startFromRev, i.startToRev);
     std::swap(i.endFromRev, i.endToRev);
-    i.how = i.how == "ignored" ? "ignored by" : Word(i.how) + " into";
+    i.how = i.how == "ignored" ? "ignored by" : i.how.substr(0, i.how.find(' ')) + " into";
     return i;
 }
 
