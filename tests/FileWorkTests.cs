@@ -59,18 +59,15 @@ namespace Perforce.P4.Tests
             return new FileSpec(new DepotPath(path), version);
         }
 
-        private static Options Switch(string name, string value = null)
+        private static SubmitCmdOptions Described(string description)
         {
-            return new Options { { name, value } };
+            return new SubmitCmdOptions(SubmitFilesCmdFlags.None, 0, description);
         }
 
-        private SubmitResults AddAndSubmit(Client_Accessor ws, params string[] names)
+        private void AddAndSubmit(Client_Accessor ws, string name)
         {
-            foreach (string name in names)
-            {
-                ws.AddFiles(new Options(), Local(name, name + " one"));
-            }
-            return ws.SubmitFiles(Switch("-d", "added"), null);
+            ws.AddFiles(new AddFilesCmdOptions(AddFilesCmdFlags.None, 0, null), Local(name, name + " one"));
+            ws.SubmitFiles(Described("added"), null);
         }
 
         [Fact]
@@ -78,15 +75,15 @@ namespace Perforce.P4.Tests
         {
             Client_Accessor ws = Workspace("filework-add");
 
-            IList<FileSpec> added = ws.AddFiles(new Options(), Local("a.txt", "a"), Local("sub/b.txt", "b"));
-            SubmitResults submitted = ws.SubmitFiles(Switch("-d", "first"), null);
+            IList<FileSpec> added = ws.AddFiles(new AddFilesCmdOptions(AddFilesCmdFlags.None, 0, null), Local("a.txt", "a"), Local("sub/b.txt", "b"));
+            SubmitResults submitted = ws.SubmitFiles(Described("first"), null);
 
             Assert.Equal(new[] { "//depot/a.txt", "//depot/sub/b.txt" }, new[] { added[0].DepotPath.Path, added[1].DepotPath.Path });
             Assert.Equal("//ws/sub/b.txt", added[1].ClientPath.Path);
             Assert.Equal(1, submitted.ChangeIdAfterSubmit);
             Assert.Equal(2, submitted.FilesLockedBySubmit);
             Assert.All(submitted.Files, f => Assert.Equal(FileAction.Add, f.Action));
-            IList<FileSpec> synced = ws.GetSyncedFiles(new Options(), Depot("//depot/..."));
+            IList<FileSpec> synced = ws.GetSyncedFiles(null, Depot("//depot/..."));
             Assert.Equal(new[] { "//depot/a.txt", "//depot/sub/b.txt" }, new[] { synced[0].DepotPath.Path, synced[1].DepotPath.Path });
             Assert.Equal(new Revision(1), synced[1].Version);
         }
@@ -97,19 +94,19 @@ namespace Perforce.P4.Tests
             Client_Accessor ws = Workspace("filework-edit");
             AddAndSubmit(ws, "a.txt");
 
-            ws.EditFiles(new Options(), Depot("//depot/a.txt"));
+            ws.EditFiles(new EditCmdOptions(EditFilesCmdFlags.None, 0, null), Depot("//depot/a.txt"));
             Local("a.txt", "a two");
-            SubmitResults submitted = ws.SubmitFiles(Switch("-d", "edited"), null);
-            IList<FileSpec> old = ws.SyncFiles(new Options(), Depot("//depot/a.txt", new Revision(1)));
+            SubmitResults submitted = ws.SubmitFiles(Described("edited"), null);
+            IList<FileSpec> old = ws.SyncFiles(new SyncFilesCmdOptions(SyncFilesCmdFlags.None, 0), Depot("//depot/a.txt", new Revision(1)));
 
             Assert.Equal(2, submitted.ChangeIdAfterSubmit);
             Assert.Equal(FileAction.Edit, submitted.Files[0].Action);
             Assert.Equal(new Revision(2), submitted.Files[0].File.Version);
             Assert.Equal(new Revision(1), Assert.Single(old).Version);
             Assert.Equal("a.txt one", System.IO.File.ReadAllText(Path.Combine(root, "a.txt")));
-            ws.SyncFiles(new Options(), Depot("//depot/..."));
+            ws.SyncFiles(null, Depot("//depot/..."));
             Assert.Equal("a two", System.IO.File.ReadAllText(Path.Combine(root, "a.txt")));
-            Assert.Empty(ws.SyncFiles(new Options(), Depot("//depot/...")));   // up to date: a warning
+            Assert.Empty(ws.SyncFiles(null, Depot("//depot/...")));   // up to date: a warning
         }
 
         [Fact]
@@ -118,13 +115,14 @@ namespace Perforce.P4.Tests
             Client_Accessor ws = Workspace("filework-integ");
             AddAndSubmit(ws, "main/a.txt");
 
-            IList<FileSpec> branched = ws.IntegrateFiles(Depot("//depot/main/..."), new Options(), Depot("//depot/rel/..."));
-            SubmitResults submitted = ws.SubmitFiles(Switch("-d", "branched"), null);
+            IntegrateFilesCmdOptions options = new IntegrateFilesCmdOptions(IntegrateFilesCmdFlags.None, null, 0, 0);
+            IList<FileSpec> branched = ws.IntegrateFiles(Depot("//depot/main/..."), options, Depot("//depot/rel/..."));
+            SubmitResults submitted = ws.SubmitFiles(Described("branched"), null);
 
             Assert.Equal("//depot/rel/a.txt", Assert.Single(branched).DepotPath.Path);
             Assert.Equal(FileAction.Branch, Assert.Single(submitted.Files).Action);
             Assert.Equal("main/a.txt one", System.IO.File.ReadAllText(Path.Combine(root, "rel", "a.txt")));
-            Assert.Empty(ws.IntegrateFiles(Depot("//depot/main/..."), new Options(), Depot("//depot/rel/...")));   // already integrated
+            Assert.Empty(ws.IntegrateFiles(Depot("//depot/main/..."), options, Depot("//depot/rel/...")));   // already integrated
         }
 
         [Fact]
@@ -132,18 +130,18 @@ namespace Perforce.P4.Tests
         {
             Client_Accessor ws = Workspace("filework-shelve");
             AddAndSubmit(ws, "a.txt");
-            ws.EditFiles(new Options(), Depot("//depot/a.txt"));
+            ws.EditFiles(null, Depot("//depot/a.txt"));
             Local("a.txt", "a shelved");
 
-            IList<FileSpec> shelved = ws.ShelveFiles(new Options(), Depot("//depot/a.txt"));
-            ws.RevertFiles(new Options(), Depot("//depot/a.txt"));
+            IList<FileSpec> shelved = ws.ShelveFiles(new ShelveFilesCmdOptions(ShelveFilesCmdFlags.None, 0), Depot("//depot/a.txt"));
+            ws.RevertFiles(new RevertCmdOptions(RevertFilesCmdFlags.None, 0), Depot("//depot/a.txt"));
             Assert.Equal("a.txt one", System.IO.File.ReadAllText(Path.Combine(root, "a.txt")));
-            IList<FileSpec> unshelved = ws.UnshelveFiles(Switch("-s", "2"), Depot("//depot/a.txt"));
+            IList<FileSpec> unshelved = ws.UnshelveFiles(new UnshelveFilesCmdOptions(UnshelveFilesCmdFlags.None, 2, 0), Depot("//depot/a.txt"));
 
             Assert.Equal("//depot/a.txt", Assert.Single(shelved).DepotPath.Path);
             Assert.Equal("//depot/a.txt", Assert.Single(unshelved).DepotPath.Path);
             Assert.Equal("a shelved", System.IO.File.ReadAllText(Path.Combine(root, "a.txt")));
-            Assert.Single(ws.ReopenFiles(Switch("-c", "2"), Depot("//depot/a.txt")));   // opened again
+            Assert.Single(ws.ReopenFiles(new ReopenCmdOptions(2, null), Depot("//depot/a.txt")));   // opened again
         }
 
         [Fact]
@@ -151,12 +149,12 @@ namespace Perforce.P4.Tests
         {
             Client_Accessor ws = Workspace("filework-move");
             AddAndSubmit(ws, "a.txt");
-            ws.EditFiles(new Options(), Depot("//depot/a.txt"));
+            ws.EditFiles(null, Depot("//depot/a.txt"));
 
-            IList<FileSpec> moved = ws.MoveFiles(Depot("//depot/a.txt"), Depot("//depot/b.txt"), new Options());
+            IList<FileSpec> moved = ws.MoveFiles(Depot("//depot/a.txt"), Depot("//depot/b.txt"), new MoveCmdOptions(MoveFileCmdFlags.None, 0, null));
             Assert.Equal("//depot/b.txt", Assert.Single(moved).DepotPath.Path);
             Assert.False(System.IO.File.Exists(Path.Combine(root, "a.txt")));
-            ws.RevertFiles(new Options(), Depot("//depot/b.txt"));
+            ws.RevertFiles(null, Depot("//depot/b.txt"));
 
             Assert.Equal("a.txt one", System.IO.File.ReadAllText(Path.Combine(root, "a.txt")));
             Assert.False(System.IO.File.Exists(Path.Combine(root, "b.txt")));
@@ -181,8 +179,8 @@ namespace Perforce.P4.Tests
         {
             Client_Accessor ws = Workspace("filework-outside", "//depot/main/... //ws/...");
 
-            Exception local = ErrorTests.Unwrap(Record.Exception(() => ws.AddFiles(new Options(), new FileSpec(new LocalPath(Path.Combine(Path.GetTempPath(), "elsewhere.txt")), null))));
-            Exception depot = ErrorTests.Unwrap(Record.Exception(() => ws.SyncFiles(new Options(), Depot("//depot/rel/..."))));
+            Exception local = ErrorTests.Unwrap(Record.Exception(() => ws.AddFiles(null, new FileSpec(new LocalPath(Path.Combine(Path.GetTempPath(), "elsewhere.txt")), null))));
+            Exception depot = ErrorTests.Unwrap(Record.Exception(() => ws.SyncFiles(null, Depot("//depot/rel/..."))));
 
             Assert.Equal(P4ClientError.eUniqueCode(P4ClientError_Accessor.MsgDm_ExVIEW), P4ClientError.eUniqueCode(Assert.IsType<P4Exception>(local).ErrorCode));
             Assert.Equal(ErrorSeverity.E_FAILED, Assert.IsType<P4Exception>(depot).ErrorLevel);
@@ -190,23 +188,39 @@ namespace Perforce.P4.Tests
         }
 
         [Fact]
-        public void ChangelistSubmitsAndFixesJobs()
+        public void PendingChangelistIsRenumberedOnSubmitAndFixesJobs()
         {
             Client_Accessor ws = Workspace("filework-change");
-            ws.AddFiles(new Options(), Local("a.txt", "a"));
-            Changelist change = new Changelist { Description = "by changelist", Connection = connection };
+            new P4Command(connection, "change", true, "-i") { DataSet = new Changelist { Description = "pending", ClientId = "ws", OwnerName = "bob" }.ToString() }.Run();
+            ws.AddFiles(new AddFilesCmdOptions(AddFilesCmdFlags.None, 1, null), Local("a.txt", "a"));
+            AddAndSubmit(ws, "b.txt");   // change 2
+            Changelist change = new Changelist { Id = 1, Connection = connection };
             Changelist_Accessor target = Changelist_Accessor.AttachShadow(change);
 
-            SubmitResults submitted = target.Submit(new Options());
-            IList<Fix> fixes = target.FixJobs(new Options(), "job1", "job2");
+            IList<Fix> fixes = target.FixJobs(new FixJobsCmdOptions(FixJobsCmdFlags.None, 0, null), "job1", "job2");
+            SubmitResults submitted = target.Submit(new SubmitCmdOptions(SubmitFilesCmdFlags.None, 0, null));
 
-            Assert.Equal(1, submitted.ChangeIdAfterSubmit);
-            Assert.Equal(1, change.Id);
-            Assert.False(change.Pending);
             Assert.Equal(new[] { "job1", "job2" }, new[] { fixes[0].JobId, fixes[1].JobId });
-            Assert.All(fixes, f => Assert.Equal(1, f.ChangeId));
+            Assert.Equal(1, fixes[1].ChangeId);
             Assert.Equal("closed", fixes[0].Status);
-            Assert.Equal("job1", Assert.Single(target.FixJobs(Switch("-d"), "job1")).JobId);
+            Assert.Equal(1, submitted.ChangeIdBeforeSubmit);
+            Assert.Equal(3, submitted.ChangeIdAfterSubmit);
+            Assert.Equal(3, change.Id);
+            Assert.False(change.Pending);
+            Assert.Equal("//depot/a.txt", Assert.Single(submitted.Files).File.DepotPath.Path);
+            Assert.Equal("job1", Assert.Single(target.FixJobs(new FixJobsCmdOptions(FixJobsCmdFlags.Delete, 0, null), "job1")).JobId);
+        }
+
+        [Fact]
+        public void DefaultChangelistIsSubmittedWithItsDescription()
+        {
+            Client_Accessor ws = Workspace("filework-default");
+            ws.AddFiles(null, Local("a.txt", "a"));
+            Changelist_Accessor target = Changelist_Accessor.AttachShadow(new Changelist { Description = "by changelist", Connection = connection });
+
+            Assert.Equal(1, target.Submit(null).ChangeIdAfterSubmit);
+            Exception none = ErrorTests.Unwrap(Record.Exception(() => ws.SubmitFiles(Described("nothing"), null)));
+            Assert.Contains("No files to submit", Assert.IsType<P4Exception>(none).Message);
         }
     }
 }

@@ -7,7 +7,7 @@ namespace Perforce.P4
 {
     /// <summary>
     /// A workspace: its spec, read from and written to its form and read from the server's tagged
-    /// output.
+    /// output, and the work on its files, run on its Connection.
     /// </summary>
     public class Client
     {

@@ -5,7 +5,6 @@
 
 #include <climits>
 #include <filesystem>
-#include <sstream>
 
 using namespace filework;
 
@@ -459,32 +458,6 @@ void Where(Command& cmd)
     }
 }
 
-// client -i: keeps the workspace form of the data set (its fields by name; the lines of a
-// field such as View joined by '\n'). A minimal stand-in until the spec commands come; drop it
-// then.
-void ClientIn(Command& cmd)
-{
-    std::istringstream form(cmd.conn.dataSet);
-    Spec spec;
-    std::string field;
-    for (std::string line; std::getline(form, line);)
-    {
-        size_t colon = line.find(':');
-        if (!line.empty() && (line[0] == '\t' || line[0] == ' ') && !field.empty())
-        {
-            std::string& value = spec[field];
-            value += (value.empty() ? "" : "\n") + line.substr(line.find_first_not_of(" \t"));
-        }
-        else if (!line.empty() && line[0] != '#' && colon != std::string::npos)
-        {
-            field = line.substr(0, colon);
-            spec[field] = line.substr(std::min(line.find_first_not_of(" \t", colon + 1), line.size()));
-        }
-    }
-    cmd.server.specs["client"][spec["Client"]] = spec;
-    cmd.Info(0, "Client " + spec["Client"] + " saved.");
-}
-
 void LockCmd(Command& cmd)
 {
     Lock(cmd, true);
@@ -507,5 +480,4 @@ RegisterCommand unlock("unlock", UnlockCmd);
 RegisterCommand reopen("reopen", Reopen);
 RegisterCommand move("move", Move);
 RegisterCommand where("where", Where);
-RegisterCommand client("client", ClientIn);   // minimal: drop it with the spec commands
 }

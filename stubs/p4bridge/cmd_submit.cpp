@@ -39,9 +39,9 @@ std::vector<std::string> ShelvedFiles(const Server& server, int change)
 // submit [-c change | -e change] [-d description] [-r] [files]: makes a new revision of each
 // file opened in the change (the default change without -c; -e: of each file shelved in it),
 // from the file on disk (-e: the shelf), and makes the change submitted. A pending change keeps
-// its number unless later changes exist: then it takes the next one. Answers the change and the
-// number of files locked, each file (depotFile, rev, action), then submittedChange. -r: the
-// files stay open for edit.
+// its number unless later changes exist: then it takes the next one. Answers the change, the
+// number of files locked, each file (depotFile, rev, action), then submittedChange, each a
+// record. -r: the files stay open for edit.
 void Submit(Command& cmd)
 {
     Workspace ws(cmd);
@@ -91,8 +91,8 @@ void Submit(Command& cmd)
     int id = from && server.changes.rbegin()->first == from ? from : NextChange(server);
     Change change = from ? server.changes[from] : Change{0, false, cmd.User(), ws.name};
     change.description = args.Has("-d") ? args.Get("-d") : change.description;
-    Answer(cmd, {{"change", std::to_string(from ? from : id)}, {"locked", std::to_string(files.size())}},
-           "Submitting change " + std::to_string(from ? from : id) + ".");
+    Answer(cmd, {{"change", std::to_string(from ? from : id)}}, "Submitting change " + std::to_string(from ? from : id) + ".");
+    Answer(cmd, {{"locked", std::to_string(files.size())}}, "Locking " + std::to_string(files.size()) + " files ...");
     for (const Submitted& file : files)
     {
         const std::string& depot = file.ref.depot;
