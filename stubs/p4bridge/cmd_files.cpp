@@ -4,7 +4,6 @@
 #include "workspace.h"
 
 #include <climits>
-#include <filesystem>
 
 using namespace filework;
 
