@@ -148,36 +148,6 @@ std::string RevText(int rev)
     return rev ? "#" + std::to_string(rev) : "#none";
 }
 
-// The pairs (i, j), a[i] == b[j], of a longest common subsequence of the lines, in order.
-std::vector<std::pair<size_t, size_t>> Lcs(const Lines& a, const Lines& b)
-{
-    std::vector<std::vector<int>> len(a.size() + 1, std::vector<int>(b.size() + 1));
-    for (size_t i = a.size(); i-- > 0;)
-    {
-        for (size_t j = b.size(); j-- > 0;)
-        {
-            len[i][j] = a[i] == b[j] ? len[i + 1][j + 1] + 1 : std::max(len[i + 1][j], len[i][j + 1]);
-        }
-    }
-    std::vector<std::pair<size_t, size_t>> pairs;
-    for (size_t i = 0, j = 0; i < a.size() && j < b.size();)
-    {
-        if (a[i] == b[j])
-        {
-            pairs.emplace_back(i++, j++);
-        }
-        else if (len[i + 1][j] >= len[i][j + 1])
-        {
-            i++;
-        }
-        else
-        {
-            j++;
-        }
-    }
-    return pairs;
-}
-
 // A line diff: each line marked "  " (in both), "- " (left only) or "+ " (right only).
 std::string LineDiff(const Lines& a, const Lines& b)
 {

@@ -14,6 +14,36 @@
 
 namespace fs = std::filesystem;
 
+// The pairs (i, j), a[i] == b[j], of a longest common subsequence of the lines, in order.
+std::vector<std::pair<size_t, size_t>> Lcs(const std::vector<std::string>& a, const std::vector<std::string>& b)
+{
+    std::vector<std::vector<int>> len(a.size() + 1, std::vector<int>(b.size() + 1));
+    for (size_t i = a.size(); i-- > 0;)
+    {
+        for (size_t j = b.size(); j-- > 0;)
+        {
+            len[i][j] = a[i] == b[j] ? len[i + 1][j + 1] + 1 : std::max(len[i + 1][j], len[i][j + 1]);
+        }
+    }
+    std::vector<std::pair<size_t, size_t>> pairs;
+    for (size_t i = 0, j = 0; i < a.size() && j < b.size();)
+    {
+        if (a[i] == b[j])
+        {
+            pairs.emplace_back(i++, j++);
+        }
+        else if (len[i + 1][j] >= len[i][j + 1])
+        {
+            i++;
+        }
+        else
+        {
+            j++;
+        }
+    }
+    return pairs;
+}
+
 namespace
 {
 // An answer the prompt does not know: the subcode of the library's MsgClient_BadFlag.
@@ -52,38 +82,18 @@ struct Hunk   // base lines [start, end) replaced by lines
 // The changes from a to b, by the longest common subsequence of their lines.
 std::vector<Hunk> Diff(const Lines& a, const Lines& b)
 {
-    size_t n = a.size(), m = b.size();
-    std::vector<std::vector<int>> lcs(n + 1, std::vector<int>(m + 1, 0));
-    for (size_t i = n; i-- > 0;)
-    {
-        for (size_t j = m; j-- > 0;)
-        {
-            lcs[i][j] = a[i] == b[j] ? lcs[i + 1][j + 1] + 1 : std::max(lcs[i + 1][j], lcs[i][j + 1]);
-        }
-    }
     std::vector<Hunk> hunks;
     size_t i = 0, j = 0;
-    while (i < n || j < m)
+    auto pairs = Lcs(a, b);
+    pairs.emplace_back(a.size(), b.size());
+    for (const auto& p : pairs)
     {
-        if (i < n && j < m && a[i] == b[j])
+        if (p.first > i || p.second > j)
         {
-            ++i, ++j;
-            continue;
+            hunks.push_back(Hunk{i, p.first, Lines(b.begin() + j, b.begin() + p.second)});
         }
-        Hunk hunk{i, i, {}};
-        while ((i < n || j < m) && !(i < n && j < m && a[i] == b[j]))
-        {
-            if (j < m && (i == n || lcs[i][j + 1] >= lcs[i + 1][j]))
-            {
-                hunk.lines.push_back(b[j++]);
-            }
-            else
-            {
-                ++i;
-            }
-        }
-        hunk.end = i;
-        hunks.push_back(hunk);
+        i = p.first + 1;
+        j = p.second + 1;
     }
     return hunks;
 }

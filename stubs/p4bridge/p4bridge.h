@@ -231,6 +231,10 @@ struct ClientMerge   // a content merge of base and theirs into yours
     std::string Result(int status);    // the contents a choice gives the workspace file
 };
 
+// The pairs (i, j), a[i] == b[j], of a longest common subsequence of two texts' lines, in order
+// (merge.cpp): the line diff behind merge, diff2 and annotate.
+std::vector<std::pair<size_t, size_t>> Lcs(const std::vector<std::string>& a, const std::vector<std::string>& b);
+
 struct ClientResolve   // an action resolve (e.g. of a file type): theirs, yours or the merged value
 {
     Command& cmd;

@@ -8,51 +8,59 @@ namespace filework
 {
 namespace
 {
-// Matches path from s against pattern from p; the text each wildcard took goes to caps in order.
-bool MatchAt(const std::string& pattern, size_t p, const std::string& path, size_t s, std::vector<std::string>& caps)
+// A pattern is read as literal text and wildcards; a wildcard's key is "...", "*" or "%%n".
+struct Token
 {
-    if (p == pattern.size())
-    {
-        return s == path.size();
-    }
-    bool dots = pattern.compare(p, 3, "...") == 0;
-    if (dots || pattern[p] == '*')
-    {
-        size_t end = dots ? path.size() : path.find('/', s);
-        end = end == std::string::npos ? path.size() : end;
-        for (size_t n = end; n + 1 > s; n--)   // the longest match first
-        {
-            caps.push_back(path.substr(s, n - s));
-            if (MatchAt(pattern, p + (dots ? 3 : 1), path, n, caps))
-            {
-                return true;
-            }
-            caps.pop_back();
-        }
-        return false;
-    }
-    return s < path.size() && pattern[p] == path[s] && MatchAt(pattern, p + 1, path, s + 1, caps);
-}
+    bool wild;
+    std::string text;
+};
 
-// pattern with its wildcards replaced, in order, by caps.
-std::string Fill(const std::string& pattern, const std::vector<std::string>& caps)
+std::vector<Token> Tokens(const std::string& pattern)
 {
-    std::string result;
-    size_t n = 0;
-    for (size_t p = 0; p < pattern.size(); p++)
+    std::vector<Token> tokens;
+    size_t i = 0;
+    while (i < pattern.size())
     {
-        bool dots = pattern.compare(p, 3, "...") == 0;
-        if ((dots || pattern[p] == '*') && n < caps.size())
+        size_t len = 0;
+        if (pattern.compare(i, 3, "...") == 0)
+            len = 3;
+        else if (pattern[i] == '*')
+            len = 1;
+        else if (pattern.compare(i, 2, "%%") == 0 && i + 2 < pattern.size() && pattern[i + 2] >= '0' && pattern[i + 2] <= '9')
+            len = 3;
+        if (len)
         {
-            result += caps[n++];
-            p += dots ? 2 : 0;
+            tokens.push_back({true, pattern.substr(i, len)});
+            i += len;
         }
         else
         {
-            result += pattern[p];
+            if (tokens.empty() || tokens.back().wild)
+                tokens.push_back({false, ""});
+            tokens.back().text += pattern[i++];
         }
     }
-    return result;
+    return tokens;
+}
+
+bool MatchTokens(const std::vector<Token>& tokens, size_t t, const std::string& path, size_t p, std::vector<Capture>& caps)
+{
+    if (t == tokens.size())
+        return p == path.size();
+    const Token& tok = tokens[t];
+    if (!tok.wild)
+        return path.compare(p, tok.text.size(), tok.text) == 0 && MatchTokens(tokens, t + 1, path, p + tok.text.size(), caps);
+    bool crossesSlash = tok.text == "...";
+    for (size_t end = p; end <= path.size(); end++)
+    {
+        if (end > p && !crossesSlash && path[end - 1] == '/')
+            break;
+        caps.push_back({tok.text, path.substr(p, end - p)});
+        if (MatchTokens(tokens, t + 1, path, end, caps))
+            return true;
+        caps.pop_back();
+    }
+    return false;
 }
 
 // The next path of a view line from at, with its '-' or '+' mark; quotes ("a b" or -"a b")
@@ -75,6 +83,38 @@ std::string NextPath(const std::string& line, size_t& at)
     return path;
 }
 }
+
+bool MatchPattern(const std::string& pattern, const std::string& path, std::vector<Capture>& caps)
+{
+    return MatchTokens(Tokens(pattern), 0, path, 0, caps);
+}
+
+// The n-th "..." of the target takes the n-th "..." capture, and so does "*"; "%%n" takes its own.
+std::string FillPattern(const std::string& target, const std::vector<Capture>& caps)
+{
+    std::string result;
+    int dots = 0, stars = 0;
+    for (const Token& tok : Tokens(target))
+    {
+        if (!tok.wild)
+        {
+            result += tok.text;
+            continue;
+        }
+        int want = tok.text == "..." ? dots++ : (tok.text == "*" ? stars++ : 0);
+        int seen = 0;
+        for (const Capture& c : caps)
+        {
+            if (c.key == tok.text && seen++ == want)
+            {
+                result += c.value;
+                break;
+            }
+        }
+    }
+    return result;
+}
+
 
 View::View(const std::string& text)
 {
@@ -101,14 +141,14 @@ bool View::Translate(const std::string& path, std::string& result, bool reverse)
 {
     for (auto line = lines.rbegin(); line != lines.rend(); ++line)
     {
-        std::vector<std::string> caps;
-        if (MatchAt(reverse ? line->right : line->left, 0, path, 0, caps))
+        std::vector<Capture> caps;
+        if (MatchPattern(reverse ? line->right : line->left, path, caps))
         {
             if (line->exclude)
             {
                 return false;
             }
-            result = Fill(reverse ? line->left : line->right, caps);
+            result = FillPattern(reverse ? line->left : line->right, caps);
             return true;
         }
     }
@@ -117,7 +157,7 @@ bool View::Translate(const std::string& path, std::string& result, bool reverse)
 
 bool View::Match(const std::string& pattern, const std::string& path)
 {
-    std::vector<std::string> caps;
-    return MatchAt(pattern, 0, path, 0, caps);
+    std::vector<Capture> caps;
+    return MatchPattern(pattern, path, caps);
 }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the version-control server: the mapping of paths through a view (a workspace's,
 // a branch's or a label's), inside the server only. Each line maps a left path to a right one;
-// "..." matches any text, "*" any text within one folder; a line written "-left right" excludes,
+// "..." matches any text, "*" (and "%%1".."%%9") any text within one folder; a line written "-left right" excludes,
 // "+left right" overlays; of the lines that match a path, the last one decides.
 #pragma once
 
@@ -9,6 +9,20 @@
 
 namespace filework
 {
+// The text a wildcard ("...", "*" or "%%1".."%%9") took in a match.
+struct Capture
+{
+    std::string key;
+    std::string value;
+};
+
+// Whether path matches pattern, with the text each wildcard took in caps.
+bool MatchPattern(const std::string& pattern, const std::string& path, std::vector<Capture>& caps);
+
+// pattern with its wildcards filled from caps: the n-th "..." by the n-th "..." taken, and so
+// "*"; "%%n" by its own.
+std::string FillPattern(const std::string& pattern, const std::vector<Capture>& caps);
+
 class View
 {
 public:
