@@ -40,8 +40,7 @@ namespace Perforce.P4
             "{7}";
 
         /// <summary>
-        /// The form as FormBase (job 6) reads it, to keep the fields this class does not know;
-        /// unset until FormBase reads forms.
+        /// The form as FormBase reads it, with the fields this class does not know; set by Parse.
         /// </summary>
         internal FormBase _baseForm = null;
         internal bool _initialized;
@@ -95,12 +94,16 @@ namespace Perforce.P4
         /// Reads the change commands' tagged output: the form's field names as keys (Change,
         /// Date, Client, User, Status, Type, Description), Jobs0..N, Shelved when the change has
         /// shelved files; Date in seconds since 1970, put into the server's time by offset and
-        /// dst_mismatch. The files (Files0..N, or the shelved ones when GetShelved) are not read
-        /// yet: FileMetaData and ShelvedFile (job 7) have no members to hold them.
+        /// dst_mismatch; Files0..N, and when GetShelved the shelved files (depotFile0, rev0,
+        /// action0 ... as describe -S gives them).
         /// </summary>
         internal void FromChangeCmdTaggedOutput(TaggedObject objectInfo, bool GetShelved, String offset, bool dst_mismatch)
         {
             Read(objectInfo, FormSpec.UnixDates(objectInfo, offset, dst_mismatch));
+            if (GetShelved)
+            {
+                ShelvedFiles = ShelvedFile.FromDescribeCmdTaggedData(objectInfo);
+            }
         }
 
         /// <summary>
@@ -115,6 +118,8 @@ namespace Perforce.P4
                 return false;
             }
             Read(form, FormSpec.FormDates(form));
+            _baseForm = new FormBase();
+            _baseForm.Parse(spec);
             return true;
         }
 
@@ -134,6 +139,15 @@ namespace Perforce.P4
             {
                 String[] parts = line.Split('#');
                 Jobs[parts[0].Trim()] = parts.Length > 1 ? parts[1].Trim() : null;
+            }
+            Files = new List<FileMetaData>();
+            foreach (String line in FormBase.ReadList(obj, "Files"))
+            {
+                String[] parts = line.Split('#');
+                FileMetaData file = new FileMetaData();
+                file.DepotPath = new DepotPath(parts[0].Trim());
+                file.Action = RecordFields.Word<FileAction>(parts.Length > 1 ? parts[1].Trim() : null);
+                Files.Add(file);
             }
         }
 

@@ -34,8 +34,7 @@ namespace Perforce.P4
             "View:\n{11}";
 
         /// <summary>
-        /// The form as FormBase (job 6) reads it, to keep the fields this class does not know;
-        /// unset until FormBase reads forms.
+        /// The form as FormBase reads it, with the fields this class does not know; set by Parse.
         /// </summary>
         internal FormBase _baseForm = null;
         private ClientOptionEnum _options;
@@ -245,6 +244,8 @@ namespace Perforce.P4
                 return false;
             }
             FromClientCmdTaggedOutput(form);
+            _baseForm = new FormBase();
+            _baseForm.Parse(spec);
             return true;
         }
 

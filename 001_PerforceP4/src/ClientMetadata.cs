@@ -23,11 +23,11 @@ namespace Perforce.P4
         /// </summary>
         public void FromGetClientMetadataCmdTaggedOutput(TaggedObject obj)
         {
-            Name = RecordFields.Get(obj, "clientName");
-            HostName = RecordFields.Get(obj, "clientHost");
-            Address = RecordFields.Get(obj, "clientAddress");
-            CurrentDirectory = RecordFields.Get(obj, "clientCwd");
-            Root = RecordFields.Get(obj, "clientRoot");
+            Name = FormBase.Value(obj, "clientName");
+            HostName = FormBase.Value(obj, "clientHost");
+            Address = FormBase.Value(obj, "clientAddress");
+            CurrentDirectory = FormBase.Value(obj, "clientCwd");
+            Root = FormBase.Value(obj, "clientRoot");
         }
     }
 }

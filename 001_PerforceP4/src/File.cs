@@ -35,8 +35,8 @@ namespace Perforce.P4
             Action = RecordFields.Word<FileAction>(obj, "action");
             Type = RecordFields.Read(obj, "type", t => new FileType(t));
             SubmitTime = RecordFields.Time(obj, "time");
-            User = RecordFields.Get(obj, "user");
-            Client = RecordFields.Get(obj, "client");
+            User = FormBase.Value(obj, "user");
+            Client = FormBase.Value(obj, "client");
         }
 
         public static File FromFilesCmdTaggedData(TaggedObject obj)

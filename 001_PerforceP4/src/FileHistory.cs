@@ -52,10 +52,10 @@ namespace Perforce.P4
                     Action = RecordFields.Word<FileAction>(obj, "action" + n),
                     FileType = RecordFields.Read(obj, "type" + n, t => new FileType(t)),
                     Date = RecordFields.Time(obj, "time" + n),
-                    UserName = RecordFields.Get(obj, "user" + n),
-                    ClientName = RecordFields.Get(obj, "client" + n),
-                    Description = RecordFields.Get(obj, "desc" + n),
-                    Digest = RecordFields.Get(obj, "digest" + n),
+                    UserName = FormBase.Value(obj, "user" + n),
+                    ClientName = FormBase.Value(obj, "client" + n),
+                    Description = FormBase.Value(obj, "desc" + n),
+                    Digest = FormBase.Value(obj, "digest" + n),
                     FileSize = RecordFields.Long(obj, "fileSize" + n),
                     IntegrationSummaries = integrations
                 });

@@ -25,7 +25,7 @@ namespace Perforce.P4
         {
             FileSpec = new FileSpec(new DepotPath(RecordFields.Required(obj, "depotFile")), RecordFields.Rev(obj, "rev"));
             LineNumber = RecordFields.Int(obj, "line");
-            Line = RecordFields.Get(obj, "matchedLine");
+            Line = FormBase.Value(obj, "matchedLine");
             Type = RecordFields.Word<MatchType>(obj, "type");
         }
 

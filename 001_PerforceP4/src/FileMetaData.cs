@@ -115,12 +115,12 @@ namespace Perforce.P4
             HeadModTime = RecordFields.Time(obj, "headModTime");
             MovedRev = RecordFields.Int(obj, "movedRev");
             HaveRev = RecordFields.Int(obj, "haveRev");
-            Desc = RecordFields.Get(obj, "desc");
-            Digest = RecordFields.Get(obj, "digest");
+            Desc = FormBase.Value(obj, "desc");
+            Digest = FormBase.Value(obj, "digest");
             FileSize = RecordFields.Long(obj, "fileSize");
             Action = RecordFields.Word<FileAction>(obj, "action");
             Type = RecordFields.Read(obj, "type", t => new FileType(t));
-            ActionOwner = RecordFields.Get(obj, "actionOwner");
+            ActionOwner = FormBase.Value(obj, "actionOwner");
             Change = RecordFields.Int(obj, "change");
             Resolved = obj.ContainsKey("resolved");
             Unresolved = obj.ContainsKey("unresolved");
@@ -153,7 +153,7 @@ namespace Perforce.P4
             OpenAttributes = Prefixed(obj, "openattr-");
             OpenAttributesProp = Prefixed(obj, "openattrProp-");
             TotalFileCount = RecordFields.Long(obj, "totalFileCount");
-            Directory = RecordFields.Get(obj, "dir");
+            Directory = FormBase.Value(obj, "dir");
         }
 
         /// <summary>

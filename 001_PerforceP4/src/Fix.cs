@@ -28,10 +28,10 @@ namespace Perforce.P4
             {
                 JobId = RecordFields.Required(obj, "Job"),
                 ChangeId = RecordFields.Int(obj, "Change"),
-                UserName = RecordFields.Get(obj, "User"),
-                ClientName = RecordFields.Get(obj, "Client"),
+                UserName = FormBase.Value(obj, "User"),
+                ClientName = FormBase.Value(obj, "Client"),
                 Date = RecordFields.Time(obj, "Date"),
-                Status = RecordFields.Get(obj, "Status")
+                Status = FormBase.Value(obj, "Status")
             };
         }
     }

@@ -24,8 +24,7 @@ namespace Perforce.P4
             "View:\n{6}";
 
         /// <summary>
-        /// The form as FormBase (job 6) reads it, to keep the fields this class does not know;
-        /// unset until FormBase reads forms.
+        /// The form as FormBase reads it, with the fields this class does not know; set by Parse.
         /// </summary>
         internal FormBase _baseForm = null;
 
@@ -122,6 +121,8 @@ namespace Perforce.P4
                 return false;
             }
             FromLabelCmdTaggedOutput(form);
+            _baseForm = new FormBase();
+            _baseForm.Parse(spec);
             return true;
         }
 

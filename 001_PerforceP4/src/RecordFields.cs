@@ -12,15 +12,9 @@ namespace Perforce.P4
     /// </summary>
     internal static class RecordFields
     {
-        internal static String Get(TaggedObject obj, String key)
-        {
-            String value;
-            return obj.TryGetValue(key, out value) ? value : null;
-        }
-
         internal static String Required(TaggedObject obj, String key)
         {
-            String value = Get(obj, key);
+            String value = FormBase.Value(obj, key);
             if (value == null)
             {
                 throw new ArgumentException(String.Format("the record has no '{0}' field", key));
@@ -33,7 +27,7 @@ namespace Perforce.P4
         /// </summary>
         internal static T Read<T>(TaggedObject obj, String key, Func<String, T> make) where T : class
         {
-            String value = Get(obj, key);
+            String value = FormBase.Value(obj, key);
             return value == null ? null : make(value);
         }
 
@@ -48,12 +42,12 @@ namespace Perforce.P4
 
         internal static int Int(TaggedObject obj, String key)
         {
-            return (int)Number(Get(obj, key));
+            return (int)Number(FormBase.Value(obj, key));
         }
 
         internal static long Long(TaggedObject obj, String key)
         {
-            return Number(Get(obj, key));
+            return Number(FormBase.Value(obj, key));
         }
 
         /// <summary>
@@ -87,7 +81,7 @@ namespace Perforce.P4
 
         internal static T Word<T>(TaggedObject obj, String key)
         {
-            return Word<T>(Get(obj, key));
+            return Word<T>(FormBase.Value(obj, key));
         }
 
         /// <summary>
@@ -95,7 +89,7 @@ namespace Perforce.P4
         /// </summary>
         internal static VersionSpec Rev(TaggedObject obj, String key)
         {
-            String value = Get(obj, key);
+            String value = FormBase.Value(obj, key);
             if (value == null)
             {
                 return null;
@@ -109,7 +103,7 @@ namespace Perforce.P4
         internal static List<String> List(TaggedObject obj, String key)
         {
             List<String> values = new List<String>();
-            for (String value; (value = Get(obj, key + values.Count)) != null;)
+            for (String value; (value = FormBase.Value(obj, key + values.Count)) != null;)
             {
                 values.Add(value);
             }

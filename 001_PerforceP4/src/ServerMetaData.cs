@@ -64,26 +64,26 @@ namespace Perforce.P4
         public void FromGetServerMetaDataCmdTaggedOutput(TaggedObject objectInfo)
         {
             RawData = objectInfo;
-            Name = RecordFields.Get(objectInfo, "serverName");
+            Name = FormBase.Value(objectInfo, "serverName");
             Address = RecordFields.Read(objectInfo, "serverAddress", a => new ServerAddress(a));
-            Root = RecordFields.Get(objectInfo, "serverRoot");
-            String[] date = (RecordFields.Get(objectInfo, "serverDate") ?? String.Empty).Split(' ');
+            Root = FormBase.Value(objectInfo, "serverRoot");
+            String[] date = (FormBase.Value(objectInfo, "serverDate") ?? String.Empty).Split(' ');
             if (date.Length > 1)
             {
                 Date = RecordFields.Printed(date[0] + " " + date[1], "yyyy/MM/dd HH:mm:ss");
                 DateTimeOffset = date.Length > 2 ? date[2] : null;
             }
             Uptime = 0;
-            foreach (String part in (RecordFields.Get(objectInfo, "serverUptime") ?? String.Empty).Split(':'))
+            foreach (String part in (FormBase.Value(objectInfo, "serverUptime") ?? String.Empty).Split(':'))
             {
                 Uptime = Uptime * 60 + (int)RecordFields.Number(part);
             }
             Version = RecordFields.Read(objectInfo, "serverVersion", v => new ServerVersion(v));
             License = RecordFields.Read(objectInfo, "serverLicense", l => new ServerLicense(l));
-            LicenseIp = RecordFields.Get(objectInfo, "serverLicense-ip");
-            CaseSensitive = RecordFields.Get(objectInfo, "caseHandling") == "sensitive";
-            UnicodeEnabled = RecordFields.Get(objectInfo, "unicode") == "enabled";
-            MoveEnabled = RecordFields.Get(objectInfo, "move") != "disabled";
+            LicenseIp = FormBase.Value(objectInfo, "serverLicense-ip");
+            CaseSensitive = FormBase.Value(objectInfo, "caseHandling") == "sensitive";
+            UnicodeEnabled = FormBase.Value(objectInfo, "unicode") == "enabled";
+            MoveEnabled = FormBase.Value(objectInfo, "move") != "disabled";
         }
     }
 }

@@ -36,7 +36,7 @@ namespace Perforce.P4
                     Action = RecordFields.Word<FileAction>(obj, "action" + n),
                     Type = RecordFields.Read(obj, "type" + n, t => new FileType(t)),
                     Size = RecordFields.Long(obj, "fileSize" + n),
-                    Digest = RecordFields.Get(obj, "digest" + n)
+                    Digest = FormBase.Value(obj, "digest" + n)
                 });
             }
             return files;
