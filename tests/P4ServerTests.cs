@@ -43,7 +43,7 @@ namespace Perforce.P4.Tests
                 Assert.Equal("info", result.Cmd);
                 Assert.Equal("info-test:1666", result.TaggedOutput[0]["serverAddress"]);
                 Assert.Equal("bob_ws", result.TaggedOutput[0]["clientName"]);
-                Assert.StartsWith("P4D/", result.TaggedOutput[0]["serverVersion"]);
+                Assert.StartsWith("STANDIN/", result.TaggedOutput[0]["serverVersion"]);
                 target.ReleaseConnection(id);
                 Assert.Null(target.GetTaggedOutput(id));
 

@@ -78,12 +78,12 @@ namespace Perforce.P4.Tests
         public void InfoRecordFillsServerMetaDataAndVersion()
         {
             ServerMetaData_Accessor md = ServerMetaData_Accessor.AttachShadow(new ServerMetaData());
-            md.FromGetServerMetaDataCmdTaggedOutput(Tagged("serverAddress", "perforce:1666", "serverRoot", "/p4root",
+            md.FromGetServerMetaDataCmdTaggedOutput(Tagged("serverAddress", "server:1666", "serverRoot", "/p4root",
                 "serverDate", "2011/03/04 12:34:56 -0800 PST", "serverUptime", "01:02:03",
-                "serverVersion", "P4D/LINUX26X86_64/2011.1/12345 (2011/03/04)",
+                "serverVersion", "SRV/LINUX26X86_64/2011.1/12345 (2011/03/04)",
                 "serverLicense", "Acme 50 users (expires 2012/01/31)", "caseHandling", "insensitive", "unicode", "enabled"));
 
-            Assert.Equal(new ServerAddress("Perforce:1666"), md.Address);
+            Assert.Equal(new ServerAddress("server:1666"), md.Address);
             Assert.Equal(new DateTime(2011, 3, 4, 12, 34, 56), md.Date);
             Assert.Equal("-0800", md.DateTimeOffset);
             Assert.Equal(3723, md.Uptime);
@@ -93,13 +93,13 @@ namespace Perforce.P4.Tests
             Assert.Equal(50, md.License.Users);
             Assert.Equal(new DateTime(2012, 1, 31), md.License.Expires);
             ServerVersion_Accessor version = ServerVersion_Accessor.AttachShadow(md.Version);
-            Assert.Equal("P4D", version.Product);
+            Assert.Equal("SRV", version.Product);
             Assert.Equal("LINUX26X86_64", version.Platform);
             Assert.Equal("2011", version.Major);
             Assert.Equal("1", version.Minor);
             Assert.Equal(new DateTime(2011, 3, 4), version.Date);
-            Assert.True(md.Version.CompareTo(new ServerVersion("P4D/NTX64/2010.2/999 (2010/12/01)")) > 0);
-            Assert.True(md.Version.CompareTo(new ServerVersion("P4D/NTX64/2011.10/999 (2011/12/01)")) < 0);
+            Assert.True(md.Version.CompareTo(new ServerVersion("SRV/NTX64/2010.2/999 (2010/12/01)")) > 0);
+            Assert.True(md.Version.CompareTo(new ServerVersion("SRV/NTX64/2011.10/999 (2011/12/01)")) < 0);
         }
 
         [Fact]
@@ -109,7 +109,7 @@ namespace Perforce.P4.Tests
             Assert.Contains("depotFile", Assert.IsType<ArgumentException>(noPath).Message);
 
             ServerMetaData_Accessor md = ServerMetaData_Accessor.AttachShadow(new ServerMetaData());
-            Exception badVersion = ErrorTests.Unwrap(Record.Exception(() => md.FromGetServerMetaDataCmdTaggedOutput(Tagged("serverVersion", "P4D 2011.1"))));
+            Exception badVersion = ErrorTests.Unwrap(Record.Exception(() => md.FromGetServerMetaDataCmdTaggedOutput(Tagged("serverVersion", "SRV 2011.1"))));
             Assert.IsType<ArgumentException>(badVersion);
         }
     }

@@ -41,7 +41,7 @@ void Info(Command& cmd)
                    {"serverRoot", "/p4root"},
                    {"serverDate", ServerDate(now)},
                    {"serverUptime", Uptime(now - cmd.server.started)},
-                   {"serverVersion", "P4D/LINUX/2011.1/1 (2011/03/01)"},
+                   {"serverVersion", "STANDIN/LINUX/2011.1/1 (2011/03/01)"},
                    {"serverLicense", "none"},
                    {"caseHandling", "sensitive"},
                    {"unicode", cmd.server.unicode ? "enabled" : "disabled"}};
