@@ -3,10 +3,16 @@
 // connect, run commands and read their results.
 #include "p4bridge.h"
 
+#include <algorithm>
 #include <cstdlib>
+#include <exception>
+#include <filesystem>
 
 namespace
 {
+// What a command threw: the subcode of the library's MsgClient_Fatal (ES_CLIENT 17).
+const int MsgInternalError = ErrorOf(8, 17, E_FATAL, EV_NONE, 1);
+
 std::mutex serversLock;
 std::map<std::string, Server> servers;
 
@@ -47,6 +53,25 @@ bool ConnectLocked(Bridge* b)
     b->server = &ServerFor(b->port);
     b->Log(3, __FILE__, __LINE__, "connected to " + b->port);
     return true;
+}
+
+Server* ServerOf(Bridge* b)
+{
+    std::lock_guard<std::mutex> guard(b->lock);
+    return b->server;
+}
+
+// Whether a command runs on b; the caller holds b->lock.
+bool Running(const Bridge* b)
+{
+    return std::any_of(b->connections.begin(), b->connections.end(), [](const auto& c) { return c.second.running; });
+}
+
+// Drops the results of a released connection; the caller holds b->lock.
+void Clear(CmdConnection& conn)
+{
+    conn.results = Results();
+    conn.dataSet.clear();
 }
 
 CmdConnection* Find(Bridge* b, unsigned cmdId)
@@ -103,6 +128,11 @@ std::string Command::Client() const
 {
     std::string client = bridge.client.empty() ? Setting("P4CLIENT", bridge.cwd) : bridge.client;
     return client.empty() ? HostName() : client;
+}
+
+std::string Command::Cwd() const
+{
+    return bridge.cwd.empty() ? std::filesystem::current_path().string() : bridge.cwd;
 }
 
 void Command::Tagged(const Record& record)
@@ -219,8 +249,17 @@ void Disconnect(Bridge* b)
     }
 }
 
+// A command still running deletes b when it ends.
 void CloseConnection(Bridge* b)
 {
+    {
+        std::lock_guard<std::mutex> guard(b->lock);
+        b->closing = Running(b);
+        if (b->closing)
+        {
+            return;
+        }
+    }
     delete b;
 }
 
@@ -231,7 +270,8 @@ const Message* GetConnectionError()
 
 int IsUnicode(Bridge* b)
 {
-    return b->server && b->server->unicode;
+    Server* server = ServerOf(b);
+    return server && server->unicode;
 }
 
 int APILevel(Bridge*)
@@ -242,24 +282,29 @@ int APILevel(Bridge*)
 // Login is required once the server's security counter is 3 or more.
 int UseLogin(Bridge* b)
 {
-    if (!b->server)
+    Server* server = ServerOf(b);
+    if (!server)
     {
         return 0;
     }
-    std::lock_guard<std::mutex> guard(b->server->lock);
-    return std::atoi(b->server->counters["security"].c_str()) >= 3;
+    std::lock_guard<std::mutex> guard(server->lock);
+    return std::atoi(server->counters["security"].c_str()) >= 3;
 }
 
-// name: port, user, password, client, programName, programVersion or cwd. A new port takes
-// effect at the next connect.
+// name: port, user, password, client or cwd (programName and programVersion are not kept). A
+// new port takes effect at the next connect.
 void SetConnectionValue(Bridge* b, const char* name, const char* value)
 {
     static const std::map<std::string, std::string Bridge::*> fields = {
         {"port", &Bridge::port}, {"user", &Bridge::user}, {"password", &Bridge::password},
-        {"client", &Bridge::client}, {"programName", &Bridge::programName},
-        {"programVersion", &Bridge::programVersion}, {"cwd", &Bridge::cwd}};
+        {"client", &Bridge::client}, {"cwd", &Bridge::cwd}};
+    auto field = fields.find(name);
+    if (field == fields.end())
+    {
+        return;
+    }
     std::lock_guard<std::mutex> guard(b->lock);
-    b->*fields.at(name) = value ? value : "";
+    b->*field->second = value ? value : "";
     if (std::string(name) == "port")
     {
         b->server = nullptr;
@@ -292,8 +337,6 @@ const char* SetCharacterSet(Bridge* b, const char* charset, const char* fileChar
     {
         return "Unicode clients require a unicode enabled server.";
     }
-    b->charset = cs;
-    b->fileCharset = fcs;
     return nullptr;
 }
 
@@ -347,21 +390,29 @@ int RunCommand(Bridge* b, const char* name, unsigned cmdId, int tagged, const ch
         catch (const Cancelled&)
         {
         }
+        catch (const std::exception& e)
+        {
+            cmd.Error(E_FATAL, MsgInternalError, e.what());
+        }
         if (conn->cancelled)
         {
             cmd.Error(E_FAILED, MsgCommandCancelled, "Command cancelled.");
         }
     }
-    std::lock_guard<std::mutex> guard(b->lock);
+    std::unique_lock<std::mutex> guard(b->lock);
     conn->running = false;
-    for (const Message& error : conn->results.errors)
+    bool failed = std::any_of(conn->results.errors.begin(), conn->results.errors.end(),
+                              [](const Message& error) { return error.severity >= E_FAILED; });
+    if (conn->released >= 0)   // released while it ran
     {
-        if (error.severity >= E_FAILED)
-        {
-            return 0;
-        }
+        Clear(*conn);
     }
-    return 1;
+    if (b->closing && !Running(b))   // closed while it ran
+    {
+        guard.unlock();
+        delete b;
+    }
+    return !failed;
 }
 
 void CancelCommand(Bridge* b, unsigned cmdId)
@@ -373,16 +424,19 @@ void CancelCommand(Bridge* b, unsigned cmdId)
     }
 }
 
-// The library is done with the results of cmdId; the connection stays until freed.
+// The library is done with the results of cmdId (of a command still running: once it ends); the
+// connection stays until freed.
 void ReleaseConnection(Bridge* b, unsigned cmdId, long long releaseTime)
 {
     std::lock_guard<std::mutex> guard(b->lock);
     auto it = b->connections.find(cmdId);
-    if (it != b->connections.end() && !it->second.running)
+    if (it != b->connections.end())
     {
         it->second.released = releaseTime;
-        it->second.results = Results();
-        it->second.dataSet.clear();
+        if (!it->second.running)
+        {
+            Clear(it->second);
+        }
     }
 }
 

@@ -1,10 +1,13 @@
 // Stand-in for the version-control server (and the native bridge before it), neither of which can
 // be had here: logging in and trust: login, logout, passwd and trust, and the check that a user
 // with a password has logged in before running other commands.
-#include "p4bridge.h"
+#include "workspace.h"
 
+#include <algorithm>
 #include <cstdio>
 #include <random>
+
+using filework::Args;
 
 namespace
 {
@@ -26,30 +29,25 @@ void BadPassword(Command& cmd)
 }
 
 const char* AllHosts = "*";                  // the host of a ticket good on every host
-const char* TicketExpiration = "43200";      // seconds; tickets do not expire in the stand-in
 
 std::mutex trustLock;
 std::map<std::pair<std::string, bool>, std::string> trusted;   // (port, replacement) -> fingerprint
 
-// The switches of args by letter, each with its value if its letter is in valued (the value is
-// the next argument); the other arguments go to words.
-std::map<char, std::string> Switches(const std::vector<std::string>& args, const std::string& valued,
-                                     std::vector<std::string>& words)
+// The seconds a ticket of user is said to last (tickets do not expire in the stand-in): the
+// largest Timeout of the groups it is in, else 43200.
+std::string TicketExpiration(Server& server, const std::string& user)
 {
-    std::map<char, std::string> switches;
-    for (size_t i = 0; i < args.size(); i++)
+    long long timeout = 0;
+    for (const auto& entry : server.specs["group"])
     {
-        if (args[i].size() == 2 && args[i][0] == '-')
+        Spec group = entry.second;   // a copy: [] adds no field to the server's
+        std::vector<std::string> users = Split(group["Users"]);
+        if (std::count(users.begin(), users.end(), user))
         {
-            char letter = args[i][1];
-            switches[letter] = valued.find(letter) != std::string::npos && i + 1 < args.size() ? args[++i] : "";
-        }
-        else
-        {
-            words.push_back(args[i]);
+            timeout = std::max(timeout, std::atoll(group["Timeout"].c_str()));
         }
     }
-    return switches;
+    return std::to_string(timeout ? timeout : 43200);
 }
 
 std::string NewTicket()
@@ -86,10 +84,9 @@ std::string ValidTicket(Command& cmd, const std::string& name)
 // shows it); -s shows the valid ticket. Tagged: User, TicketExpiration, ticket.
 void Login(Command& cmd)
 {
-    std::vector<std::string> words;
-    auto switches = Switches(cmd.args, "", words);
-    std::string name = words.empty() ? cmd.User() : words[0], ticket;
-    if (switches.count('s'))
+    Args args(cmd.args, {});
+    std::string name = args.files.empty() ? cmd.User() : args.files[0], ticket;
+    if (args.Has("-s"))
     {
         ticket = ValidTicket(cmd, name);
         if (ticket.empty())
@@ -106,26 +103,25 @@ void Login(Command& cmd)
             BadPassword(cmd);
             return;
         }
-        ticket = user.tickets[switches.count('a') ? AllHosts : HostName()] = NewTicket();
-        if (!switches.count('p'))
+        ticket = user.tickets[args.Has("-a") ? AllHosts : HostName()] = NewTicket();
+        if (!args.Has("-p"))
         {
             SetTicket(cmd.server.port, name, ticket);
         }
     }
     if (cmd.tagged)
     {
-        cmd.Tagged({{"User", name}, {"TicketExpiration", TicketExpiration}, {"ticket", ticket}});
+        cmd.Tagged({{"User", name}, {"TicketExpiration", TicketExpiration(cmd.server, name)}, {"ticket", ticket}});
         return;
     }
-    cmd.Info(0, switches.count('p') ? ticket : "User " + name + " logged in.");
+    cmd.Info(0, args.Has("-p") ? ticket : "User " + name + " logged in.");
 }
 
 // logout [-a]: drops the user's tickets good on this host (-a: on every host) and the ticket
 // file's.
 void Logout(Command& cmd)
 {
-    std::vector<std::string> words;
-    bool all = Switches(cmd.args, "", words).count('a') > 0;
+    bool all = Args(cmd.args, {}).Has("-a");
     std::string name = cmd.User();
     auto user = cmd.server.users.find(name);
     if (user != cmd.server.users.end())
@@ -149,15 +145,14 @@ void Logout(Command& cmd)
 // an empty new one removes it.
 void Passwd(Command& cmd)
 {
-    std::vector<std::string> words;
-    auto switches = Switches(cmd.args, "OP", words);
-    User& user = cmd.server.users[words.empty() ? cmd.User() : words[0]];
-    if (switches['O'] != user.password)
+    Args args(cmd.args, {"-O", "-P"});
+    User& user = cmd.server.users[args.files.empty() ? cmd.User() : args.files[0]];
+    if (args.Get("-O") != user.password)
     {
         BadPassword(cmd);
         return;
     }
-    user.password = switches['P'];
+    user.password = args.Get("-P");
     cmd.Info(0, "Password updated.");
 }
 
@@ -196,12 +191,11 @@ void Answer(Command& cmd, const std::string& port, const std::string& fingerprin
 // Tagged: Port, Fingerprint.
 void Trust(Command& cmd)
 {
-    std::vector<std::string> words;
-    auto switches = Switches(cmd.args, "i", words);
+    Args args(cmd.args, {"-i"});
     std::string port = cmd.server.port, fingerprint = Fingerprint(port);
-    auto key = std::make_pair(port, switches.count('r') > 0);
+    auto key = std::make_pair(port, args.Has("-r"));
     std::lock_guard<std::mutex> guard(trustLock);
-    if (switches.count('l'))
+    if (args.Has("-l"))
     {
         for (const auto& entry : trusted)
         {
@@ -211,21 +205,21 @@ void Trust(Command& cmd)
             }
         }
     }
-    else if (switches.count('n'))
+    else if (args.Has("-n"))
     {
         Answer(cmd, port, fingerprint);
     }
-    else if (switches.count('d'))
+    else if (args.Has("-d"))
     {
         trusted.erase(key);
         cmd.Info(0, "Removed trust for " + port + ".");
     }
     else
     {
-        std::string given = switches.count('i') ? switches['i'] : words.empty() ? fingerprint : words[0];
+        std::string given = args.Has("-i") ? args.Get("-i") : args.files.empty() ? fingerprint : args.files[0];
         auto held = trusted.find(key);
-        if ((!switches.count('i') && given != fingerprint) ||
-            (held != trusted.end() && held->second != given && !switches.count('f')))
+        if ((!args.Has("-i") && given != fingerprint) ||
+            (held != trusted.end() && held->second != given && !args.Has("-f")))
         {
             cmd.Error(E_FAILED, MsgHostKeyMismatch, "The fingerprint for " + port + " does not match.");
             return;

@@ -1,6 +1,7 @@
 // Stand-in for the version-control server: the commands that open, revert, sync, lock, move and
 // locate files in a workspace (add, edit, delete, revert, sync, have, opened, lock, unlock,
-// reopen, move, where). Each file answers one record (workspace.h: FileRecord).
+// reopen, move, where). Each file answers one record: workspace.h's FileRecord, but for have
+// (depotFile, clientFile, path, rev) and where (depotFile, clientFile, path).
 #include "workspace.h"
 
 #include <climits>

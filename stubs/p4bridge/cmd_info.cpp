@@ -4,7 +4,6 @@
 
 #include <cstdio>
 #include <ctime>
-#include <filesystem>
 
 namespace
 {
@@ -34,11 +33,9 @@ void Info(Command& cmd)
         info.emplace_back("clientRoot", spec->second["Root"]);
     }
     long long now = Now();
-    std::string cwd = cmd.bridge.cwd.empty() ? std::filesystem::current_path().string() : cmd.bridge.cwd;
     Record more = {{"clientHost", HostName()},
-                   {"clientCwd", cwd},
+                   {"clientCwd", cmd.Cwd()},
                    {"serverAddress", cmd.server.port},
-                   {"serverRoot", "/p4root"},
                    {"serverDate", ServerDate(now)},
                    {"serverUptime", Uptime(now - cmd.server.started)},
                    {"serverVersion", "STANDIN/LINUX/2011.1/1 (2011/03/01)"},

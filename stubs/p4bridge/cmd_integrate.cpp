@@ -142,8 +142,9 @@ void Merge(Command& cmd)
     Integ(cmd, "merge", 470);   // UseMerge
 }
 
-// resolved [-o] [files]: the opened files whose integration is resolved: path, toFile, fromFile,
-// startFromRev, endFromRev, how (-o: and baseFile, baseRev).
+// resolved [-o] [files]: the opened files whose integration is resolved (a branch needs no
+// resolve: not listed): path, toFile, fromFile, startFromRev, endFromRev, how (-o: and baseFile,
+// baseRev).
 void Resolved(Command& cmd)
 {
     Workspace ws(cmd);
@@ -155,7 +156,7 @@ void Resolved(Command& cmd)
     std::vector<std::string> files = ws.FilesOrAll(args.files);
     ws.ForFiles(files, ws.OpenedFiles(), NotOpened, NotResolved, [&](const FileRef& ref, const std::string&) {
         const OpenFile& open = ws.Opened()[ref.depot];
-        if (open.fromFile.empty() || open.how.empty())
+        if (open.fromFile.empty() || open.how.empty() || open.how == "branch from")
         {
             return false;
         }
@@ -279,7 +280,6 @@ void Tag(Command& cmd)
 }
 
 RegisterCommand integrate("integrate", Integrate);
-RegisterCommand integ("integ", Integrate);
 RegisterCommand copy("copy", Copy);
 RegisterCommand merge("merge", Merge);
 RegisterCommand resolved("resolved", Resolved);

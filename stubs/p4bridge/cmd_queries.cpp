@@ -1,6 +1,7 @@
 // Stand-in for the version-control server (and the native bridge before it), neither of which can
 // be had here: the server's queries: files, fstat, filelog, print, dirs, diff2, annotate, grep,
-// integrated, fixes, protects and reviews (opened and tag are with the file commands).
+// integrated, fixes, protects and reviews (opened is with the file commands, tag in
+// cmd_integrate.cpp).
 #include "workspace.h"
 
 #include <algorithm>
@@ -18,17 +19,6 @@ using Lines = std::vector<std::string>;
 // A query's file argument that names no file only warns: the answer is empty.
 const Msg NoFiles{ErrorOf(ES_DM, 161, E_WARN, EV_NONE, 1), "no such file(s)."};   // ExFILE
 const Msg BadRegex{ErrorOf(1, 236, E_FAILED, EV_NONE, 1), "is not a regular expression."};   // ES_SUPP RegexError
-
-Lines Split(const std::string& text)
-{
-    Lines lines;
-    for (size_t start = 0, end; start < text.size(); start = end + 1)
-    {
-        end = std::min(text.find('\n', start), text.size());
-        lines.push_back(text.substr(start, end - start));
-    }
-    return lines;
-}
 
 // How many answers -m allows.
 int Max(const Args& args)
@@ -59,6 +49,23 @@ struct FileRev
     const Revision& Rev() const { return file->revs[rev - 1]; }
 };
 
+// The command's workspace, loaded when it has a spec (a query needs none).
+Workspace Loaded(Command& cmd)
+{
+    Workspace ws(cmd);
+    if (cmd.server.specs["client"].count(ws.name))
+    {
+        ws.Load();
+    }
+    return ws;
+}
+
+// Whether path is in depot syntax (not in the workspace's nor local).
+bool DepotSyntax(const Workspace& ws, const std::string& path)
+{
+    return path.compare(0, 2, "//") == 0 && path.compare(0, ws.name.size() + 3, "//" + ws.name + "/") != 0;
+}
+
 // The lower end of a range: the first revision at or after what version names.
 int LowerBound(Command& cmd, const std::string& depot, const std::string& version)
 {
@@ -73,11 +80,7 @@ int LowerBound(Command& cmd, const std::string& depot, const std::string& versio
 // none warns.
 std::vector<FileRev> Revisions(Command& cmd, const Lines& args, bool all, bool withOpened = false)
 {
-    Workspace ws(cmd);
-    if (cmd.server.specs["client"].count(ws.name))
-    {
-        ws.Load();
-    }
+    Workspace ws = Loaded(cmd);
     std::vector<FileRev> revs;
     for (const std::string& arg : args)
     {
@@ -88,7 +91,7 @@ std::vector<FileRev> Revisions(Command& cmd, const Lines& args, bool all, bool w
             low = high.substr(0, comma);
             high = high[comma + 1] == '#' || high[comma + 1] == '@' ? high.substr(comma + 1) : low[0] + high.substr(comma + 1);
         }
-        bool depotSyntax = path.compare(0, 2, "//") == 0 && path.compare(0, ws.name.size() + 3, "//" + ws.name + "/") != 0;
+        bool depotSyntax = DepotSyntax(ws, path);
         size_t found = revs.size();
         for (const auto& file : cmd.server.files)
         {
@@ -268,7 +271,7 @@ void Filelog(Command& cmd)
 }
 
 // print [-a] [-q] file...: each file's record (untagged: its header line unless -q), then its
-// contents as text.
+// contents: as binary for a binary type, else as text.
 void Print(Command& cmd)
 {
     Args args(cmd.args, {});
@@ -281,7 +284,14 @@ void Print(Command& cmd)
         {
             Answer(cmd, record, f.ref.depot + "#" + std::to_string(f.rev) + " - " + r.action + " change " + std::to_string(r.change) + " (" + r.type + ")");
         }
-        cmd.Text(r.contents);
+        if (r.type.find("binary") == std::string::npos)
+        {
+            cmd.Text(r.contents);
+        }
+        else
+        {
+            cmd.Binary(r.contents);
+        }
     }
 }
 
@@ -315,8 +325,8 @@ void Dirs(Command& cmd)
 }
 
 // diff2 left right: how each pair of files differs; the files of an argument with wildcards
-// pair up by their paths below the wildcard. Untagged: a header line a pair, and the line diff
-// of differing contents as text.
+// pair up by their paths below the wildcard (in the argument's syntax: depot, else workspace).
+// Untagged: a header line a pair, and the line diff of differing contents as text.
 void Diff2(Command& cmd)
 {
     Args args(cmd.args, {"-b", "-S", "-P"});
@@ -328,14 +338,19 @@ void Diff2(Command& cmd)
     std::map<std::string, const FileRev*> sides[2];
     std::vector<FileRev> revs[2];
     std::set<std::string> keys;
+    Workspace ws = Loaded(cmd);
     for (int side = 0; side < 2; side++)
     {
         const std::string& arg = args.files[side];
-        size_t wild = std::min(arg.find("..."), arg.find('*'));
+        std::string path = arg.substr(0, arg.find_first_of("#@"));
+        FileRef located;
+        bool depotSyntax = DepotSyntax(ws, path);
+        path = depotSyntax || !ws.Locate(path, located) ? path : located.client;
+        size_t wild = std::min(path.find("..."), path.find('*'));
         revs[side] = Revisions(cmd, {arg}, false);
         for (const FileRev& f : revs[side])
         {
-            std::string key = wild == std::string::npos ? "" : f.ref.depot.substr(wild);
+            std::string key = wild == std::string::npos ? "" : (depotSyntax ? f.ref.depot : f.ref.client).substr(wild);
             sides[side][key] = &f;
             keys.insert(key);
         }
@@ -397,11 +412,14 @@ void Annotate(Command& cmd)
     }
 }
 
-// grep -e pattern [-a] [-i] [-n] [-v] file...: the lines of each file (-a: of each revision)
-// that match the regular expression (-v: that don't).
+// grep -e pattern [-a] [-i] [-n] [-v] [-A n] [-B n] [-C n] file...: the lines of each file (-a:
+// of each revision) that match the regular expression (-v: that don't), of type match, with the n
+// lines after each (-A, type after) and before it (-B, type before; -C: both).
 void Grep(Command& cmd)
 {
     Args args(cmd.args, {"-e", "-A", "-B", "-C"});
+    size_t after = std::atoi(args.Get(args.Has("-A") ? "-A" : "-C").c_str());
+    size_t before = std::atoi(args.Get(args.Has("-B") ? "-B" : "-C").c_str());
     std::regex re;
     try
     {
@@ -415,18 +433,35 @@ void Grep(Command& cmd)
     for (const FileRev& f : Revisions(cmd, args.files, args.Has("-a")))
     {
         Lines lines = f.Rev().action.find("delete") == std::string::npos ? Split(f.Rev().contents) : Lines();
+        Lines types(lines.size());   // "" for a line not shown
         for (size_t i = 0; i < lines.size(); i++)
         {
             if (std::regex_search(lines[i], re) != args.Has("-v"))
             {
-                Record record = {{"depotFile", f.ref.depot}, {"rev", std::to_string(f.rev)}};
-                if (args.Has("-n"))
+                for (size_t k = i - std::min(i, before); k < i; k++)
                 {
-                    record.emplace_back("line", std::to_string(i + 1));
+                    types[k] = types[k].empty() ? "before" : types[k];
                 }
-                record.emplace_back("matchedLine", lines[i]);
-                Answer(cmd, record, f.ref.depot + "#" + std::to_string(f.rev) + ":" + lines[i]);
+                types[i] = "match";
+                for (size_t k = i + 1; k <= i + after && k < lines.size(); k++)
+                {
+                    types[k] = "after";
+                }
             }
+        }
+        for (size_t i = 0; i < lines.size(); i++)
+        {
+            if (types[i].empty())
+            {
+                continue;
+            }
+            Record record = {{"depotFile", f.ref.depot}, {"rev", std::to_string(f.rev)}};
+            if (args.Has("-n"))
+            {
+                record.emplace_back("line", std::to_string(i + 1));
+            }
+            record.insert(record.end(), {{"matchedLine", lines[i]}, {"type", types[i]}});
+            Answer(cmd, record, f.ref.depot + "#" + std::to_string(f.rev) + (types[i] == "match" ? ":" : "-") + lines[i]);
         }
     }
 }

@@ -51,12 +51,13 @@ int Choose(const Args& args, const std::function<int(int)>& automatic, const std
 // files) that have an integration pending (-f: resolved ones again). Each resolve is reported
 // (tagged: clientFile, fromFile, startFromRev, endFromRev, baseFile, baseRev, resolveType) before
 // its choice is made; then the result is written to the workspace file and the file is marked
-// resolved, or left unresolved when skipped (-n: always). Quit leaves the files after it.
+// resolved, or left unresolved when skipped. -n previews: nothing is written or marked (without
+// -a, each file is skipped). Quit leaves the files after it.
 void Resolve(Command& cmd)
 {
     Workspace ws(cmd);
     Args args(cmd.args, {});
-    bool quit = false;
+    bool quit = false, preview = args.Has("-n");
     if (!ws.Load())
     {
         return;
@@ -102,7 +103,7 @@ void Resolve(Command& cmd)
             {
                 return true;
             }
-            open.type = status == CMS_YOURS ? yourType : theirs->type;
+            open.type = preview ? open.type : status == CMS_YOURS ? yourType : theirs->type;
         }
 
         report("content", "merging " + Rev(open.fromFile, open.startFromRev + 1) + ",#" + std::to_string(open.endFromRev));
@@ -116,12 +117,12 @@ void Resolve(Command& cmd)
         });
         if (!skipped(status))
         {
-            if (status != CMS_YOURS)
+            if (status != CMS_YOURS && !preview)
             {
                 WriteLocal(ref.local, merge.Result(status), true);
             }
-            open.how = How(status);
-            cmd.Info(0, ref.local + " - " + open.how + " " + open.fromFile);
+            open.how = preview ? open.how : How(status);
+            cmd.Info(0, ref.local + " - " + How(status) + " " + open.fromFile);
         }
         return true;
     });

@@ -8,13 +8,16 @@
 // Errors carry the subcodes of the library's MsgServer_SpecNotCorrect (ES_SERVER 317: a form the
 // engine cannot read) and MsgServer_AdminNoSuchSpec (ES_SERVER 4: no such spec, spec kind, change
 // or counter, or no name given).
-#include "p4bridge.h"
+#include "workspace.h"
 
 #include <algorithm>
 #include <cstring>
 #include <ctime>
-#include <filesystem>
 #include <sstream>
+
+using filework::Args;
+using filework::NextChange;
+using filework::View;
 
 namespace
 {
@@ -115,17 +118,6 @@ std::string Value(const Spec& spec, const std::string& field)
     return it == spec.end() ? "" : it->second;
 }
 
-std::vector<std::string> Lines(const std::string& value)
-{
-    std::vector<std::string> lines;
-    std::istringstream in(value);
-    for (std::string line; std::getline(in, line);)
-    {
-        lines.push_back(line);
-    }
-    return lines;
-}
-
 std::string Join(const std::vector<std::string>& lines)
 {
     std::string text;
@@ -138,7 +130,7 @@ std::string Join(const std::vector<std::string>& lines)
 
 bool HasLine(const Spec& spec, const char* field, const std::string& line)
 {
-    std::vector<std::string> lines = Lines(Value(spec, field));
+    std::vector<std::string> lines = Split(Value(spec, field));
     return std::find(lines.begin(), lines.end(), line) != lines.end();
 }
 
@@ -198,42 +190,11 @@ bool Match(const std::string& pattern, const std::string& text, bool nocase)
     return Match(pattern.c_str(), text.c_str(), nocase);
 }
 
-// A command's switches (each with its value, if it takes one) and its other words.
-struct Args
-{
-    std::map<std::string, std::string> flags;
-    std::vector<std::string> words;
-
-    bool Has(const char* flag) const { return flags.count(flag) > 0; }
-    std::string Get(const char* flag) const { return Has(flag) ? flags.at(flag) : ""; }
-};
-
-// valued: the letters of the switches that take a value.
-Args ParseArgs(const std::vector<std::string>& args, const std::string& valued)
-{
-    Args a;
-    for (size_t i = 0; i < args.size(); i++)
-    {
-        const std::string& arg = args[i];
-        if (arg.size() == 2 && arg[0] == '-')
-        {
-            bool takes = valued.find(arg[1]) != std::string::npos && i + 1 < args.size();
-            a.flags[arg] = takes ? args[++i] : "";
-        }
-        else
-        {
-            a.words.push_back(arg);
-        }
-    }
-    return a;
-}
-
 std::string Expand(const std::string& preset, Command& cmd, const std::string& name)
 {
-    std::string cwd = cmd.bridge.cwd.empty() ? std::filesystem::current_path().string() : cmd.bridge.cwd;
     std::string text = ReplaceAll(preset, "$user", cmd.User());
     text = ReplaceAll(text, "$client", cmd.Client());
-    text = ReplaceAll(text, "$cwd", cwd);
+    text = ReplaceAll(text, "$cwd", cmd.Cwd());
     return ReplaceAll(text, "$name", name);
 }
 
@@ -313,7 +274,7 @@ std::string FormText(const Kind& kind, const Spec& spec)
         if (IsList(field))
         {
             form += std::string(field.name) + ":\n";
-            for (const std::string& line : Lines(it->second))
+            for (const std::string& line : Split(it->second))
             {
                 form += "\t" + line + "\n";
             }
@@ -340,7 +301,7 @@ Record ToRecord(const Kind& kind, const Spec& spec, bool textDates)
         }
         if (Is(field, "wlist"))
         {
-            std::vector<std::string> lines = Lines(it->second);
+            std::vector<std::string> lines = Split(it->second);
             for (size_t idx = 0; idx < lines.size(); idx++)
             {
                 record.emplace_back(field.name + std::to_string(idx), lines[idx]);
@@ -462,7 +423,7 @@ void Save(Command& cmd, const Kind& kind, Spec spec)
 void SpecCommand(Command& cmd, const char* kindName)
 {
     const Kind& kind = *FindKind(kindName);
-    Args a = ParseArgs(cmd.args, "tSP");
+    Args a(cmd.args, {"-t", "-S", "-P"});
     if (a.Has("-i"))
     {
         Spec spec;
@@ -470,7 +431,7 @@ void SpecCommand(Command& cmd, const char* kindName)
         why.empty() ? Save(cmd, kind, spec) : BadForm(cmd, kind, why);
         return;
     }
-    std::string name = kind.table ? "" : a.words.empty() ? Expand(kind.fields[0].preset, cmd, "") : a.words[0];
+    std::string name = kind.table ? "" : a.files.empty() ? Expand(kind.fields[0].preset, cmd, "") : a.files[0];
     auto& specs = cmd.server.specs[kind.name];
     auto it = specs.find(name);
     if ((name.empty() && !kind.table) || (a.Has("-d") && it == specs.end()))
@@ -484,6 +445,10 @@ void SpecCommand(Command& cmd, const char* kindName)
         {
             cmd.server.users.erase(name);
         }
+        else if (std::string(kind.name) == "label")
+        {
+            cmd.server.labels.erase(name);
+        }
         cmd.Info(0, std::string(kind.fields[0].name) + " " + name + " deleted.");
     }
     else
@@ -494,20 +459,32 @@ void SpecCommand(Command& cmd, const char* kindName)
 
 // ---- changes, kept in the server's changes ----
 
+// The Files lines of a change, "path\t# action": a submitted change's revisions in it; a pending
+// change's opened files, the default change's (0) those of its client.
 std::vector<std::string> ChangeFiles(const Server& server, const Change& change)
 {
+    std::vector<std::string> files;
     if (change.submitted)
     {
-        return change.files;
+        for (const std::string& file : change.files)
+        {
+            for (const Revision& rev : server.files.at(file).revs)
+            {
+                if (rev.change == change.id)
+                {
+                    files.push_back(file + "\t# " + rev.action);
+                }
+            }
+        }
+        return files;
     }
-    std::vector<std::string> files;   // a pending change's opened files; the default change's (0) of its client
     for (const auto& client : server.opened)
     {
         for (const auto& file : client.second)
         {
             if (file.second.change == change.id && (change.id != 0 || client.first == change.client))
             {
-                files.push_back(file.first);
+                files.push_back(file.first + "\t# " + file.second.action);
             }
         }
     }
@@ -536,19 +513,11 @@ void AnswerChange(Command& cmd, const Spec& spec, int id, bool listed)
     Answer(cmd, *FindKind("change"), spec, listed, Shelved(cmd.server, id) ? Record{{"Shelved", ""}} : Record{});
 }
 
-int NextChange(Server& server)
-{
-    std::string& counter = server.counters["change"];
-    int last = std::max(std::atoi(counter.c_str()), server.changes.empty() ? 0 : server.changes.rbegin()->first);
-    counter = std::to_string(last + 1);
-    return last + 1;
-}
-
 // change: -o [number] (none: a new change's form), -i (a new change gets the next number), -d number.
 void ChangeCommand(Command& cmd)
 {
     const Kind& kind = *FindKind("change");
-    Args a = ParseArgs(cmd.args, "");
+    Args a(cmd.args, {});
     auto& changes = cmd.server.changes;
     if (a.Has("-i"))
     {
@@ -572,16 +541,16 @@ void ChangeCommand(Command& cmd)
         change.user = spec.count("User") ? spec["User"] : cmd.User();
         change.type = spec["Type"];
         change.description = spec["Description"];
-        change.jobs = Lines(spec["Jobs"]);
+        change.jobs = Split(spec["Jobs"]);
         change.time = change.submitted ? change.time : Now();
         cmd.Info(0, "Change " + std::to_string(id) + (created ? " created." : " updated."));
         return;
     }
-    int id = a.words.empty() ? 0 : std::atoi(a.words[0].c_str());
+    int id = a.files.empty() ? 0 : std::atoi(a.files[0].c_str());
     auto it = changes.find(id);
-    if ((a.Has("-d") || !a.words.empty()) && it == changes.end())
+    if ((a.Has("-d") || !a.files.empty()) && it == changes.end())
     {
-        NoSuch(cmd, "Change", a.words.empty() ? "" : a.words[0]);
+        NoSuch(cmd, "Change", a.files.empty() ? "" : a.files[0]);
     }
     else if (a.Has("-d"))
     {
@@ -606,7 +575,7 @@ void ChangeCommand(Command& cmd)
 // changes [-m max] [-s pending|submitted|shelved] [-u user] [-c client] [paths]: newest first.
 void Changes(Command& cmd)
 {
-    Args a = ParseArgs(cmd.args, "mucs");
+    Args a(cmd.args, {"-m", "-u", "-c", "-s"});
     int max = a.Has("-m") ? std::atoi(a.Get("-m").c_str()) : -1, count = 0;
     for (auto it = cmd.server.changes.rbegin(); it != cmd.server.changes.rend() && count != max; ++it)
     {
@@ -615,12 +584,12 @@ void Changes(Command& cmd)
         bool keep = status.empty() || status == (change.submitted ? "submitted" : "pending") ||
                     (status == "shelved" && Shelved(cmd.server, change.id));
         keep = keep && (!a.Has("-u") || change.user == a.Get("-u")) && (!a.Has("-c") || change.client == a.Get("-c"));
-        bool touched = a.words.empty();
+        bool touched = a.files.empty();
         for (const std::string& file : ChangeFiles(cmd.server, change))
         {
-            for (const std::string& path : a.words)
+            for (const std::string& path : a.files)
             {
-                touched = touched || Match(path.substr(0, path.find_first_of("@#")), file, false);
+                touched = touched || View::Match(path.substr(0, path.find_first_of("@#")), file.substr(0, file.find('\t')));
             }
         }
         if (keep && touched)
@@ -638,7 +607,7 @@ typedef bool Keep(const Args& a, const std::string& name, const Spec& spec);
 void ListSpecs(Command& cmd, const char* kindName, Keep* keep)
 {
     const Kind& kind = *FindKind(kindName);
-    Args a = ParseArgs(cmd.args, "muEecsFT");
+    Args a(cmd.args, {"-m", "-u", "-E", "-e", "-c", "-s", "-F", "-T"});
     int max = a.Has("-m") ? std::atoi(a.Get("-m").c_str()) : -1, count = 0;
     for (const auto& spec : cmd.server.specs[kind.name])
     {
@@ -664,8 +633,8 @@ bool Owned(const Args& a, const std::string& name, const Spec& spec)
 // users, depots, streams: the names (or paths) given as patterns.
 bool Named(const Args& a, const std::string& name, const Spec&)
 {
-    bool named = a.words.empty();
-    for (const std::string& pattern : a.words)
+    bool named = a.files.empty();
+    for (const std::string& pattern : a.files)
     {
         named = named || Match(pattern, name, false);
     }
@@ -676,7 +645,7 @@ bool Named(const Args& a, const std::string& name, const Spec&)
 bool Member(const Args& a, const std::string&, const Spec& group)
 {
     return (!a.Has("-u") || HasLine(group, "Users", a.Get("-u"))) &&
-           (a.words.empty() || HasLine(group, "Users", a.words[0]) || HasLine(group, "Subgroups", a.words[0]));
+           (a.files.empty() || HasLine(group, "Users", a.files[0]) || HasLine(group, "Subgroups", a.files[0]));
 }
 
 // jobs -e: each word of the view is "field=pattern" or a pattern found in any field, case ignored.
@@ -711,8 +680,8 @@ void EmitCounter(Command& cmd, const std::string& name, const std::string& value
 // counter name: its value (0 if unset); counter name value; counter -i name; counter -d name.
 void CounterCommand(Command& cmd)
 {
-    Args a = ParseArgs(cmd.args, "");
-    std::string name = a.words.empty() ? "" : a.words[0];
+    Args a(cmd.args, {});
+    std::string name = a.files.empty() ? "" : a.files[0];
     auto& counters = cmd.server.counters;
     bool set = counters.count(name) && !counters[name].empty();
     if (name.empty() || (a.Has("-d") && !set))
@@ -727,9 +696,9 @@ void CounterCommand(Command& cmd)
     else
     {
         std::string value = set ? counters[name] : "0";
-        if (a.Has("-i") || a.words.size() > 1)
+        if (a.Has("-i") || a.files.size() > 1)
         {
-            value = a.Has("-i") ? std::to_string(std::atoll(value.c_str()) + 1) : a.words[1];
+            value = a.Has("-i") ? std::to_string(std::atoll(value.c_str()) + 1) : a.files[1];
             counters[name] = value;
         }
         EmitCounter(cmd, name, value);
@@ -750,11 +719,11 @@ void Counters(Command& cmd)
 // spec -o kind: the kind's form definition as the library's FormSpec reads it.
 void SpecDefinition(Command& cmd)
 {
-    Args a = ParseArgs(cmd.args, "");
-    const Kind* kind = a.words.empty() ? nullptr : FindKind(a.words[0]);
+    Args a(cmd.args, {});
+    const Kind* kind = a.files.empty() ? nullptr : FindKind(a.files[0]);
     if (!kind)
     {
-        NoSuch(cmd, "Spec type", a.words.empty() ? "" : a.words[0]);
+        NoSuch(cmd, "Spec type", a.files.empty() ? "" : a.files[0]);
         return;
     }
     Record record;

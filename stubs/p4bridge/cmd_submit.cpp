@@ -98,7 +98,7 @@ void Submit(Command& cmd)
         const std::string& depot = file.ref.depot;
         bool deleted = file.open.action.find("delete") != std::string::npos;
         std::vector<Revision>& revs = server.files[depot].revs;
-        revs.push_back(Revision{id, file.open.action, file.open.type, "", file.contents, Now()});
+        revs.push_back(Revision{id, file.open.action, file.open.type, Digest(file.contents), file.contents, Now()});
         int rev = (int)revs.size();
         if (!file.open.fromFile.empty())
         {

@@ -1,18 +1,30 @@
 // Stand-in for the native bridge's merge and action resolve (no real bridge can be had here): the
 // line-based three-way merge of base, theirs and yours behind resolve, the action resolve of a
 // file's type, and the C functions the library reaches them through (P4ClientMergeBridge_* and
-// P4ClientResolveBridge_*) while the resolve callbacks run.
-#include "p4bridge.h"
+// P4ClientResolveBridge_*) while the resolve callbacks run; and the line split, line diff and
+// digest the server's commands share (p4bridge.h).
+#include "workspace.h"
 
 #include <algorithm>
 #include <atomic>
 #include <cstdio>
 #include <filesystem>
 #include <fstream>
-#include <sstream>
 #include <unistd.h>
 
 namespace fs = std::filesystem;
+using filework::ReadLocal;
+
+std::vector<std::string> Split(const std::string& text, bool keepEnds)
+{
+    std::vector<std::string> lines;
+    for (size_t pos = 0, end; pos < text.size(); pos = end + 1)
+    {
+        end = std::min(text.find('\n', pos), text.size());
+        lines.push_back(text.substr(pos, end - pos + (keepEnds && end < text.size())));
+    }
+    return lines;
+}
 
 // The pairs (i, j), a[i] == b[j], of a longest common subsequence of the lines, in order.
 std::vector<std::pair<size_t, size_t>> Lcs(const std::vector<std::string>& a, const std::vector<std::string>& b)
@@ -44,24 +56,26 @@ std::vector<std::pair<size_t, size_t>> Lcs(const std::vector<std::string>& a, co
     return pairs;
 }
 
+// Two 64-bit FNV-1a hashes (the second from the complement of the usual offset basis).
+std::string Digest(const std::string& contents)
+{
+    unsigned long long h1 = 14695981039346656037ULL, h2 = ~h1;
+    for (unsigned char c : contents)
+    {
+        h1 = (h1 ^ c) * 1099511628211ULL;
+        h2 = (h2 ^ c) * 1099511628211ULL;
+    }
+    char digest[33];
+    snprintf(digest, sizeof digest, "%016llX%016llX", h1, h2);
+    return digest;
+}
+
 namespace
 {
 // An answer the prompt does not know: the subcode of the library's MsgClient_BadFlag.
 const int MsgBadResponse = ErrorOf(8, 1, E_FAILED, EV_USAGE, 0);
 
 using Lines = std::vector<std::string>;
-
-Lines Split(const std::string& text)   // each line keeps its '\n'
-{
-    Lines lines;
-    for (size_t pos = 0; pos < text.size();)
-    {
-        size_t end = std::min(text.find('\n', pos), text.size() - 1) + 1;
-        lines.push_back(text.substr(pos, end - pos));
-        pos = end;
-    }
-    return lines;
-}
 
 std::string Join(const Lines& lines, size_t from, size_t to)
 {
@@ -115,29 +129,6 @@ std::string Block(const std::string& marker, const std::string& text)
     return marker + "\n" + text + (text.empty() || text.back() == '\n' ? "" : "\n");
 }
 
-// A stable digest of the contents: two 64-bit FNV-1a hashes (the second from the complement of
-// the usual offset basis), as 32 upper-case hex digits.
-std::string Digest(const std::string& text)
-{
-    unsigned long long h1 = 14695981039346656037ULL, h2 = ~h1;
-    for (unsigned char c : text)
-    {
-        h1 = (h1 ^ c) * 1099511628211ULL;
-        h2 = (h2 ^ c) * 1099511628211ULL;
-    }
-    char digest[33];
-    snprintf(digest, sizeof digest, "%016llX%016llX", h1, h2);
-    return digest;
-}
-
-std::string ReadFile(const std::string& path)
-{
-    std::ifstream in(path, std::ios::binary);
-    std::ostringstream text;
-    text << in.rdbuf();
-    return text.str();
-}
-
 void WriteFile(const std::string& path, const std::string& text)
 {
     std::ofstream(path, std::ios::binary) << text;
@@ -155,9 +146,16 @@ int AskChoice(Command& cmd, const std::string& prompt, const std::string& help, 
               const std::vector<Choice>& choices, int suggestion, Message& lastError)
 {
     std::string answer;
-    while ((answer = cmd.Prompt(prompt, true)) == "?")
+    try
     {
-        cmd.Info(0, help);
+        while ((answer = cmd.Prompt(prompt, true)) == "?")
+        {
+            cmd.Info(0, help);
+        }
+    }
+    catch (const Cancelled&)   // the command was cancelled: nothing may escape to the library
+    {
+        return CMS_QUIT;
     }
     if (answer.empty() || answer == "a")
     {
@@ -195,7 +193,7 @@ const Message* LastError(const Message& error)
 
 ClientMerge::ClientMerge(Command& cmd, const std::string& yourFile, const std::string& base,
                          const std::string& baseLabel, const std::string& theirs, const std::string& theirLabel)
-    : cmd(cmd), yourFile(yourFile), base(base), theirs(theirs), yours(ReadFile(yourFile))
+    : cmd(cmd), yourFile(yourFile), base(base), theirs(theirs), yours(ReadLocal(yourFile))
 {
     static std::atomic<int> count{0};
     fs::path dir = fs::temp_directory_path() / ("p4bridge-merge-" + std::to_string(getpid()) + "-" + std::to_string(++count));
@@ -206,8 +204,8 @@ ClientMerge::ClientMerge(Command& cmd, const std::string& yourFile, const std::s
 
     // Each region of base that either side changed: the earliest change with every change of
     // either side that overlaps or touches it.
-    Lines lines = Split(base);
-    std::vector<Hunk> mine = Diff(lines, Split(yours)), other = Diff(lines, Split(theirs));
+    Lines lines = Split(base, true);
+    std::vector<Hunk> mine = Diff(lines, Split(yours, true)), other = Diff(lines, Split(theirs, true));
     size_t pos = 0, y = 0, t = 0;
     while (y < mine.size() || t < other.size())
     {
@@ -294,7 +292,7 @@ std::string ClientMerge::Result(int status)
     {
         case CMS_THEIRS: return theirs;
         case CMS_MERGED: return merged;
-        case CMS_EDIT: return ReadFile(resultFile);
+        case CMS_EDIT: return ReadLocal(resultFile);
         default: return yours;
     }
 }
@@ -349,7 +347,7 @@ int P4ClientMergeBridge_Resolve(ClientMerge* m) { return m->Ask(); }
 int P4ClientMergeBridge_DetectResolve(ClientMerge* m) { return m->Detect(); }
 int P4ClientMergeBridge_IsAcceptable(ClientMerge* m)
 {
-    return ReadFile(m->resultFile).find(">>>> ORIGINAL") == std::string::npos;
+    return ReadLocal(m->resultFile).find(">>>> ORIGINAL") == std::string::npos;
 }
 const char* P4ClientMergeBridge_GetBaseFile(ClientMerge* m) { return m->baseFile.c_str(); }
 const char* P4ClientMergeBridge_GetYourFile(ClientMerge* m) { return m->yourFile.c_str(); }

@@ -133,8 +133,9 @@ extern "C"
 
 struct Bridge
 {
-    std::string port, user, password, client, programName, programVersion, cwd, charset, fileCharset;
+    std::string port, user, password, client, cwd;
     Server* server = nullptr;   // null while disconnected
+    bool closing = false;       // closed while a command ran: the last to end deletes it
     TaggedOutputFn* taggedFn = nullptr;
     ErrorFn* errorFn = nullptr;
     InfoResultsFn* infoFn = nullptr;
@@ -171,6 +172,7 @@ struct Command
 
     std::string User() const;     // the connection's user, else P4USER, else the login name
     std::string Client() const;   // the connection's client, else P4CLIENT, else the host name
+    std::string Cwd() const;      // the connection's cwd, else the current folder
 
     // Each answer is kept in the results and passed to the library's callback. All but Error
     // throw Cancelled once the command was cancelled.
@@ -231,9 +233,17 @@ struct ClientMerge   // a content merge of base and theirs into yours
     std::string Result(int status);    // the contents a choice gives the workspace file
 };
 
+// The lines of a text (merge.cpp), each with its '\n' when keepEnds; a last line without one
+// counts too.
+std::vector<std::string> Split(const std::string& text, bool keepEnds = false);
+
 // The pairs (i, j), a[i] == b[j], of a longest common subsequence of two texts' lines, in order
 // (merge.cpp): the line diff behind merge, diff2 and annotate.
 std::vector<std::pair<size_t, size_t>> Lcs(const std::vector<std::string>& a, const std::vector<std::string>& b);
+
+// A stable digest of contents (merge.cpp), 32 upper-case hex digits: of the merge's files and of
+// revisions.
+std::string Digest(const std::string& contents);
 
 struct ClientResolve   // an action resolve (e.g. of a file type): theirs, yours or the merged value
 {

@@ -59,7 +59,7 @@ std::string TicketFile()
     return file.empty() ? std::string(home ? home : ".") + "/.p4tickets" : file;
 }
 
-std::mutex ticketLock;   // held while the ticket file is rewritten
+std::mutex ticketLock;   // held while the ticket file is read or rewritten
 
 // Whether a line of the ticket file ("port=user:ticket") is the ticket of user on port.
 bool IsTicketOf(const std::pair<std::string, std::string>& line, const std::string& port, const std::string& user)
@@ -70,6 +70,7 @@ bool IsTicketOf(const std::pair<std::string, std::string>& line, const std::stri
 
 std::string Ticket(const std::string& port, const std::string& user)
 {
+    std::lock_guard<std::mutex> guard(ticketLock);
     for (const auto& line : Lines(TicketFile()))
     {
         if (IsTicketOf(line, port, user))

@@ -1,5 +1,6 @@
-// Stand-in for the version-control server: the mapping of paths through a view (a workspace's,
-// a branch's or a label's), inside the server only. Each line maps a left path to a right one;
+// Stand-in for the version-control server and the native bridge: the one path matcher, used by
+// the server's views and by the map API (map_api.cpp), and the mapping of paths through a view
+// (a workspace's, a branch's or a label's). Each line maps a left path to a right one;
 // "..." matches any text, "*" (and "%%1".."%%9") any text within one folder; a line written "-left right" excludes,
 // "+left right" overlays; of the lines that match a path, the last one decides.
 #pragma once

@@ -110,7 +110,7 @@ bool Workspace::Locate(std::string path, FileRef& ref) const
         fs::path local = path;
         if (local.is_relative())
         {
-            local = (cmd.bridge.cwd.empty() ? fs::current_path() : fs::path(cmd.bridge.cwd)) / local;
+            local = fs::path(cmd.Cwd()) / local;
         }
         path = local.lexically_normal().generic_string();
         if (path.compare(0, root.size() + 1, root + "/") != 0)

@@ -1,7 +1,8 @@
 // Stand-in for the version-control server: what the workspace file commands (cmd_files.cpp,
-// cmd_submit.cpp, cmd_integrate.cpp) share, in namespace filework: their switches and file
-// arguments, the workspace a command runs in (its spec's Root and View), the files its
-// arguments name, and their answers.
+// cmd_submit.cpp, cmd_integrate.cpp), the queries (cmd_queries.cpp) and resolve (cmd_resolve.cpp)
+// share, in namespace filework: their switches and file arguments, the workspace a command runs
+// in (its spec's Root and View), the files its arguments name, and their answers. cmd_auth.cpp
+// and cmd_specs.cpp take its switches too (cmd_specs.cpp also NextChange), merge.cpp ReadLocal.
 #pragma once
 
 #include "p4bridge.h"
