@@ -1,15 +1,32 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using Xunit;
 
 namespace Perforce.P4.Tests
 {
     /// <summary>
     /// Job 9: connections: connect, log in and out, passwords, tickets and trust, on the stand-in
-    /// server. Each test has a port of its own.
+    /// server. Each test has a port of its own, and a ticket file of its own in the temp folder
+    /// (P4TICKETS, set back after; P4ServerTests sets it too, so they share a collection).
     /// </summary>
-    public class ConnectionTests
+    [Collection("P4TICKETS")]
+    public class ConnectionTests : IDisposable
     {
+        private readonly string oldTickets = P4Server_Accessor.Get("P4TICKETS");
+        private readonly string tickets = Path.Combine(Path.GetTempPath(), "p4tickets-" + Guid.NewGuid().ToString("N"));
+
+        public ConnectionTests()
+        {
+            P4Server_Accessor.Set("P4TICKETS", tickets);
+        }
+
+        public void Dispose()
+        {
+            P4Server_Accessor.Set("P4TICKETS", oldTickets);
+            System.IO.File.Delete(tickets);
+        }
+
         private static Connection_Accessor Connected(string port, string user)
         {
             Connection_Accessor target = Connection_Accessor.AttachShadow(new Connection(new Server(new ServerAddress(port))));
@@ -30,12 +47,15 @@ namespace Perforce.P4.Tests
             Assert.Equal(ConnectionStatus.Connected, target.Status);
             Assert.Equal(ServerState.Online, target.Server.State);
             Assert.Equal("conn-login", target.Server.Metadata.Address.Uri);
+            P4Command group = target.CreateCommand("group", true, "-i");
+            group.DataSet = "Group:\tdevs\n\nTimeout:\t600\n\nUsers:\n\talice\n";
+            group.Run();
             Assert.True(target.SetPassword(null, "secret"));
 
             Credential login = target.Login("secret");
             Assert.Equal("alice", login.UserName);
             Assert.Equal(target.ClientMetadata.HostName, login.TicketHost);
-            Assert.True(login.Expires > DateTime.Now);
+            Assert.InRange(login.Expires, DateTime.Now.AddSeconds(590), DateTime.Now.AddSeconds(600));
             Assert.Equal(login.Ticket, target.GetActiveTicket());
             Assert.Equal(login.Ticket, target.GetExistingTicket("alice"));
 

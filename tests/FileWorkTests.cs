@@ -117,6 +117,7 @@ namespace Perforce.P4.Tests
 
             IntegrateFilesCmdOptions options = new IntegrateFilesCmdOptions(IntegrateFilesCmdFlags.None, null, 0, 0);
             IList<FileSpec> branched = ws.IntegrateFiles(Depot("//depot/main/..."), options, Depot("//depot/rel/..."));
+            Assert.Empty(ws.GetResolvedFiles(new Options()));   // a branch is not resolved
             SubmitResults submitted = ws.SubmitFiles(Described("branched"), null);
 
             Assert.Equal("//depot/rel/a.txt", Assert.Single(branched).DepotPath.Path);

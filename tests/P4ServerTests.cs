@@ -7,8 +7,10 @@ namespace Perforce.P4.Tests
 {
     /// <summary>
     /// Job 8: running commands on a server (the stand-in in stubs/p4bridge). Each test has a port
-    /// of its own, so its in-memory server is its own.
+    /// of its own, so its in-memory server is its own. It sets P4TICKETS, as ConnectionTests does:
+    /// the two share a collection, so they don't run at once.
     /// </summary>
+    [Collection("P4TICKETS")]
     public class P4ServerTests
     {
         private class CancellingKeepAlive : IKeepAlive

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace Perforce.P4.Tests
@@ -40,9 +41,9 @@ namespace Perforce.P4.Tests
         }
 
         /// <summary>
-        /// Adds the file (or edits it, once submitted) with the contents and submits it.
+        /// Adds the file as type (or edits it, once submitted) with the contents and submits it.
         /// </summary>
-        private void Submit(string name, string contents, string description)
+        private void Submit(string name, string contents, string description, string type = "text")
         {
             string path = Path.Combine(root, name);
             bool exists = System.IO.File.Exists(path);
@@ -54,7 +55,7 @@ namespace Perforce.P4.Tests
             System.IO.File.WriteAllText(path, contents);
             if (!exists)
             {
-                new P4Command(connection, "add", true, path).Run();
+                new P4Command(connection, "add", true, "-t", type, path).Run();
             }
             new P4Command(connection, "submit", true, "-d", description).Run();
         }
@@ -70,6 +71,7 @@ namespace Perforce.P4.Tests
             Repository_Accessor target = Repository("queries-files");
             Submit("a.txt", "one\ntwo\nthree\n", "first");
             Submit("a.txt", "one\n2\nthree\nfour\n", "second");
+            Submit("b.bin", "x\0y", "binary", "binary");
             new P4Command(connection, "fix", true, "-c", "2", "job1").Run();
 
             FileMetaData data = Assert.Single(target.GetFileMetaData(new Options(), Depot("//depot/a.txt")));
@@ -84,6 +86,9 @@ namespace Perforce.P4.Tests
             IList<FileHistory> history = target.GetFileHistory(new Options(), Depot("//depot/a.txt"));
             Assert.Equal(new[] { 2, 1 }, new[] { history[0].Revision, history[1].Revision });
             Assert.Equal("first", history[1].Description);
+            Assert.Matches("^[0-9A-F]{32}$", history[0].Digest);
+            Assert.Equal(FileAction.Edit, Assert.Single(target.GetChangelist(2, null).Files).Action);
+            Assert.Equal(new byte[] { (byte)'x', 0, (byte)'y' }, new P4Command(connection, "print", true, "//depot/b.bin").Run().BinaryOutput);
 
             DepotFileDiff diff = Assert.Single(target.GetDepotFileDiffs("//depot/a.txt#1", "//depot/a.txt#2", new Options()));
             Assert.Equal(DiffType.Content, diff.Type);
@@ -94,10 +99,11 @@ namespace Perforce.P4.Tests
             Assert.Equal(new Revision(1), ((VersionRange)lines[2].File.Version).Lower);
             Assert.Equal(new Revision(2), ((VersionRange)lines[3].File.Version).Lower);
 
-            FileLineMatch match = Assert.Single(target.GetFileLineMatches(new[] { Depot("//depot/...") }, "^TH",
-                new GetFileLineMatchesCmdOptions(GetFileLineMatchesCmdFlags.CaseInsensitive | GetFileLineMatchesCmdFlags.IncludeLineNumbers, null)));
-            Assert.Equal("three", match.Line);
-            Assert.Equal(3, match.LineNumber);
+            IList<FileLineMatch> matches = target.GetFileLineMatches(new[] { Depot("//depot/...") }, "^TH",
+                new GetFileLineMatchesCmdOptions(GetFileLineMatchesCmdFlags.CaseInsensitive | GetFileLineMatchesCmdFlags.IncludeLineNumbers, null) { { "-C", "1" } });
+            Assert.Equal(new[] { MatchType.Before, MatchType.Match, MatchType.After }, matches.Select(m => m.Type));
+            Assert.Equal("three", matches[1].Line);
+            Assert.Equal(3, matches[1].LineNumber);
 
             Fix fix = Assert.Single(target.GetFixes(new[] { Depot("//depot/a.txt") }, new Options()));
             Assert.Equal("job1", fix.JobId);

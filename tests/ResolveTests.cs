@@ -76,6 +76,9 @@ namespace Perforce.P4.Tests
         public void MergeWithoutConflictIsResolvedAutomatically()
         {
             Client_Accessor ws = Integrated("resolve-am", "1\n2\n3\n4\n5 theirs\n", "1 yours\n2\n3\n4\n5\n");
+            ws.ResolveFiles(new ResolveCmdOptions(ResolveFilesCmdFlags.AutomaticMergeMode | ResolveFilesCmdFlags.PreviewOnly, 0), Depot("//depot/rel/a.txt"));
+            Assert.Equal("1 yours\n2\n3\n4\n5\n", Read("rel/a.txt"));   // a preview writes nothing
+            Assert.Empty(ws.GetResolvedFiles(new Options()));
 
             ResolveCmdOptions options = new ResolveCmdOptions(ResolveFilesCmdFlags.AutomaticMergeMode, 0);
 
