@@ -219,8 +219,10 @@ namespace Perforce.P4.Tests
             Changelist_Accessor target = Changelist_Accessor.AttachShadow(new Changelist { Description = "by changelist", Connection = connection });
 
             Assert.Equal(1, target.Submit(null).ChangeIdAfterSubmit);
-            Exception none = ErrorTests.Unwrap(Record.Exception(() => ws.SubmitFiles(Described("nothing"), null)));
+            Changelist_Accessor undescribed = Changelist_Accessor.AttachShadow(new Changelist { Connection = connection });   // -d from the options
+            Exception none = ErrorTests.Unwrap(Record.Exception(() => undescribed.Submit(Described("nothing"))));
             Assert.Contains("No files to submit", Assert.IsType<P4Exception>(none).Message);
+            Assert.Equal("submit -d nothing", ((P4Exception)none).CmdLine);
         }
     }
 }

@@ -98,6 +98,7 @@ namespace Perforce.P4.Tests
                 new GetFileLineMatchesCmdOptions(GetFileLineMatchesCmdFlags.CaseInsensitive | GetFileLineMatchesCmdFlags.IncludeLineNumbers, null)));
             Assert.Equal("three", match.Line);
             Assert.Equal(3, match.LineNumber);
+            Assert.Single(target.GetFileLineMatches(new[] { Depot("//depot/...") }, null, new GetFileLineMatchesCmdOptions(GetFileLineMatchesCmdFlags.None, "four")));
 
             Fix fix = Assert.Single(target.GetFixes(new[] { Depot("//depot/a.txt") }, new Options()));
             Assert.Equal("job1", fix.JobId);

@@ -117,7 +117,7 @@ namespace Perforce.P4.Tests
                 Assert.Equal("//....exe", Assert.Single(repo.GetTypeMap()).Path);
                 Assert.Empty(repo.GetTriggerTable(null));
 
-                new P4Command(repo.Connection, "counter", true, "build", "5").Run();
+                new P4Command(repo.Connection, "counter", true, "build", null, "5").Run();   // the null is skipped
                 Assert.Equal("6", repo.GetCounter("build", new CoutnerCmdOptions(CounterCmdFlags.Increment)).Value);
                 Assert.Contains(repo.GetCounters(null), c => c.Name == "build" && c.Value == "6");
 

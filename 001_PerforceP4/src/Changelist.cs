@@ -152,12 +152,12 @@ namespace Perforce.P4
         }
 
         /// <summary>
-        /// Submits the change (the default change, -1, with its Description); it then has the
-        /// number the server gave it and is no longer pending.
+        /// Submits the change (the default change, -1, with its Description, or the options' -d
+        /// when it has none); it then has the number the server gave it and is no longer pending.
         /// </summary>
         public SubmitResults Submit(Options options)
         {
-            String[] args = Id > 0 ? new String[] { "-c", Id.ToString() } : new String[] { "-d", Description };
+            String[] args = Id > 0 ? new String[] { "-c", Id.ToString() } : Description == null ? null : new String[] { "-d", Description };
             SubmitResults results = new SubmitResults();
             results.FromSubmitCmdTaggedOutput(new P4Command(Connection, "submit", true, args).Run(options).TaggedOutput);
             Id = results.ChangeIdAfterSubmit;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Perforce.P4
 {
@@ -45,7 +46,7 @@ namespace Perforce.P4
             {
                 all.AddRange(flags);
             }
-            all.AddRange(args);
+            all.AddRange(args.Where(arg => arg != null));
             String[] argv = all.ToArray();
             try
             {

@@ -59,6 +59,14 @@ namespace Perforce.P4
         /// </summary>
         private static String[] Named(String name, params String[] switches)
         {
+            return Switches(switches).Concat(new[] { name }).ToArray();
+        }
+
+        /// <summary>
+        /// The switches whose values are not null, each followed by its value.
+        /// </summary>
+        private static List<String> Switches(params String[] switches)
+        {
             List<String> args = new List<String>();
             for (int idx = 0; idx < switches.Length; idx += 2)
             {
@@ -68,8 +76,7 @@ namespace Perforce.P4
                     args.Add(switches[idx + 1]);
                 }
             }
-            args.Add(name);
-            return args.ToArray();
+            return args;
         }
 
         private static T Read<T>(Action<T> read) where T : new()
@@ -214,7 +221,7 @@ namespace Perforce.P4
         }
 
         /// <summary>
-        /// Runs istat on the stream; StreamMetaData has nothing yet to read its answer into.
+        /// Runs istat on the stream; the StreamMetaData returned is empty: the type has no members to fill.
         /// </summary>
         public StreamMetaData GetStreamMetaData(Stream stream, Options options)
         {
@@ -746,7 +753,7 @@ namespace Perforce.P4
         /// </summary>
         public IList<FileSpec> TagFiles(IList<FileSpec> filespecs, String labelid, Options options)
         {
-            return Query("tag", options, new[] { "-l", labelid }.Concat(Paths(filespecs)),
+            return Query("tag", options, Switches("-l", labelid).Concat(Paths(filespecs)),
                 o => new FileSpec(new DepotPath(o["depotFile"]), RecordFields.Rev(o, "rev")));
         }
 
@@ -760,7 +767,7 @@ namespace Perforce.P4
         /// </summary>
         public IList<FileLineMatch> GetFileLineMatches(IList<FileSpec> filespecs, String pattern, Options options)
         {
-            return Query("grep", options, new[] { "-e", pattern }.Concat(Paths(filespecs)), FileLineMatch.FromGrepCmdTaggedData);
+            return Query("grep", options, Switches("-e", pattern).Concat(Paths(filespecs)), FileLineMatch.FromGrepCmdTaggedData);
         }
 
         public IList<FileIntegrationRecord> GetSubmittedIntegrations(IList<FileSpec> filespecs, Options options)
