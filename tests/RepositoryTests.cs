@@ -54,7 +54,7 @@ namespace Perforce.P4.Tests
             {
                 Client ws = new Client { Name = "ws", OwnerName = "bob", Root = "/ws", Description = "Mine." };
                 ws.ViewMap.Add("//depot/... //ws/...");
-                RoundTrip(ws, repo.CreateClient, c => c.Description = "Ours.", repo.UpdateClient, c => repo.DeleteClient(c, null), () => repo.GetClients(null).Count);
+                RoundTrip(ws, repo.CreateClient, c => c.Description = "Ours, café.", repo.UpdateClient, c => repo.DeleteClient(c, null), () => repo.GetClients(null).Count);
 
                 Label label = new Label { Id = "rel1", Owner = "bob", Description = "Release 1." };
                 label.ViewMap.Add("//depot/rel1/...");

@@ -435,19 +435,20 @@ namespace Perforce.P4
 
         // ---- marshalling ----
 
+        /// <summary>
+        /// UTF-16 for a utf16 server, else UTF-8 (as MarshalPtrToString reads it back).
+        /// </summary>
         private Encoding BridgeEncoding
         {
             get
             {
                 switch (CurrentEncodeing)
                 {
-                    case P4Encoding.utf8:
-                        return Encoding.UTF8;
                     case P4Encoding.utf16:
                     case P4Encoding.utf16bom:
                         return Encoding.Unicode;
                     default:
-                        return Encoding.ASCII;
+                        return Encoding.UTF8;
                 }
             }
         }
