@@ -72,7 +72,7 @@ namespace Perforce.P4.Tests
                 devs.UserNames.Add("bob");
                 RoundTrip(devs, repo.CreateGroup, g => g.OwnerNames.Add("ann"), repo.UpdateGroup, g => repo.DeleteGroup(g, null), () => repo.GetGroups(null).Count);
 
-                Job job = new Job { ["Job"] = "build", ["Status"] = "open", ["User"] = "bob", ["Description"] = "Fix the build." };
+                Job job = new Job { ["Job"] = "build", ["Status"] = "open", ["User"] = "bob", ["Description"] = "Fix the build.\nSoon." };
                 RoundTrip(job, repo.CreateJob, j => j["Status"] = "closed", repo.UpdateJob, j => repo.DeleteJob(j, null), () => repo.GetJobs(null).Count);
                 Assert.Equal("job000001", repo.CreateJob(new Job { ["Description"] = "Named by the server." }).Id);
 

@@ -61,7 +61,7 @@ namespace Perforce.P4
                     text.Append('\n');
                 }
                 text.Append(field.Key).Append(':');
-                if (field.Value.EndsWith("\n"))
+                if (field.Value.Contains("\n"))
                 {
                     text.Append('\n').Append(ListText(Lines(field.Value)));
                 }
