@@ -56,6 +56,7 @@ namespace Perforce.P4.Tests
             Assert.True(stream.Parse(streamText));
             Assert.Equal(StreamOption.OwnerSubmit | StreamOption.NoToParent, stream.Options);
             Assert.Equal("//Ace/main", stream.Parent.Path);
+            Assert.Equal(new MapEntry(MapType.Isolate, new DepotPath("bin/..."), null), stream.Paths[1]);
             Assert.Equal(streamText, stream.ToString());
         }
 

@@ -4,10 +4,7 @@ using System.Collections.Generic;
 namespace Perforce.P4
 {
     /// <summary>
-    /// A stream's spec: read from its form or from tagged output, written as its form. Until
-    /// ViewMap can be filled from and written as lines, the Paths, Remapped and Ignored lines
-    /// of the form are kept as plain lists (_paths, _remapped, _ignored); the ViewMap
-    /// properties are set only by callers.
+    /// A stream's spec: read from its form or from tagged output, written as its form.
     /// </summary>
     public class Stream
     {
@@ -15,9 +12,6 @@ namespace Perforce.P4
         private FormBase _baseForm;
         private StringEnum<StreamType> _type = StreamType.Development;
         private StreamOptionEnum _options = StreamOption.None;
-        internal List<String> _paths = new List<String>();
-        internal List<String> _remapped = new List<String>();
-        internal List<String> _ignored = new List<String>();
 
         /// <summary>
         /// The form ToString writes: {0} stream, {1} update, {2} access, {3} owner, {4} name,
@@ -30,6 +24,9 @@ namespace Perforce.P4
 
         public Stream()
         {
+            Paths = new ViewMap();
+            Remapped = new ViewMap();
+            Ignored = new ViewMap();
         }
 
         public String Id { get; set; }
@@ -103,9 +100,9 @@ namespace Perforce.P4
             _type = FormBase.Value(fields, "Type");
             Description = FormBase.Value(fields, "Description");
             _options = FormBase.Value(fields, "Options") ?? "";
-            _paths = FormBase.ReadList(fields, "Paths");
-            _remapped = FormBase.ReadList(fields, "Remapped");
-            _ignored = FormBase.ReadList(fields, "Ignored");
+            Paths = new ViewMap(FormBase.ReadList(fields, "Paths"));
+            Remapped = new ViewMap(FormBase.ReadList(fields, "Remapped"));
+            Ignored = new ViewMap(FormBase.ReadList(fields, "Ignored"));
             BaseParent = ReadPath(fields, "baseParent");
             FirmerThanParent = FormBase.Value(fields, "firmerThanParent");
             ChangeFlowsToParent = FormBase.Value(fields, "changeFlowsToParent");
@@ -123,7 +120,7 @@ namespace Perforce.P4
         {
             return String.Format(StreamSpecFormat, Id, FormBase.DateText(Updated), FormBase.DateText(Accessed),
                 OwnerName, Name, Parent, Type.ToString().ToLower(), FormBase.ListText(FormBase.Lines(Description)),
-                _options, FormBase.ListText(_paths), FormBase.ListText(_remapped), FormBase.ListText(_ignored));
+                _options, FormSpec.Indent(Paths.ToString()), FormSpec.Indent(Remapped.ToString()), FormSpec.Indent(Ignored.ToString()));
         }
     }
 
