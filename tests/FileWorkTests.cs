@@ -34,9 +34,9 @@ namespace Perforce.P4.Tests
                 client.ViewMap.Add(line);
             }
             connection = new Connection(new Server(new ServerAddress(port)));
-            connection.UserName = "bob";
-            connection.Client = client;
             connection.Connect(null);
+            connection.UserName = "bob";   // after Connect: the connection takes them
+            connection.Client = client;
             new P4Command(connection, "client", true, "-i") { DataSet = client.ToString() }.Run();
             Client_Accessor ws = Client_Accessor.AttachShadow(client);
             ws.Initialize(connection);
@@ -202,6 +202,7 @@ namespace Perforce.P4.Tests
 
             Assert.Equal(new[] { "job1", "job2" }, new[] { fixes[0].JobId, fixes[1].JobId });
             Assert.Equal(1, fixes[1].ChangeId);
+            Assert.Equal("bob", fixes[1].UserName);
             Assert.Equal("closed", fixes[0].Status);
             Assert.Equal(1, submitted.ChangeIdBeforeSubmit);
             Assert.Equal(3, submitted.ChangeIdAfterSubmit);

@@ -37,7 +37,14 @@ namespace Perforce.P4
         public String UserName
         {
             get { return username; }
-            set { username = value; }
+            set
+            {
+                username = value;
+                if (_p4server != null)
+                {
+                    _p4server.User = value;
+                }
+            }
         }
 
         /// <summary>
@@ -52,7 +59,14 @@ namespace Perforce.P4
         public Client Client
         {
             get { return client; }
-            set { client = value; }
+            set
+            {
+                client = value;
+                if (_p4server != null)
+                {
+                    _p4server.Client = value == null ? null : value.Name;
+                }
+            }
         }
 
         public String CurrentWorkingDirectory
