@@ -14,6 +14,7 @@ namespace Perforce.P4.Tests
     {
         private readonly string root = Path.Combine(Path.GetTempPath(), "filework-" + Guid.NewGuid().ToString("N"));
         private Connection connection;
+        private readonly List<string> echoed = new List<string>();
 
         public void Dispose()
         {
@@ -34,6 +35,7 @@ namespace Perforce.P4.Tests
                 client.ViewMap.Add(line);
             }
             connection = new Connection(new Server(new ServerAddress(port)));
+            connection.CommandEcho += echoed.Add;   // before Connect: the connection keeps it
             connection.Connect(null);
             connection.UserName = "bob";   // after Connect: the connection takes them
             connection.Client = client;
@@ -86,6 +88,7 @@ namespace Perforce.P4.Tests
             IList<FileSpec> synced = ws.GetSyncedFiles(null, Depot("//depot/..."));
             Assert.Equal(new[] { "//depot/a.txt", "//depot/sub/b.txt" }, new[] { synced[0].DepotPath.Path, synced[1].DepotPath.Path });
             Assert.Equal(new Revision(1), synced[1].Version);
+            Assert.Contains("client -i", echoed);
         }
 
         [Fact]

@@ -117,37 +117,14 @@ namespace Perforce.P4
             get { return _p4server.LastResults; }
         }
 
-        // The results of commands as they come: the events of the server connection (connect first).
+        // The results of commands as they come: the handlers are kept here, so they may be added
+        // before Connect; the server connection of each Connect hands the results on to them.
 
-        public event P4Server.TaggedOutputDelegate TaggedOutputReceived
-        {
-            add { _p4server.TaggedOutputReceived += value; }
-            remove { _p4server.TaggedOutputReceived -= value; }
-        }
-
-        public event P4Server.ErrorDelegate ErrorReceived
-        {
-            add { _p4server.ErrorReceived += value; }
-            remove { _p4server.ErrorReceived -= value; }
-        }
-
-        public event P4Server.InfoResultsDelegate InfoResultsReceived
-        {
-            add { _p4server.InfoResultsReceived += value; }
-            remove { _p4server.InfoResultsReceived -= value; }
-        }
-
-        public event P4Server.TextResultsDelegate TextResultsReceived
-        {
-            add { _p4server.TextResultsReceived += value; }
-            remove { _p4server.TextResultsReceived -= value; }
-        }
-
-        public event P4Server.CommandEchoDelegate CommandEcho
-        {
-            add { _p4server.CommandEcho += value; }
-            remove { _p4server.CommandEcho -= value; }
-        }
+        public event P4Server.TaggedOutputDelegate TaggedOutputReceived;
+        public event P4Server.ErrorDelegate ErrorReceived;
+        public event P4Server.InfoResultsDelegate InfoResultsReceived;
+        public event P4Server.TextResultsDelegate TextResultsReceived;
+        public event P4Server.CommandEchoDelegate CommandEcho;
 
         /// <summary>
         /// Hands the folder, timeout and keep-alive settings to the server connection, if any.
@@ -204,6 +181,11 @@ namespace Perforce.P4
         {
             Disconnect(options);
             _p4server = new P4Server(port.Uri, username, credential == null ? null : credential.Ticket, client == null ? null : client.Name);
+            _p4server.TaggedOutputReceived += (cmdId, objId, obj) => TaggedOutputReceived?.Invoke(cmdId, objId, obj);
+            _p4server.ErrorReceived += (cmdId, severity, errorNumber, data) => ErrorReceived?.Invoke(cmdId, severity, errorNumber, data);
+            _p4server.InfoResultsReceived += (cmdId, msgId, level, data) => InfoResultsReceived?.Invoke(cmdId, msgId, level, data);
+            _p4server.TextResultsReceived += (cmdId, data) => TextResultsReceived?.Invoke(cmdId, data);
+            _p4server.CommandEcho += data => CommandEcho?.Invoke(data);
             Apply();
             TaggedObject info = Run("info", null, new StringList()).TaggedOutput[0];
             ClientMetadata = new ClientMetadata();
