@@ -11,7 +11,8 @@ namespace Perforce.P4.Tests
             "SubmitOptions:\trevertunchanged+reopen\n\nLineEnd:\tunix\n\n" +
             "View:\n\t//depot/main/... //ws1/main/...\n\t-//depot/main/tmp/... //ws1/main/tmp/...\n";
         const string ChangeForm = "Change:\t12\n\nDate:\t2011/05/03 09:00:00\n\nClient:\tws1\n\nUser:\tbob\n\n" +
-            "Status:\tpending\n\nType:\trestricted\n\nDescription:\n\tFix the build.\n\nJobs:\n\tjob000001\t# build breaks\n\n";
+            "Status:\tpending\n\nType:\trestricted\n\nDescription:\n\tFix the build.\n\nJobs:\n\tjob000001\t# build breaks\n\n" +
+            "Files:\n\t//depot/main/a.txt\t# edit\n\n";
         const string LabelForm = "Label:\trel1\n\nUpdate:\t2011/05/01 10:20:30\n\nOwner:\tbob\n\n" +
             "Description:\n\tRelease 1.\n\nOptions:\tlocked noautoreload\n\nRevision:\t@2011/05/01\n\nView:\n\t//depot/main/...\n";
         const string BranchForm = "Branch:\tmain-rel\n\nAccess:\t2011/05/02 08:00:00\n\nOwner:\tbob\n\n" +

@@ -26,8 +26,8 @@ namespace Perforce.P4
     public class Changelist
     {
         /// <summary>
-        /// The form ToString writes: {1} holds Date, {5} Type, {6} Description and {7} Jobs, each
-        /// when set.
+        /// The form ToString writes: {1} holds Date, {5} Type, {6} Description, {7} Jobs and {8}
+        /// Files, each when set.
         /// </summary>
         public static String ChangelistSpecFormat =
             "Change:\t{0}\n\n" +
@@ -37,7 +37,8 @@ namespace Perforce.P4
             "Status:\t{4}\n\n" +
             "{5}" +
             "{6}" +
-            "{7}";
+            "{7}" +
+            "{8}";
 
         /// <summary>
         /// The form as FormBase reads it, with the fields this class does not know; set by Parse.
@@ -210,12 +211,18 @@ namespace Perforce.P4
             {
                 jobs.Add(Jobs[job] == null ? job : job + "\t# " + Jobs[job]);
             }
+            List<String> files = new List<String>();
+            foreach (FileMetaData file in Files)
+            {
+                files.Add(file.Action == FileAction.None ? file.DepotPath.Path : file.DepotPath.Path + "\t# " + file.Action.ToString().ToLower());
+            }
             return String.Format(ChangelistSpecFormat, Id < 0 ? "new" : Id.ToString(),
                 includeTime ? FormSpec.DateField("Date", ModifiedDate) : "",
                 ClientId, OwnerName, Id < 0 ? "new" : Pending ? "pending" : "submitted",
                 FormSpec.Field("Type", Type == ChangeListType.None ? null : Type.ToString().ToLower()),
                 FormSpec.LinesField("Description", Description),
-                FormSpec.LinesField("Jobs", String.Join("\n", jobs)));
+                FormSpec.LinesField("Jobs", String.Join("\n", jobs)),
+                FormSpec.LinesField("Files", String.Join("\n", files)));
         }
     }
 }
