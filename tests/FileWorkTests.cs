@@ -14,6 +14,7 @@ namespace Perforce.P4.Tests
     {
         private readonly string root = Path.Combine(Path.GetTempPath(), "filework-" + Guid.NewGuid().ToString("N"));
         private Connection connection;
+        private readonly List<string> echoed = new List<string>();
 
         public void Dispose()
         {
@@ -34,9 +35,10 @@ namespace Perforce.P4.Tests
                 client.ViewMap.Add(line);
             }
             connection = new Connection(new Server(new ServerAddress(port)));
-            connection.UserName = "bob";
-            connection.Client = client;
+            connection.CommandEcho += echoed.Add;   // before Connect: the connection keeps it
             connection.Connect(null);
+            connection.UserName = "bob";   // after Connect: the connection takes them
+            connection.Client = client;
             new P4Command(connection, "client", true, "-i") { DataSet = client.ToString() }.Run();
             Client_Accessor ws = Client_Accessor.AttachShadow(client);
             ws.Initialize(connection);
@@ -86,6 +88,7 @@ namespace Perforce.P4.Tests
             IList<FileSpec> synced = ws.GetSyncedFiles(null, Depot("//depot/..."));
             Assert.Equal(new[] { "//depot/a.txt", "//depot/sub/b.txt" }, new[] { synced[0].DepotPath.Path, synced[1].DepotPath.Path });
             Assert.Equal(new Revision(1), synced[1].Version);
+            Assert.Contains("client -i", echoed);
         }
 
         [Fact]
@@ -203,6 +206,7 @@ namespace Perforce.P4.Tests
 
             Assert.Equal(new[] { "job1", "job2" }, new[] { fixes[0].JobId, fixes[1].JobId });
             Assert.Equal(1, fixes[1].ChangeId);
+            Assert.Equal("bob", fixes[1].UserName);
             Assert.Equal("closed", fixes[0].Status);
             Assert.Equal(1, submitted.ChangeIdBeforeSubmit);
             Assert.Equal(3, submitted.ChangeIdAfterSubmit);
@@ -220,8 +224,10 @@ namespace Perforce.P4.Tests
             Changelist_Accessor target = Changelist_Accessor.AttachShadow(new Changelist { Description = "by changelist", Connection = connection });
 
             Assert.Equal(1, target.Submit(null).ChangeIdAfterSubmit);
-            Exception none = ErrorTests.Unwrap(Record.Exception(() => ws.SubmitFiles(Described("nothing"), null)));
+            Changelist_Accessor undescribed = Changelist_Accessor.AttachShadow(new Changelist { Connection = connection });   // -d from the options
+            Exception none = ErrorTests.Unwrap(Record.Exception(() => undescribed.Submit(Described("nothing"))));
             Assert.Contains("No files to submit", Assert.IsType<P4Exception>(none).Message);
+            Assert.Equal("submit -d nothing", ((P4Exception)none).CmdLine);
         }
     }
 }

@@ -104,6 +104,7 @@ namespace Perforce.P4.Tests
             Assert.Equal(new[] { MatchType.Before, MatchType.Match, MatchType.After }, matches.Select(m => m.Type));
             Assert.Equal("three", matches[1].Line);
             Assert.Equal(3, matches[1].LineNumber);
+            Assert.Single(target.GetFileLineMatches(new[] { Depot("//depot/...") }, null, new GetFileLineMatchesCmdOptions(GetFileLineMatchesCmdFlags.None, "four")));
 
             Fix fix = Assert.Single(target.GetFixes(new[] { Depot("//depot/a.txt") }, new Options()));
             Assert.Equal("job1", fix.JobId);

@@ -54,7 +54,7 @@ namespace Perforce.P4.Tests
             {
                 Client ws = new Client { Name = "ws", OwnerName = "bob", Root = "/ws", Description = "Mine." };
                 ws.ViewMap.Add("//depot/... //ws/...");
-                RoundTrip(ws, repo.CreateClient, c => c.Description = "Ours.", repo.UpdateClient, c => repo.DeleteClient(c, null), () => repo.GetClients(null).Count);
+                RoundTrip(ws, repo.CreateClient, c => c.Description = "Ours, café.", repo.UpdateClient, c => repo.DeleteClient(c, null), () => repo.GetClients(null).Count);
 
                 Label label = new Label { Id = "rel1", Owner = "bob", Description = "Release 1." };
                 label.ViewMap.Add("//depot/rel1/...");
@@ -72,7 +72,7 @@ namespace Perforce.P4.Tests
                 devs.UserNames.Add("bob");
                 RoundTrip(devs, repo.CreateGroup, g => g.OwnerNames.Add("ann"), repo.UpdateGroup, g => repo.DeleteGroup(g, null), () => repo.GetGroups(null).Count);
 
-                Job job = new Job { ["Job"] = "build", ["Status"] = "open", ["User"] = "bob", ["Description"] = "Fix the build." };
+                Job job = new Job { ["Job"] = "build", ["Status"] = "open", ["User"] = "bob", ["Description"] = "Fix the build.\nSoon." };
                 RoundTrip(job, repo.CreateJob, j => j["Status"] = "closed", repo.UpdateJob, j => repo.DeleteJob(j, null), () => repo.GetJobs(null).Count);
                 Assert.Equal("job000001", repo.CreateJob(new Job { ["Description"] = "Named by the server." }).Id);
 
@@ -117,7 +117,7 @@ namespace Perforce.P4.Tests
                 Assert.Equal("//....exe", Assert.Single(repo.GetTypeMap()).Path);
                 Assert.Empty(repo.GetTriggerTable(null));
 
-                new P4Command(repo.Connection, "counter", true, "build", "5").Run();
+                new P4Command(repo.Connection, "counter", true, "build", null, "5").Run();   // the null is skipped
                 Assert.Equal("6", repo.GetCounter("build", new CoutnerCmdOptions(CounterCmdFlags.Increment)).Value);
                 Assert.Contains(repo.GetCounters(null), c => c.Name == "build" && c.Value == "6");
 
