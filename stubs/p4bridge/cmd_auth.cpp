@@ -79,12 +79,12 @@ std::string ValidTicket(Command& cmd, const std::string& name)
     return "";
 }
 
-// login [-a] [-p] [-s] [user]: the password comes in the data set (a user with none set needs
+// login [-a] [-p] [-s] [-h host] [user]: the password comes in the data set (a user with none set needs
 // none). Makes a ticket for this host (-a: all hosts) and writes it to the ticket file (-p: only
 // shows it); -s shows the valid ticket. Tagged: User, TicketExpiration, ticket.
 void Login(Command& cmd)
 {
-    Args args(cmd.args, {});
+    Args args(cmd.args, {"-h"});
     std::string name = args.files.empty() ? cmd.User() : args.files[0], ticket;
     if (args.Has("-s"))
     {

@@ -85,7 +85,7 @@ void Integ(Command& cmd, const std::string& kind, int usage)
         {
             start = done.fromFile == from && done.toFile == target.depot && lower.empty() ? std::max(start, done.endFromRev) : start;
         }
-        if (end <= start && !args.Has("-f"))
+        if (end <= start && !args.Has("-f") && !args.Has("-F"))
         {
             Fail(cmd, target.client, Integrated);
             continue;

@@ -47,8 +47,8 @@ int Choose(const Args& args, const std::function<int(int)>& automatic, const std
     return args.Has("-n") ? CMS_SKIP : ask();
 }
 
-// resolve [-am -as -af -at -ay] [-n] [-f] [files]: resolves the opened files named (all without
-// files) that have an integration pending (-f: resolved ones again). Each resolve is reported
+// resolve [-am -as -af -at -ay] [-n] [-f] [-c change] [files]: resolves the opened files named
+// (all without files; -c: those opened in the change) that have an integration pending (-f: resolved ones again). Each resolve is reported
 // (tagged: clientFile, fromFile, startFromRev, endFromRev, baseFile, baseRev, resolveType) before
 // its choice is made; then the result is written to the workspace file and the file is marked
 // resolved, or left unresolved when skipped. -n previews: nothing is written or marked (without
@@ -56,7 +56,7 @@ int Choose(const Args& args, const std::function<int(int)>& automatic, const std
 void Resolve(Command& cmd)
 {
     Workspace ws(cmd);
-    Args args(cmd.args, {});
+    Args args(cmd.args, {"-c"});
     bool quit = false, preview = args.Has("-n");
     if (!ws.Load())
     {
@@ -64,7 +64,8 @@ void Resolve(Command& cmd)
     }
     ws.ForFiles(ws.FilesOrAll(args.files), ws.OpenedFiles(), NotOpened, NoToResolve, [&](const FileRef& ref, const std::string&) {
         OpenFile& open = ws.Opened()[ref.depot];
-        if (quit || open.fromFile.empty() || open.how == "branch from" || (!open.how.empty() && !args.Has("-f")))
+        if (quit || open.fromFile.empty() || open.how == "branch from" || (!open.how.empty() && !args.Has("-f")) ||
+            (args.Has("-c") && open.change != std::atoi(args.Get("-c").c_str())))
         {
             return false;
         }
