@@ -88,7 +88,7 @@ namespace Perforce.P4.Tests
             Assert.Equal("first", history[1].Description);
             Assert.Matches("^[0-9A-F]{32}$", history[0].Digest);
             Assert.Equal(FileAction.Edit, Assert.Single(target.GetChangelist(2, null).Files).Action);
-            Assert.Equal(new byte[] { (byte)'x', 0, (byte)'y' }, new P4Command(connection, "print", true, "//depot/b.bin").Run().BinaryOutput);
+            Assert.Equal(new byte[] { (byte)'x', 0, (byte)'y' }, target.GetFileContentsEx(new[] { Depot("//depot/b.bin") }, new Options())[1]);
 
             DepotFileDiff diff = Assert.Single(target.GetDepotFileDiffs("//depot/a.txt#1", "//depot/a.txt#2", new Options()));
             Assert.Equal(DiffType.Content, diff.Type);

@@ -687,8 +687,8 @@ namespace Perforce.P4
         }
 
         /// <summary>
-        /// For each file revision its record (a File), then its contents (a String): print
-        /// answers a file's record, then its text.
+        /// For each file revision its record (a File), then its contents (a String, or a byte[]
+        /// for a binary file): print answers a file's record, then its text or its bytes.
         /// </summary>
         public IList<object> GetFileContentsEx(IList<FileSpec> filespecs, Options options)
         {
@@ -709,9 +709,17 @@ namespace Perforce.P4
                     contents[contents.Count - 1] = (String)contents[contents.Count - 1] + text;
                 }
             };
+            P4Server.BinaryResultsDelegate onBinary = (cmdId, data) =>
+            {
+                if (cmdId == print.CommandId)
+                {
+                    contents[contents.Count - 1] = data;
+                }
+            };
             P4Server server = Connection._p4server;
             server.TaggedOutputReceived += onRecord;
             server.TextResultsReceived += onText;
+            server.BinaryResultsReceived += onBinary;
             try
             {
                 print.Run(options);
@@ -720,6 +728,7 @@ namespace Perforce.P4
             {
                 server.TaggedOutputReceived -= onRecord;
                 server.TextResultsReceived -= onText;
+                server.BinaryResultsReceived -= onBinary;
             }
             return contents;
         }
