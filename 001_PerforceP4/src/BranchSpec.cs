@@ -61,7 +61,7 @@ namespace Perforce.P4
         /// </summary>
         internal void FromBranchSpecCmdTaggedOutput(TaggedObject objectInfo)
         {
-            Read(objectInfo, FormSpec.FormDates(objectInfo));
+            Read(objectInfo, FormSpec.Dates(objectInfo, null, false));
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace Perforce.P4
         /// </summary>
         internal void FromBranchSpecsCmdTaggedOutput(TaggedObject objectInfo, String offset, bool dst_mismatch)
         {
-            Read(objectInfo, FormSpec.UnixDates(objectInfo, offset, dst_mismatch));
+            Read(objectInfo, FormSpec.Dates(objectInfo, offset, dst_mismatch));
         }
 
         /// <summary>

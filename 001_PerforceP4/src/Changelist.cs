@@ -100,7 +100,7 @@ namespace Perforce.P4
         /// </summary>
         internal void FromChangeCmdTaggedOutput(TaggedObject objectInfo, bool GetShelved, String offset, bool dst_mismatch)
         {
-            Read(objectInfo, FormSpec.UnixDates(objectInfo, offset, dst_mismatch));
+            Read(objectInfo, FormSpec.Dates(objectInfo, offset, dst_mismatch));
             if (GetShelved)
             {
                 ShelvedFiles = ShelvedFile.FromDescribeCmdTaggedData(objectInfo);
@@ -118,7 +118,7 @@ namespace Perforce.P4
             {
                 return false;
             }
-            Read(form, FormSpec.FormDates(form));
+            Read(form, FormSpec.Dates(form, null, false));
             _baseForm = new FormBase();
             _baseForm.Parse(spec);
             return true;

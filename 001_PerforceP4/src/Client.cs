@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Runtime.InteropServices;
 
 namespace Perforce.P4
@@ -220,7 +219,7 @@ namespace Perforce.P4
         /// </summary>
         internal void FromClientCmdTaggedOutput(TaggedObject workspaceInfo)
         {
-            Read(workspaceInfo, FormSpec.FormDates(workspaceInfo));
+            Read(workspaceInfo, FormSpec.Dates(workspaceInfo, null, false));
         }
 
         /// <summary>
@@ -230,7 +229,7 @@ namespace Perforce.P4
         /// </summary>
         internal void FromClientsCmdTaggedOutput(TaggedObject workspaceInfo, string offset, bool dst_mismatch)
         {
-            Read(workspaceInfo, FormSpec.UnixDates(workspaceInfo, offset, dst_mismatch));
+            Read(workspaceInfo, FormSpec.Dates(workspaceInfo, offset, dst_mismatch));
         }
 
         /// <summary>
@@ -284,7 +283,7 @@ namespace Perforce.P4
         /// </summary>
         public static string FormatDateTime(DateTime dt)
         {
-            return dt.ToString(FormSpec.DateFormat, CultureInfo.InvariantCulture);
+            return FormBase.DateText(dt);
         }
 
         // ---- file operations: each runs its command on the workspace's connection ----

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 
 namespace Perforce.P4
 {
@@ -11,11 +10,6 @@ namespace Perforce.P4
     /// </summary>
     public class FormSpec
     {
-        /// <summary>
-        /// How forms write dates.
-        /// </summary>
-        internal const String DateFormat = "yyyy/MM/dd HH:mm:ss";
-
         public FormSpec()
         {
             Fields = new List<SpecField>();
@@ -148,20 +142,11 @@ namespace Perforce.P4
         }
 
         /// <summary>
-        /// Reads the dates of a form or of a one-spec command's tagged output, written as
-        /// "yyyy/MM/dd HH:mm:ss"; a missing or empty date is DateTime.MinValue.
+        /// Reads the dates of a record as FormBase.ReadDate does: text "yyyy/MM/dd HH:mm:ss" from a
+        /// form or a one-spec command, or seconds since 1970 (UTC) from a list command, put into the
+        /// server's time by offset ("-0800", "+0530"; none when empty) and dst_mismatch.
         /// </summary>
-        internal static Func<String, DateTime> FormDates(TaggedObject obj)
-        {
-            return key => FormBase.ReadDate(obj, key, null, false);
-        }
-
-        /// <summary>
-        /// Reads the dates of a list command's tagged output, written as seconds since 1970 (UTC),
-        /// into the server's time: offset is the server's offset from UTC ("-0800", "+0530"; none
-        /// when empty); dst_mismatch adds the daylight-saving hour the offset leaves out.
-        /// </summary>
-        internal static Func<String, DateTime> UnixDates(TaggedObject obj, String offset, bool dst_mismatch)
+        internal static Func<String, DateTime> Dates(TaggedObject obj, String offset, bool dst_mismatch)
         {
             return key => FormBase.ReadDate(obj, key, offset, dst_mismatch);
         }

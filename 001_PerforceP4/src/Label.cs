@@ -97,7 +97,7 @@ namespace Perforce.P4
         /// </summary>
         internal void FromLabelCmdTaggedOutput(TaggedObject objectInfo)
         {
-            Read(objectInfo, FormSpec.FormDates(objectInfo));
+            Read(objectInfo, FormSpec.Dates(objectInfo, null, false));
         }
 
         /// <summary>
@@ -107,7 +107,7 @@ namespace Perforce.P4
         /// </summary>
         internal void FromLabelsCmdTaggedOutput(TaggedObject objectInfo, String offset, bool dst_mismatch)
         {
-            Read(objectInfo, FormSpec.UnixDates(objectInfo, offset, dst_mismatch));
+            Read(objectInfo, FormSpec.Dates(objectInfo, offset, dst_mismatch));
         }
 
         /// <summary>
