@@ -9,11 +9,11 @@
 #include <atomic>
 #include <cstdio>
 #include <filesystem>
-#include <fstream>
 #include <unistd.h>
 
 namespace fs = std::filesystem;
 using filework::ReadLocal;
+using filework::WriteLocal;
 
 std::vector<std::string> Split(const std::string& text, bool keepEnds)
 {
@@ -129,11 +129,6 @@ std::string Block(const std::string& marker, const std::string& text)
     return marker + "\n" + text + (text.empty() || text.back() == '\n' ? "" : "\n");
 }
 
-void WriteFile(const std::string& path, const std::string& text)
-{
-    std::ofstream(path, std::ios::binary) << text;
-}
-
 struct Choice
 {
     std::string opt;
@@ -242,9 +237,9 @@ ClientMerge::ClientMerge(Command& cmd, const std::string& yourFile, const std::s
     yourDigest = Digest(yours);
     theirDigest = Digest(theirs);
     mergeDigest = Digest(merged);
-    WriteFile(baseFile, base);
-    WriteFile(theirFile, theirs);
-    WriteFile(resultFile, merged);
+    WriteLocal(baseFile, base, true);
+    WriteLocal(theirFile, theirs, true);
+    WriteLocal(resultFile, merged, true);
 }
 
 ClientMerge::~ClientMerge()

@@ -2,7 +2,7 @@
 // cmd_submit.cpp, cmd_integrate.cpp), the queries (cmd_queries.cpp) and resolve (cmd_resolve.cpp)
 // share, in namespace filework: their switches and file arguments, the workspace a command runs
 // in (its spec's Root and View), the files its arguments name, and their answers. cmd_auth.cpp
-// and cmd_specs.cpp take its switches too (cmd_specs.cpp also NextChange), merge.cpp ReadLocal.
+// and cmd_specs.cpp take its switches too (cmd_specs.cpp also NextChange), merge.cpp ReadLocal and WriteLocal.
 #pragma once
 
 #include "p4bridge.h"
