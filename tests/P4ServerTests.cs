@@ -175,6 +175,26 @@ namespace Perforce.P4.Tests
         {
             Exception ex = RunStalledInfo("timeout-test", target => target.RunCmdTimout = TimeSpan.FromMilliseconds(50));
             Assert.IsType<P4CommandTimeOutException>(ex);
+            Assert.Equal("Command timed out: info", P4CommandTimeOutException_Accessor.AttachShadow(ex).message);
+        }
+
+        [Fact]
+        public void LogMessageReachesTheLoggingFunction()
+        {
+            System.Collections.Generic.List<string> lines = new System.Collections.Generic.List<string>();
+            LogFile.LogMessageDelgate logFn = (level, source, message) => lines.Add(level + " " + source + ": " + message);
+            LogFile_Accessor.LogMessageDelgate.AttachShadow(logFn).Invoke(3, "test", "direct");
+            LogFile_Accessor.SetLoggingFunction(logFn);
+            try
+            {
+                LogFile_Accessor.LogMessage(2, "test", "through LogFile");
+            }
+            finally
+            {
+                LogFile_Accessor.SetLoggingFunction(null);
+            }
+            Assert.Contains("3 test: direct", lines);
+            Assert.Contains("2 test: through LogFile", lines);
         }
 
         [Fact]

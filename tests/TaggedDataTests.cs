@@ -13,6 +13,12 @@ namespace Perforce.P4.Tests
             Assert.Equal("Symlink", type.ToString(StringEnumCase.None));
             Assert.Equal("symlink", type.ToString(StringEnumCase.Lower));
             Assert.Equal("SYMLINK", type.ToString(StringEnumCase.Upper));
+
+            StringEnum_Accessor<BaseFileType> fromWord = "binary";
+            StringEnum_Accessor<BaseFileType> fromValue = BaseFileType.Binary;
+            Assert.True(fromWord == fromValue);
+            Assert.Equal("Binary", (string)fromWord);
+            Assert.Equal("Symlink", (string)FileType_Accessor.AttachShadow(new FileType(BaseFileType.Symlink, FileTypeModifier.None, 0))._baseType);
         }
 
         [Fact]

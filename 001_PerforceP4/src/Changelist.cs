@@ -66,7 +66,7 @@ namespace Perforce.P4
 
         public ChangeListType Type
         {
-            get { return _type; }
+            get { return (ChangeListType)_type; }
             set { _type = value; }
         }
 

@@ -67,7 +67,7 @@ namespace Perforce.P4
 
         public ClientOption Options
         {
-            get { return _options; }
+            get { return (ClientOption)_options; }
             set { _options = value; }
         }
 
@@ -75,7 +75,7 @@ namespace Perforce.P4
 
         public LineEnd LineEnd
         {
-            get { return _lineEnd; }
+            get { return (LineEnd)_lineEnd; }
             set { _lineEnd = value; }
         }
 

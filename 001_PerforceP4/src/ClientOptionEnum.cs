@@ -85,7 +85,7 @@ namespace Perforce.P4
 
         public override String ToString()
         {
-            ClientOption options = this;
+            ClientOption options = (ClientOption)this;
             List<String> words = new List<String>();
             foreach (ClientOption flag in Flags)
             {

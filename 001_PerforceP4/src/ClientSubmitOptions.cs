@@ -25,7 +25,7 @@ namespace Perforce.P4
 
         public SubmitType SubmitType
         {
-            get { return _submitType; }
+            get { return (SubmitType)_submitType; }
             set { _submitType = value; }
         }
 

@@ -35,7 +35,7 @@ namespace Perforce.P4
 
         public DepotType Type
         {
-            get { return _type; }
+            get { return (DepotType)_type; }
             set { _type = value; }
         }
 

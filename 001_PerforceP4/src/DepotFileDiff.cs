@@ -16,7 +16,7 @@ namespace Perforce.P4
 
         public DiffType Type
         {
-            get { return _type; }
+            get { return (DiffType)_type; }
             set { _type = value; }
         }
 

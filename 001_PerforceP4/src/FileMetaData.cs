@@ -25,7 +25,7 @@ namespace Perforce.P4
 
         public FileAction HeadAction
         {
-            get { return _headAction; }
+            get { return (FileAction)_headAction; }
             set { _headAction = value; }
         }
 
@@ -42,7 +42,7 @@ namespace Perforce.P4
 
         public FileAction Action
         {
-            get { return _action; }
+            get { return (FileAction)_action; }
             set { _action = value; }
         }
 

@@ -58,7 +58,7 @@ namespace Perforce.P4
 
         public BaseFileType BaseType
         {
-            get { return _baseType; }
+            get { return (BaseFileType)_baseType; }
             set { _baseType = value; }
         }
 

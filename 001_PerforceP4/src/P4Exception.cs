@@ -8,14 +8,14 @@ namespace Perforce.P4
     /// </summary>
     public class P4Exception : Exception
     {
-        private P4Exception nextError;
-        private ErrorSeverity errorLevel;
-        private int errorCode;
-        private String message;
-        private P4ClientInfoMessageList details;
-        private String cmdLine;
+        protected P4Exception nextError;
+        protected ErrorSeverity errorLevel;
+        protected int errorCode;
+        protected String message;
+        protected P4ClientInfoMessageList details;
+        protected String cmdLine;
 
-        private static ErrorSeverity minLevel = ErrorSeverity.E_FAILED;
+        protected static ErrorSeverity minLevel = ErrorSeverity.E_FAILED;
 
         public P4Exception(ErrorSeverity nLevel, String nMessage)
             : base(nMessage)

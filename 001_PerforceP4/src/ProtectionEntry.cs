@@ -26,8 +26,8 @@ namespace Perforce.P4
         public ProtectionEntry(String line)
         {
             String[] words = FormBase.Words(line, 5);
-            Mode = new StringEnum<ProtectionMode>(words[0].StartsWith("=") ? words[0].Substring(1) + Rights : words[0]);
-            Type = new StringEnum<EntryType>(words[1]);
+            Mode = (ProtectionMode)new StringEnum<ProtectionMode>(words[0].StartsWith("=") ? words[0].Substring(1) + Rights : words[0]);
+            Type = (EntryType)new StringEnum<EntryType>(words[1]);
             Name = words[2];
             Host = words[3];
             Path = words[4];

@@ -76,7 +76,7 @@ namespace Perforce.P4
         /// </summary>
         internal static T Word<T>(String value)
         {
-            return value == null ? default(T) : new StringEnum<T>(value.Replace(" ", "").Replace("/", ""));
+            return value == null ? default(T) : (T)new StringEnum<T>(value.Replace(" ", "").Replace("/", ""));
         }
 
         internal static T Word<T>(TaggedObject obj, String key)

@@ -19,7 +19,7 @@ namespace Perforce.P4
 
         public ResolveType ResolveType
         {
-            get { return _resolveType; }
+            get { return (ResolveType)_resolveType; }
             set { _resolveType = value; }
         }
 

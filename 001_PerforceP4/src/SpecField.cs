@@ -18,13 +18,13 @@ namespace Perforce.P4
 
         public SpecFieldDataType DataType
         {
-            get { return _dataType; }
+            get { return (SpecFieldDataType)_dataType; }
             set { _dataType = value; }
         }
 
         public SpecFieldFieldType FieldType
         {
-            get { return _fieldType; }
+            get { return (SpecFieldFieldType)_fieldType; }
             set { _fieldType = value; }
         }
 

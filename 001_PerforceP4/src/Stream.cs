@@ -48,7 +48,7 @@ namespace Perforce.P4
 
         public StreamType Type
         {
-            get { return _type; }
+            get { return (StreamType)_type; }
             set { _type = value; }
         }
 

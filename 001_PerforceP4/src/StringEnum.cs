@@ -53,7 +53,7 @@ namespace Perforce.P4
             return new StringEnum<T>(s);
         }
 
-        public static implicit operator T(StringEnum<T> v)
+        public static explicit operator T(StringEnum<T> v)
         {
             return (object)v == null ? default(T) : v.value;
         }

@@ -19,7 +19,7 @@ namespace Perforce.P4
 
         public T Current
         {
-            get { return v.Current; }
+            get { return (T)v.Current; }
         }
 
         object IEnumerator.Current
@@ -64,7 +64,7 @@ namespace Perforce.P4
 
         public T this[int index]
         {
-            get { return v[index]; }
+            get { return (T)v[index]; }
             set { v[index] = value; }
         }
 
@@ -112,7 +112,7 @@ namespace Perforce.P4
         {
             foreach (StringEnum<T> item in v)
             {
-                array[arrayIndex++] = item;
+                array[arrayIndex++] = (T)item;
             }
         }
 

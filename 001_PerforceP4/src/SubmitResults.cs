@@ -18,7 +18,7 @@ namespace Perforce.P4
 
         public FileAction Action
         {
-            get { return _action; }
+            get { return (FileAction)_action; }
             set { _action = value; }
         }
 

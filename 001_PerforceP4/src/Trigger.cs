@@ -20,7 +20,7 @@ namespace Perforce.P4
         {
             String[] words = FormBase.Words(line, 4);
             Name = words[0];
-            Type = new StringEnum<TriggerType>(words[1].Replace("-", ""));
+            Type = (TriggerType)new StringEnum<TriggerType>(words[1].Replace("-", ""));
             Path = words[2];
             Command = words[3].StartsWith("\"") && words[3].EndsWith("\"") ? words[3].Substring(1, words[3].Length - 2) : words[3];
             Order = order;

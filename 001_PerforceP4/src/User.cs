@@ -37,7 +37,7 @@ namespace Perforce.P4
 
         public UserType Type
         {
-            get { return _type; }
+            get { return (UserType)_type; }
             set { _type = value; }
         }
 

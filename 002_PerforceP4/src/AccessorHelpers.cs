@@ -57,7 +57,7 @@ namespace Perforce.P4
             m_privateObject.Invoke("Reset", new Type[0], new object[0]);
         }
 
-        public T Current { get { return (T)m_privateObject.Invoke("get_Current", new Type[0], new object[0]); } }
+        public T Current { [Shadowing("get_Current@0")] get { return (T)m_privateObject.Invoke("get_Current", new Type[0], new object[0]); } }
         object System.Collections.IEnumerator.Current { get { return Current; } }
 
         [Shadowing("v")]
@@ -149,9 +149,9 @@ namespace Perforce.P4
             get
             {
                 object o = m_privateObject.GetField("_action");
-                // StringEnum of FileAction is a library type, not an accessor, so this check does
-                // not wrap the value and the field is cast as returned.
-                Type targetType = typeof(StringEnum<FileAction>);
+                // The accessor of StringEnum of FileAction is a shadow, so the value is wrapped
+                // in it.
+                Type targetType = typeof(StringEnum_Accessor<FileAction>);
                 if (targetType.IsSubclassOf(typeof(BaseShadow)))
                 {
                     o = targetType.GetMethod("AttachShadow").Invoke(null, new object[] { o });

@@ -268,9 +268,8 @@ namespace Perforce.P4
             get
             {
                 object o = m_privateObject.GetField("_type");
-                System.Type s_t = typeof(StringEnum<global::ChangeListType>);
-                // Wraps the raw field value in an accessor only when the field's type is itself a
-                // shadow type; otherwise the value is cast as it is.
+                System.Type s_t = typeof(StringEnum_Accessor<global::ChangeListType>);
+                // Wraps the raw field value in its accessor, a shadow type.
                 if (s_t.IsSubclassOf(typeof(BaseShadow)))
                 {
                     MethodInfo s_method = s_t.GetMethod("AttachShadow");
@@ -278,8 +277,6 @@ namespace Perforce.P4
                     s_params[0] = o;
                     o = s_method.Invoke(null, s_params);
                 }
-                // If no wrapping happened above, this cast needs the raw field value to already be
-                // an accessor instance.
                 return (StringEnum_Accessor<global::ChangeListType>)o;
             }
             set

@@ -191,9 +191,9 @@ namespace Perforce.P4
             get
             {
                 object obj = m_privateObject.GetField(@"_submitType");
-                Type type = typeof(StringEnum<SubmitType>);
-                // A shadow is attached only when the field's declared type derives from
-                // BaseShadow; otherwise the raw field object reaches the cast below unchanged.
+                Type type = typeof(StringEnum_Accessor<SubmitType>);
+                // The accessor type derives from BaseShadow, so its AttachShadow wraps the raw
+                // field object before the cast below.
                 if (type.IsSubclassOf(typeof(BaseShadow)))
                 {
                     System.Reflection.MethodInfo mi = type.GetMethod(@"AttachShadow");

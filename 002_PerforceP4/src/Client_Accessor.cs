@@ -326,9 +326,9 @@ public class Client_Accessor : BaseShadow
         get
         {
             object value = m_privateObject.GetField("_lineEnd");
-            // A shadow is attached only when the field's declared type derives from BaseShadow.
-            // Otherwise the raw field value is returned and cast to the accessor type.
-            return ((StringEnum_Accessor<LineEnd>)(StringEnum_Accessor<LineEnd>)(StringEnum_Accessor<LineEnd>)(typeof(StringEnum<LineEnd>).IsSubclassOf(typeof(BaseShadow)) ? typeof(StringEnum<LineEnd>).GetMethod("AttachShadow").Invoke(null, new object[] { value }) : value));
+            // The accessor type derives from BaseShadow, so its AttachShadow wraps the raw field
+            // value before the cast.
+            return ((StringEnum_Accessor<LineEnd>)(StringEnum_Accessor<LineEnd>)(StringEnum_Accessor<LineEnd>)(typeof(StringEnum_Accessor<LineEnd>).IsSubclassOf(typeof(BaseShadow)) ? typeof(StringEnum_Accessor<LineEnd>).GetMethod("AttachShadow").Invoke(null, new object[] { value }) : value));
         }
         set
         {

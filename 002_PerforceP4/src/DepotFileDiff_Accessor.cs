@@ -148,7 +148,7 @@ namespace Perforce.P4
                 // Reads the raw backing field. The result is wrapped only when the generic type
                 // derives from BaseShadow.
                 object obj2 = this.m_privateObject.GetField("_type");
-                Type type = typeof(StringEnum<DiffType>);
+                Type type = typeof(StringEnum_Accessor<DiffType>);
                 if (type.IsSubclassOf(typeof(BaseShadow)))
                 {
                     object[] args = new object[] { obj2 };

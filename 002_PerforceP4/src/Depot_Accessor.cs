@@ -320,7 +320,7 @@ namespace Perforce.P4
                 // The raw field value is read first and is wrapped in a shadow only when the
                 // generic type derives from BaseShadow.
                 object obj2 = this.m_privateObject.GetField("_type");
-                Type type = typeof(StringEnum<DepotType>);
+                Type type = typeof(StringEnum_Accessor<DepotType>);
                 if (type.IsSubclassOf(typeof(BaseShadow)))
                 {
                     object[] args = new object[] { obj2 };

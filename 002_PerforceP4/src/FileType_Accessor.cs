@@ -156,7 +156,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
             get
             {
                 object field = m_privateObject.GetField("_baseType");
-                System.Type type = typeof(StringEnum<BaseFileType>);
+                System.Type type = typeof(StringEnum_Accessor<BaseFileType>);
                 if (type.IsSubclassOf(typeof(BaseShadow)))
                 {
                     System.Reflection.MethodInfo attachShadow = type.GetMethod("AttachShadow");

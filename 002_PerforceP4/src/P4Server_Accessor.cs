@@ -1813,20 +1813,13 @@ namespace Perforce.P4
             get
             {
                 object o = this.m_privateObject.GetField("runningCommands");
-                System.Type t = typeof(System.Collections.Generic.List<Perforce.P4.P4Server.RunCommandThreadParam>);
-                if (t.IsSubclassOf(typeof(Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)))
-                {
-                    System.Reflection.MethodInfo m = t.GetMethod("AttachShadow");
-                    object[] p = new object[1];
-                    p[0] = o;
-                    o = m.Invoke(null, p);
-                }
-                return ((System.Collections.Generic.List<P4Server_Accessor.RunCommandThreadParam>)(o));
+                // Each item of the library's list is wrapped in its shadow.
+                return (o == null) ? null : ((System.Collections.Generic.List<Perforce.P4.P4Server.RunCommandThreadParam>)(o)).ConvertAll(P4Server_Accessor.RunCommandThreadParam.AttachShadow);
             }
             set
             {
-                // On set, a shadow value is unwrapped to its Target before it is stored.
-                this.m_privateObject.SetField("runningCommands", ((object)(((value == null) ? value : ((value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)((object)value)).Target : value)))));
+                // On set, each shadow item is unwrapped to its Target before the list is stored.
+                this.m_privateObject.SetField("runningCommands", ((object)((value == null) ? null : value.ConvertAll(item => (Perforce.P4.P4Server.RunCommandThreadParam)(item.Target)))));
             }
         }
 

@@ -469,9 +469,8 @@ namespace Perforce.P4
                 // This reads the backing field directly, so any logic in the property getter is
                 // skipped.
                 object value = m_privateObject.GetField("_dataType");
-                Type t = typeof(StringEnum<SpecFieldDataType>);
-                // The stored value is wrapped in a shadow only when the field's declared type is
-                // itself a shadow class. Otherwise the raw field value goes straight to the cast
+                Type t = typeof(StringEnum_Accessor<SpecFieldDataType>);
+                // The stored value is wrapped in its accessor, a shadow class, before the cast
                 // below.
                 if (t.IsSubclassOf(typeof(BaseShadow)))
                 {
@@ -482,8 +481,6 @@ namespace Perforce.P4
                     // value is its single argument.
                     value = m.Invoke(null, args);
                 }
-                // The cast needs the value to already be a StringEnum_Accessor of this enum. Any
-                // other type throws InvalidCastException, and a null value casts to null.
                 return ((StringEnum_Accessor<SpecFieldDataType>)(value));
             }
             set
@@ -512,7 +509,7 @@ namespace Perforce.P4
                 // This follows the same pattern as _dataType, reading the raw backing field
                 // without going through the property.
                 object value = m_privateObject.GetField("_fieldType");
-                Type t = typeof(StringEnum<SpecFieldFieldType>);
+                Type t = typeof(StringEnum_Accessor<SpecFieldFieldType>);
                 if (t.IsSubclassOf(typeof(BaseShadow)))
                 {
                     System.Reflection.MethodInfo m = t.GetMethod("AttachShadow");
@@ -520,8 +517,6 @@ namespace Perforce.P4
                     args[0] = value;
                     value = m.Invoke(null, args);
                 }
-                // The same cast rule applies: the value has to be a StringEnum_Accessor of
-                // SpecFieldFieldType, or null.
                 return ((StringEnum_Accessor<SpecFieldFieldType>)(value));
             }
             set

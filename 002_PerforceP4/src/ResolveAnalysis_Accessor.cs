@@ -265,9 +265,9 @@ namespace Perforce.P4
             get
             {
                 object o = this.m_privateObject.GetField("_resolveType");
-				// Checks whether the field's own type derives from BaseShadow before looking up
+				// Checks that the accessor type derives from BaseShadow before looking up
 				// AttachShadow on it.
-				System.Type t = typeof(StringEnum<ResolveType>);
+				System.Type t = typeof(StringEnum_Accessor<ResolveType>);
 				if ((t.IsSubclassOf(typeof(BaseShadow)) == true))
 				{
 				    System.Reflection.MethodInfo m = t.GetMethod("AttachShadow");
@@ -277,8 +277,6 @@ namespace Perforce.P4
 				    // field value as its argument.
 				    o = m.Invoke(null, p);
 				}
-				// If the check above was false the raw object is cast directly, which throws when
-				// it is not already a StringEnum_Accessor.
 				return ((StringEnum_Accessor<ResolveType>)(o));
             }
             set

@@ -63,6 +63,7 @@ namespace Perforce.P4
         [Shadowing("Item")]
         public T this[int index]
         {
+            [Shadowing("get_Item@1")]
             get { return (T)m_privateObject.Invoke("get_Item", new Type[] { typeof(int) }, new object[] { index }); }
             [Shadowing("set_Item@2")]
             set

@@ -361,9 +361,8 @@ namespace Perforce.P4
             {
                 
                 object result = m_privateObject.GetField(@"_type");
-                System.Type type = typeof(StringEnum<UserType>);
-                // The result is wrapped only when the field type derives from BaseShadow;
-                // otherwise the raw object is cast straight to the accessor type.
+                System.Type type = typeof(StringEnum_Accessor<UserType>);
+                // The accessor type derives from BaseShadow, so the raw object is wrapped in it.
                 if (type.IsSubclassOf(typeof(BaseShadow))) {
                     System.Reflection.MethodInfo method = type.GetMethod("AttachShadow");
                     object[] arguments = new object[] {

@@ -1260,9 +1260,8 @@ namespace Perforce.P4
                 // The field is read by name through reflection, so renaming the private field in
                 // the library breaks this accessor at run time, not at compile time.
                 object val = m_privateObject.GetField("_headAction");
-                // This is the declared type of the field in the library, not the accessor type
-                // this property returns.
-                Type t = typeof(global::Perforce.P4.StringEnum<global::Perforce.P4.FileAction>);
+                // This is the accessor type this property returns.
+                Type t = typeof(global::Perforce.P4.StringEnum_Accessor<global::Perforce.P4.FileAction>);
 
                 // The raw field value is wrapped through its AttachShadow method only when the
                 // checked type derives from BaseShadow. Otherwise the raw value goes straight to
@@ -1275,8 +1274,7 @@ namespace Perforce.P4
                     object[] args = new object[] { val };
                     val = attachShadow.Invoke(null, args);
                 }
-                // The cast expects an accessor object. Whether it succeeds depends on which branch
-                // above supplied the value.
+                // The cast expects an accessor object, as the branch above supplies it.
                 return ((global::Perforce.P4.StringEnum_Accessor<global::Perforce.P4.FileAction>)(val));
             }
             set
@@ -1320,7 +1318,7 @@ namespace Perforce.P4
             {
                 // Read by field name, so it must match the library's private field exactly.
                 object val = m_privateObject.GetField("_action");
-                Type t = typeof(global::Perforce.P4.StringEnum<global::Perforce.P4.FileAction>);
+                Type t = typeof(global::Perforce.P4.StringEnum_Accessor<global::Perforce.P4.FileAction>);
 
                 // Wrapping through AttachShadow happens only when the checked type derives from
                 // BaseShadow.

@@ -19,6 +19,8 @@ public class LogFile_Accessor : BaseShadow
     [ShadowingAttribute("Perforce.P4.LogFile+LogMessageDelgate")]
     public class LogMessageDelgate : BaseShadow
     {
+        protected static PrivateType m_privateType;
+
         #region Static Members
 
         static LogMessageDelgate()

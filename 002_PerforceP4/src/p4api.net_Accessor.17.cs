@@ -696,9 +696,8 @@ namespace Perforce.P4
         {
             get
             {
-                // The shadow is attached only when the checked type derives from BaseShadow.
-                // Otherwise the raw field value is cast to the accessor type.
-                var r = m_privateObject.GetField(@"_type");var t = typeof(StringEnum<StreamType>);if(t.IsSubclassOf(typeof(BaseShadow))){var c = t.GetMethod(@"AttachShadow");r = c.Invoke(null, new object[] { r });}
+                // The shadow is attached when the checked accessor type derives from BaseShadow.
+                var r = m_privateObject.GetField(@"_type");var t = typeof(StringEnum_Accessor<StreamType>);if(t.IsSubclassOf(typeof(BaseShadow))){var c = t.GetMethod(@"AttachShadow");r = c.Invoke(null, new object[] { r });}
                 return (StringEnum_Accessor<StreamType>)r;
             }
             set
