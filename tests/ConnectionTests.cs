@@ -6,7 +6,7 @@ using Xunit;
 namespace Perforce.P4.Tests
 {
     /// <summary>
-    /// Job 9: connections: connect, log in and out, passwords, tickets and trust, on the stand-in
+    /// Connections: connect, log in and out, passwords, tickets and trust, on the stand-in
     /// server. Each test has a port of its own, and a ticket file of its own in the temp folder
     /// (P4TICKETS, set back after; P4ServerTests sets it too, so they share a collection).
     /// </summary>

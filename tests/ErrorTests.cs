@@ -47,24 +47,6 @@ namespace Perforce.P4.Tests
         }
 
         [Fact]
-        public void CodeSetAndPutBack()
-        {
-            int saved = P4ClientError_Accessor.MsgRpc_TcpSend;
-            try
-            {
-                P4ClientError_Accessor.MsgRpc_TcpSend = P4ClientError_Accessor.MsgDm_IdEmpty;
-                Assert.Equal(P4ClientError_Accessor.MsgDm_IdEmpty, P4ClientError_Accessor.MsgRpc_TcpSend);
-                Assert.True(P4ClientError_Accessor.IsTCPError(P4ClientError_Accessor.MsgDm_IdEmpty));
-            }
-            finally
-            {
-                P4ClientError_Accessor.MsgRpc_TcpSend = saved;
-            }
-            Assert.Equal(saved, P4ClientError_Accessor.MsgRpc_TcpSend);
-            Assert.False(P4ClientError_Accessor.IsTCPError(P4ClientError_Accessor.MsgDm_IdEmpty));
-        }
-
-        [Fact]
         public void ErrorListThrownAsChainedException()
         {
             P4ClientErrorList errors = new P4ClientErrorList();

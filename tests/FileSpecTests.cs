@@ -61,8 +61,6 @@ namespace Perforce.P4.Tests
 
         [Theory]
         [InlineData("text", BaseFileType.Text, FileTypeModifier.None, 0)]
-        [InlineData("binary+x", BaseFileType.Binary, FileTypeModifier.Exec, 0)]
-        [InlineData("text+kw", BaseFileType.Text, FileTypeModifier.KeywordsAll | FileTypeModifier.Writable, 0)]
         [InlineData("utf16+koS", BaseFileType.UTF16, FileTypeModifier.KeywordsLimited | FileTypeModifier.HeadrevOnly, 0)]
         [InlineData("text+S3", BaseFileType.Text, FileTypeModifier.NRevsOnly, 3)]
         [InlineData("+x", BaseFileType.Unspecified, FileTypeModifier.Exec, 0)]

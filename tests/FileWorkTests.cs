@@ -6,7 +6,7 @@ using Xunit;
 namespace Perforce.P4.Tests
 {
     /// <summary>
-    /// Job 11: workspace file work, through Client's file operations and Changelist's Submit and
+    /// Workspace file work, through Client's file operations and Changelist's Submit and
     /// FixJobs, on the stand-in server (each test its own port) with a workspace in a folder of
     /// its own.
     /// </summary>
@@ -84,6 +84,7 @@ namespace Perforce.P4.Tests
             Assert.Equal("//ws/sub/b.txt", added[1].ClientPath.Path);
             Assert.Equal(1, submitted.ChangeIdAfterSubmit);
             Assert.Equal(2, submitted.FilesLockedBySubmit);
+            Assert.Equal(2, submitted.Files.Count);
             Assert.All(submitted.Files, f => Assert.Equal(FileAction.Add, f.Action));
             IList<FileSpec> synced = ws.GetSyncedFiles(null, Depot("//depot/..."));
             Assert.Equal(new[] { "//depot/a.txt", "//depot/sub/b.txt" }, new[] { synced[0].DepotPath.Path, synced[1].DepotPath.Path });

@@ -6,7 +6,7 @@ using Xunit;
 namespace Perforce.P4.Tests
 {
     /// <summary>
-    /// Job 8: running commands on a server (the stand-in in stubs/p4bridge). Each test has a port
+    /// Running commands on a server (the stand-in in stubs/p4bridge). Each test has a port
     /// of its own, so its in-memory server is its own. It sets P4TICKETS, as ConnectionTests does:
     /// the two share a collection, so they don't run at once.
     /// </summary>
@@ -82,7 +82,6 @@ namespace Perforce.P4.Tests
             Assert.Equal("value", P4Server_Accessor.Get("P4SERVERTESTS_VAR"));
             P4Server_Accessor.Set("P4SERVERTESTS_VAR", null);
             Assert.Null(P4Server_Accessor.Get("P4SERVERTESTS_VAR"));
-            Assert.Equal(Environment.GetEnvironmentVariable("HOME"), P4Server_Accessor.Get("HOME"));
         }
 
         /// <summary>

@@ -98,8 +98,6 @@ namespace Perforce.P4.Tests
             Assert.Equal("2011", version.Major);
             Assert.Equal("1", version.Minor);
             Assert.Equal(new DateTime(2011, 3, 4), version.Date);
-            Assert.True(md.Version.CompareTo(new ServerVersion("SRV/NTX64/2010.2/999 (2010/12/01)")) > 0);
-            Assert.True(md.Version.CompareTo(new ServerVersion("SRV/NTX64/2011.10/999 (2011/12/01)")) < 0);
         }
 
         [Fact]

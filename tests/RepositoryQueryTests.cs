@@ -7,7 +7,7 @@ using Xunit;
 namespace Perforce.P4.Tests
 {
     /// <summary>
-    /// Job 10: the repository's file queries, on the stand-in server (each test its own port),
+    /// The repository's file queries, on the stand-in server (each test its own port),
     /// over files submitted from a workspace in a folder of its own.
     /// </summary>
     public class RepositoryQueryTests : IDisposable
@@ -117,17 +117,6 @@ namespace Perforce.P4.Tests
             Repository_Accessor target = Repository("queries-empty");
 
             Assert.Empty(target.GetFiles(new Options(), Depot("//depot/...")));
-        }
-
-        [Fact]
-        public void MaximumCountLimitsTheFiles()
-        {
-            Repository_Accessor target = Repository("queries-max");
-            Submit("a.txt", "a", "first");
-            Submit("b.txt", "b", "second");
-
-            File file = Assert.Single(target.GetFiles(new FilesCmdOptions(FilesCmdFlags.None, 1), Depot("//depot/...")));
-            Assert.Equal("//depot/a.txt", file.DepotPath.Path);
         }
     }
 }

@@ -6,7 +6,7 @@ using Xunit;
 namespace Perforce.P4.Tests
 {
     /// <summary>
-    /// Job 10: the repository's specs, tables and counters, on the stand-in server (stubs/p4bridge);
+    /// The repository's specs, tables and counters, on the stand-in server (stubs/p4bridge);
     /// each test has a port of its own.
     /// </summary>
     public class RepositoryTests

@@ -6,7 +6,7 @@ using Xunit;
 namespace Perforce.P4.Tests
 {
     /// <summary>
-    /// Job 13: merge and resolve, through Client.ResolveFiles and the merge and action resolve the
+    /// Merge and resolve, through Client.ResolveFiles and the merge and action resolve the
     /// stand-in hands to the library (each test its own port, its workspace in a folder of its own).
     /// </summary>
     public class ResolveTests : IDisposable
@@ -86,6 +86,8 @@ namespace Perforce.P4.Tests
 
             Assert.Equal("//depot/main/a.txt", record.Action.ResolveFromFile.DepotPath.Path);
             Assert.Equal(ResolveType.Content, record.Analysis.ResolveType);
+            Assert.Equal(new[] { 1, 1, 0, 0 }, new[] { record.Analysis.TargetDiffCnt, record.Analysis.SourceDiffCnt,
+                record.Analysis.CommonDiffCount, record.Analysis.ConflictCount });
             Assert.Equal("1 yours\n2\n3\n4\n5 theirs\n", Read("rel/a.txt"));
             Assert.Equal(ResolveAction.MergeFrom, Assert.Single(ws.GetResolvedFiles(new Options())).Action.ResolveAction);
         }
@@ -143,6 +145,8 @@ namespace Perforce.P4.Tests
             Assert.Equal(new[] { ResolveType.Filetype, ResolveType.Content }, kinds);
             Assert.Equal(2, records.Count);
             Assert.Equal("text+x", theirAction);
+            Assert.Equal(new[] { "text", "text+x", "text+x" }, new[] { records[0].Analysis.YoursAction, records[0].Analysis.TheirsAction,
+                records[0].Analysis.MergeAction });
             Assert.Equal(Base, baseText);
             Assert.Equal("1 yours\n2\n3\n4\n5 theirs\n", merged);
             Assert.Equal("1 yours\n2\n3\n4\n5\n", Read("rel/a.txt"));   // safe: a change on both sides is skipped

@@ -12,7 +12,7 @@ namespace Perforce.P4.Tests
             "View:\n\t//depot/main/... //ws1/main/...\n\t-//depot/main/tmp/... //ws1/main/tmp/...\n";
         const string ChangeForm = "Change:\t12\n\nDate:\t2011/05/03 09:00:00\n\nClient:\tws1\n\nUser:\tbob\n\n" +
             "Status:\tpending\n\nType:\trestricted\n\nDescription:\n\tFix the build.\n\nJobs:\n\tjob000001\t# build breaks\n\n" +
-            "Files:\n\t//depot/main/a.txt\t# edit\n\n";
+            "Files:\n\t//depot/main/a.txt\t# edit\n\t//depot/main/b.txt\t# move/add\n\n";
         const string LabelForm = "Label:\trel1\n\nUpdate:\t2011/05/01 10:20:30\n\nOwner:\tbob\n\n" +
             "Description:\n\tRelease 1.\n\nOptions:\tlocked noautoreload\n\nRevision:\t@2011/05/01\n\nView:\n\t//depot/main/...\n";
         const string BranchForm = "Branch:\tmain-rel\n\nAccess:\t2011/05/02 08:00:00\n\nOwner:\tbob\n\n" +
@@ -92,12 +92,10 @@ namespace Perforce.P4.Tests
         [Fact]
         public void OptionAndSubmitOptionWordsRoundTrip()
         {
-            // ClientOptionEnum_Accessor can't be made (its base StringEnum_Accessor fails to load): through Client.
-            Client_Accessor client = Client_Accessor.AttachShadow(new Client());
-            client.Options = ClientOption.Locked | ClientOption.Clobber;
-            Assert.Contains("Options:\tnoallwrite clobber nocompress locked nomodtime normdir\n", client.ToString());
-            Assert.True(client.Parse("Client:\tws1\nOptions:\tcompress unlocked\n"));
-            Assert.Equal(ClientOption.Compress, client.Options);
+            ClientOptionEnum_Accessor options = ClientOptionEnum_Accessor.AttachShadow(new ClientOptionEnum(ClientOption.Locked | ClientOption.Clobber));
+            Assert.Equal("noallwrite clobber nocompress locked nomodtime normdir", options.ToString());
+            options.Parse("compress unlocked");
+            Assert.True(options == ClientOption.Compress);
 
             ClientSubmitOptions_Accessor submit = ClientSubmitOptions_Accessor.AttachShadow(new ClientSubmitOptions(SubmitType.LeaveUnchanged, false));
             submit.Parse("revertunchanged+reopen");

@@ -35,7 +35,6 @@ namespace Perforce.P4.Tests
             Assert.Equal(new[] { BaseFileType.Text, BaseFileType.Binary, BaseFileType.Symlink }, acc);
             Assert.Equal(2, acc.IndexOf(BaseFileType.Symlink));
             Assert.Equal(BaseFileType.Binary, acc[1]);
-            Assert.Equal("text binary symlink", types.ToString(StringEnumCase.Lower));
         }
 
         [Fact]

@@ -214,7 +214,8 @@ namespace Perforce.P4
             List<String> files = new List<String>();
             foreach (FileMetaData file in Files)
             {
-                files.Add(file.Action == FileAction.None ? file.DepotPath.Path : file.DepotPath.Path + "\t# " + file.Action.ToString().ToLower());
+                String action = file.Action == FileAction.MoveAdd ? "move/add" : file.Action == FileAction.MoveDelete ? "move/delete" : file.Action.ToString().ToLower();
+                files.Add(file.Action == FileAction.None ? file.DepotPath.Path : file.DepotPath.Path + "\t# " + action);
             }
             return String.Format(ChangelistSpecFormat, Id < 0 ? "new" : Id.ToString(),
                 includeTime ? FormSpec.DateField("Date", ModifiedDate) : "",

@@ -159,6 +159,7 @@ namespace Perforce.P4
             CurrentResolveRecord = null;
             ResultsTaggedOutputHandler = ResultsTaggedOutputReceived;
             server.TaggedOutputReceived += ResultsTaggedOutputHandler;
+            server.InfoResultsReceived += ResultsInfoReceived;
             server.ResolveHandler = resolveHandler;
             server.ResolveAHandler = HandleResolveAFile;
             server.PromptHandler = promptHandler ?? oldPrompt;
@@ -169,6 +170,7 @@ namespace Perforce.P4
             finally
             {
                 server.TaggedOutputReceived -= ResultsTaggedOutputHandler;
+                server.InfoResultsReceived -= ResultsInfoReceived;
                 server.ResolveHandler = oldResolve;
                 server.ResolveAHandler = oldResolveA;
                 server.PromptHandler = oldPrompt;
@@ -187,6 +189,23 @@ namespace Perforce.P4
         }
 
         /// <summary>
+        /// The chunk counts a content resolve reports for the file being resolved ("Diff chunks:
+        /// N yours + N theirs + N both + N conflicting"): yours are the target's, theirs the source's.
+        /// </summary>
+        internal void ResultsInfoReceived(uint cmdId, int msgId, int level, String data)
+        {
+            System.Text.RegularExpressions.Match chunks = System.Text.RegularExpressions.Regex.Match(data ?? "",
+                @"^Diff chunks: (\d+) yours \+ (\d+) theirs \+ (\d+) both \+ (\d+) conflicting");
+            if (chunks.Success && CurrentResolveRecord != null)
+            {
+                CurrentResolveRecord.Analysis.TargetDiffCnt = int.Parse(chunks.Groups[1].Value);
+                CurrentResolveRecord.Analysis.SourceDiffCnt = int.Parse(chunks.Groups[2].Value);
+                CurrentResolveRecord.Analysis.CommonDiffCount = int.Parse(chunks.Groups[3].Value);
+                CurrentResolveRecord.Analysis.ConflictCount = int.Parse(chunks.Groups[4].Value);
+            }
+        }
+
+        /// <summary>
         /// Resolves a merge the server hands over: theirs is the source, yours the target.
         /// </summary>
         internal P4ClientMerge.MergeStatus HandleResolveFile(uint cmdId, P4ClientMerge cm)
@@ -195,10 +214,17 @@ namespace Perforce.P4
         }
 
         /// <summary>
-        /// Resolves an action resolve the server hands over; it has no files.
+        /// Resolves an action resolve the server hands over; it has no files. Its record takes the
+        /// actions it offers.
         /// </summary>
         internal P4ClientMerge.MergeStatus HandleResolveAFile(uint cmdId, P4ClientResolve cr)
         {
+            if (CurrentResolveRecord != null)
+            {
+                CurrentResolveRecord.Analysis.YoursAction = cr.YoursAction;
+                CurrentResolveRecord.Analysis.TheirsAction = cr.TheirAction;
+                CurrentResolveRecord.Analysis.MergeAction = cr.MergeAction;
+            }
             return HandleResolve(cr.AutoResolve, null, null, null, null);
         }
 

@@ -12,17 +12,15 @@ namespace Perforce.P4
         {
         }
 
-        public LocalPath LocalFilePath { get; set; }
         public FileResolveAction Action { get; set; }
         public ResolveAnalysis Analysis { get; set; }
 
         /// <summary>
-        /// Reads clientFile or path, fromFile (required), startFromRev, endFromRev, baseFile,
+        /// Reads fromFile (required), startFromRev, endFromRev, baseFile,
         /// baseRev, how (missing: Unresolved) and resolveType.
         /// </summary>
         public void FromResolveCmdTaggedOutput(TaggedObject obj)
         {
-            LocalFilePath = RecordFields.Read(obj, "clientFile", p => new LocalPath(p)) ?? RecordFields.Read(obj, "path", p => new LocalPath(p));
             Action = new FileResolveAction(obj.ContainsKey("how") ? RecordFields.Word<ResolveAction>(obj, "how") : ResolveAction.Unresolved,
                 new FileSpec(RecordFields.Read(obj, "baseFile", p => new DepotPath(p)), RecordFields.Rev(obj, "baseRev")),
                 new FileSpec(new DepotPath(RecordFields.Required(obj, "fromFile")), null),

@@ -5,10 +5,9 @@ using System.Text.RegularExpressions;
 namespace Perforce.P4
 {
     /// <summary>
-    /// A server's version, read from its string "PRODUCT/PLATFORM/MAJOR.MINOR/BUILD (YYYY/MM/DD)";
-    /// versions order by major, minor and date.
+    /// A server's version, read from its string "PRODUCT/PLATFORM/MAJOR.MINOR/BUILD (YYYY/MM/DD)".
     /// </summary>
-    public class ServerVersion : IComparable<ServerVersion>
+    public class ServerVersion
     {
         private static readonly Regex Form = new Regex(@"^([^/]+)/([^/]+)/(\d+)\.(\d+)[^/]*/\S+ \((\d{4}/\d{2}/\d{2})\)");
 
@@ -34,12 +33,5 @@ namespace Perforce.P4
         public String Major { get; set; }
         public String Minor { get; set; }
         public DateTime Date { get; set; }
-
-        public int CompareTo(ServerVersion other)
-        {
-            int c = RecordFields.Number(Major).CompareTo(RecordFields.Number(other.Major));
-            c = c != 0 ? c : RecordFields.Number(Minor).CompareTo(RecordFields.Number(other.Minor));
-            return c != 0 ? c : Date.CompareTo(other.Date);
-        }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Linq;
 
 namespace Perforce.P4
 {
@@ -129,14 +128,6 @@ namespace Perforce.P4
         IEnumerator IEnumerable.GetEnumerator()
         {
             return GetEnumerator();
-        }
-
-        /// <summary>
-        /// The words separated by spaces, in the case asked for.
-        /// </summary>
-        public String ToString(StringEnumCase c)
-        {
-            return String.Join(" ", v.Select(item => item.ToString(c)));
         }
     }
 }
