@@ -31,6 +31,23 @@ namespace Perforce.P4.Tests
         }
 
         [Fact]
+        public void LaterLineTakesThePathsOfItsFarSideUnlessItOverlays()
+        {
+            using (P4Server server = new P4Server("map-later-test", "bob", null, null))
+            using (P4MapApi map = new P4MapApi(server))
+            {
+                P4MapApi_Accessor acc = P4MapApi_Accessor.AttachShadow(map);
+                acc.Insert("//proj/...", "//ws/...", P4MapApi.Type.Include);
+                acc.Insert("//vendor/zlib/...", "//ws/zlib/...", P4MapApi.Type.Include);
+                Assert.Null(acc.Translate("//proj/zlib/inflate.c", P4MapApi.Direction.LeftRight));
+                Assert.Equal("//vendor/zlib/a.c", acc.Translate("//ws/zlib/a.c", P4MapApi.Direction.RightLeft));
+
+                acc.Insert("//extra/zlib/...", "//ws/zlib/...", P4MapApi.Type.Overlay);
+                Assert.Equal("//ws/zlib/a.c", acc.Translate("//vendor/zlib/a.c", P4MapApi.Direction.LeftRight));
+            }
+        }
+
+        [Fact]
         public void JoinedMapsTranslateEndToEnd()
         {
             using (P4Server server = new P4Server("map-join-test", "bob", null, null))
@@ -52,6 +69,15 @@ namespace Perforce.P4.Tests
                 using (P4MapApi back = P4MapApi_Accessor.Join(root, P4MapApi.Direction.RightLeft, view, P4MapApi.Direction.RightLeft))
                 {
                     Assert.Equal("//depot/main/a/b.c", back.Translate("/home/bob/ws/a/b.c", P4MapApi.Direction.LeftRight));
+                }
+                view.Clear();
+                root.Clear();
+                view.Insert("//proj/mod/*/src/...", "//ws/m/*/src/...", P4MapApi.Type.Include);   // middles that overlap in part
+                root.Insert("//ws/m/core/...", "/home/u/core/...", P4MapApi.Type.Include);
+                using (P4MapApi part = P4MapApi_Accessor.Join(view, root))
+                {
+                    Assert.Equal("/home/u/core/src/a.c", part.Translate("//proj/mod/core/src/a.c", P4MapApi.Direction.LeftRight));
+                    Assert.Null(part.Translate("//proj/mod/util/src/a.c", P4MapApi.Direction.LeftRight));
                 }
             }
         }

@@ -9,7 +9,7 @@
 #include "view.h"
 
 using filework::Capture;
-using filework::MatchPattern;
+using filework::MeetPatterns;
 using filework::FillPattern;
 
 namespace
@@ -65,24 +65,18 @@ const char *MapApi_GetRight(void* map, int i) { return ((MapApi *)map)->entries.
 
 int MapApi_GetType(void* map, int i) { return ((MapApi *)map)->entries.at(i).type; }
 
-// Later lines take precedence: the last line whose side matches decides, and an exclude maps to nothing.
+// Translates as a view does (view.h): later lines take precedence, on both sides; an exclude maps to nothing.
 char *MapApi_Translate(void* map, const char* path, int dir)
 {
-    const std::vector<MapEntry>& entries = ((MapApi *)map)->entries;
-    for (size_t i = entries.size(); i-- > 0;)
-    {
-        std::vector<Capture> caps;
-        if (!MatchPattern(From(entries[i], dir), path, caps))
-            continue;
-        if (entries[i].type == Exclude)
-            return nullptr;
-        return Copy(FillPattern(To(entries[i], dir), caps));
-    }
-    return nullptr;
+    filework::View view;
+    for (const MapEntry& e : ((MapApi *)map)->entries)
+        view.Add(e.left, e.right, e.type == Exclude, e.type == Overlay);
+    std::string result;
+    return view.Translate(path, result, dir == RightLeft) ? Copy(result) : nullptr;
 }
 
 // Joins map1 (read in dir1) to map2 (read in dir2): the result maps map1's far side to map2's far side,
-// one line for each pair whose middle sides meet, one side read as the text of the other's pattern.
+// one line for each pair whose middle sides meet, through the paths both middle sides match.
 void *MapApi_Join2(void* map1, int dir1, void* map2, int dir2)
 {
     MapApi* joined = new MapApi();
@@ -90,22 +84,11 @@ void *MapApi_Join2(void* map1, int dir1, void* map2, int dir2)
     {
         for (const MapEntry& b : ((MapApi *)map2)->entries)
         {
-            std::vector<Capture> caps;
-            std::string left, right;
-            if (MatchPattern(From(b, dir2), To(a, dir1), caps))
-            {
-                left = From(a, dir1);
-                right = FillPattern(To(b, dir2), caps);
-            }
-            else if (MatchPattern(To(a, dir1), From(b, dir2), caps))
-            {
-                left = FillPattern(From(a, dir1), caps);
-                right = To(b, dir2);
-            }
-            else
+            std::vector<Capture> capsA, capsB;
+            if (!MeetPatterns(To(a, dir1), From(b, dir2), capsA, capsB))
                 continue;
             int type = (a.type == Exclude || b.type == Exclude) ? Exclude : ((a.type == Overlay || b.type == Overlay) ? Overlay : Include);
-            joined->entries.push_back({left, right, type});
+            joined->entries.push_back({FillPattern(From(a, dir1), capsA), FillPattern(To(b, dir2), capsB), type});
         }
     }
     return joined;

@@ -1,8 +1,10 @@
 // Stand-in for the version-control server: the mapping of paths through a view (see view.h).
 #include "view.h"
 
+#include <algorithm>
 #include <cctype>
 #include <sstream>
+#include <tuple>
 
 namespace filework
 {
@@ -63,6 +65,77 @@ bool MatchTokens(const std::vector<Token>& tokens, size_t t, const std::string& 
     return false;
 }
 
+// A pattern's literal characters and wildcards, one a unit.
+std::vector<std::string> Units(const std::string& pattern)
+{
+    std::vector<std::string> units;
+    for (const Token& tok : Tokens(pattern))
+    {
+        for (size_t i = 0; i < (tok.wild ? 1 : tok.text.size()); i++)
+            units.push_back(tok.wild ? tok.text : tok.text.substr(i, 1));
+    }
+    return units;
+}
+
+// One side of a meet of two patterns: its units (a literal character or a wildcard each), the
+// unit it is at, where its wildcard there began in the common pattern, and what each wildcard took.
+struct Side
+{
+    const std::vector<std::string>* units;
+    size_t at, from;
+    std::vector<Capture> caps;
+
+    bool Ended() const { return at == units->size(); }
+    const std::string& Unit() const { return (*units)[at]; }
+    bool Wild() const { return !Ended() && (Unit().size() > 1 || Unit() == "*"); }
+
+    // The side past its unit, met being the common pattern so far: a wildcard takes what it spans.
+    Side Next(const std::string& met) const
+    {
+        Side next = *this;
+        if (Wild())
+            next.caps.push_back({Unit(), met.substr(from)});
+        next.at++;
+        next.from = met.size();
+        return next;
+    }
+};
+
+// Whether a and b match some path in common from the units they are at, met being the common
+// pattern so far; the first way found is left in a, b and met. The broadest ways first: a wildcard
+// in common, a wildcard taking the other side's next character, a wildcard ending, the same character.
+bool Meet(Side& a, Side& b, std::string& met)
+{
+    if (a.Ended() && b.Ended())
+        return true;
+    std::vector<std::tuple<Side, Side, std::string>> ways;
+    if (a.Wild() && b.Wild())
+    {
+        std::string both = met + (a.Unit() == "..." ? b.Unit() : a.Unit());
+        ways.emplace_back(a.Next(both), b, both);
+        ways.emplace_back(a, b.Next(both), both);
+    }
+    if (a.Wild() && !b.Ended() && !b.Wild() && (b.Unit() != "/" || a.Unit() == "..."))
+        ways.emplace_back(a, b.Next(met + b.Unit()), met + b.Unit());
+    if (b.Wild() && !a.Ended() && !a.Wild() && (a.Unit() != "/" || b.Unit() == "..."))
+        ways.emplace_back(a.Next(met + a.Unit()), b, met + a.Unit());
+    if (a.Wild())
+        ways.emplace_back(a.Next(met), b, met);
+    if (b.Wild())
+        ways.emplace_back(a, b.Next(met), met);
+    if (!a.Ended() && !b.Ended() && !a.Wild() && !b.Wild() && a.Unit() == b.Unit())
+        ways.emplace_back(a.Next(met + a.Unit()), b.Next(met + a.Unit()), met + a.Unit());
+    for (auto& way : ways)
+    {
+        if (Meet(std::get<0>(way), std::get<1>(way), std::get<2>(way)))
+        {
+            std::tie(a, b, met) = way;
+            return true;
+        }
+    }
+    return false;
+}
+
 // The next path of a view line from at, with its '-' or '+' mark; quotes ("a b" or -"a b")
 // keep spaces in.
 std::string NextPath(const std::string& line, size_t& at)
@@ -115,6 +188,17 @@ std::string FillPattern(const std::string& target, const std::vector<Capture>& c
     return result;
 }
 
+bool MeetPatterns(const std::string& a, const std::string& b, std::vector<Capture>& capsA, std::vector<Capture>& capsB)
+{
+    std::vector<std::string> unitsA = Units(a), unitsB = Units(b);
+    Side sideA{&unitsA, 0, 0, {}}, sideB{&unitsB, 0, 0, {}};
+    std::string met;
+    if (!Meet(sideA, sideB, met))
+        return false;
+    capsA = sideA.caps;
+    capsB = sideB.caps;
+    return true;
+}
 
 View::View(const std::string& text)
 {
@@ -128,13 +212,13 @@ View::View(const std::string& text)
             continue;
         }
         bool exclude = left[0] == '-';
-        Add(left[0] == '-' || left[0] == '+' ? left.substr(1) : left, right, exclude);
+        Add(left[0] == '-' || left[0] == '+' ? left.substr(1) : left, right, exclude, left[0] == '+');
     }
 }
 
-void View::Add(const std::string& left, const std::string& right, bool exclude)
+void View::Add(const std::string& left, const std::string& right, bool exclude, bool overlay)
 {
-    lines.push_back(Line{left, right, exclude});
+    lines.push_back(Line{left, right, exclude, overlay});
 }
 
 bool View::Translate(const std::string& path, std::string& result, bool reverse) const
@@ -149,7 +233,13 @@ bool View::Translate(const std::string& path, std::string& result, bool reverse)
                 return false;
             }
             result = FillPattern(reverse ? line->left : line->right, caps);
-            return true;
+            // refused where a later line (no overlay) maps the result too; then only an overlay
+            // leaves the path to the lines before it
+            bool taken = std::any_of(line.base(), lines.end(), [&](const Line& l) { return !l.overlay && Match(reverse ? l.left : l.right, result); });
+            if (!taken || !line->overlay)
+            {
+                return !taken;
+            }
         }
     }
     return false;
