@@ -60,6 +60,17 @@ namespace Perforce.P4.Tests
             new P4Command(connection, "submit", true, "-d", description).Run();
         }
 
+        /// <summary>
+        /// The file, written with its name as contents, opened for add in the default changelist.
+        /// </summary>
+        private FileSpec Added(string name)
+        {
+            Directory.CreateDirectory(root);
+            System.IO.File.WriteAllText(Path.Combine(root, name), name);
+            new P4Command(connection, "add", true, Path.Combine(root, name)).Run();
+            return Depot("//depot/" + name);
+        }
+
         private static FileSpec Depot(string path, VersionSpec version = null)
         {
             return new FileSpec(new DepotPath(path), version);
@@ -73,6 +84,11 @@ namespace Perforce.P4.Tests
             Submit("a.txt", "one\n2\nthree\nfour\n", "second");
             Submit("b.bin", "x\0y", "binary", "binary");
             new P4Command(connection, "fix", true, "-c", "2", "job1").Run();
+            new P4Command(connection, "fix", true, "-c", "3", "job2").Run();
+            target.CreateJob(new Job { ["Job"] = "job1", ["Description"] = "On a." });
+            target.CreateJob(new Job { ["Job"] = "job2", ["Description"] = "On b." });
+            new P4Command(connection, "tag", true, "-l", "rel1", "//depot/a.txt").Run();
+            new P4Command(connection, "tag", true, "-l", "rel2", "//depot/b.bin").Run();
 
             FileMetaData data = Assert.Single(target.GetFileMetaData(new Options(), Depot("//depot/a.txt")));
             Assert.Equal(2, data.HeadRev);
@@ -109,6 +125,31 @@ namespace Perforce.P4.Tests
             Fix fix = Assert.Single(target.GetFixes(new[] { Depot("//depot/a.txt") }, new Options()));
             Assert.Equal("job1", fix.JobId);
             Assert.Equal(2, fix.ChangeId);
+            Assert.Equal("job1", Assert.Single(target.GetJobs(null, Depot("//depot/a.txt"))).Id);
+            Assert.Equal("rel2", Assert.Single(target.GetLabels(null, Depot("//depot/b.bin"))).Id);
+        }
+
+        [Fact]
+        public void NewChangelistTakesTheOpenFilesItLists()
+        {
+            Repository_Accessor target = Repository("queries-newchange");
+            Added("a.txt");
+            Changelist change = target.NewChangelist();
+            change.Description = "Mine.";
+
+            Assert.Equal("//depot/a.txt", Assert.Single(target.CreateChangelist(change).Files).DepotPath.Path);
+        }
+
+        [Fact]
+        public void LockedFileIsOurLock()
+        {
+            Repository_Accessor target = Repository("queries-lock");
+            FileSpec added = Added("a.txt");
+            Client_Accessor ws = Client_Accessor.AttachShadow(connection.Client);
+            ws.Initialize(connection);
+            ws.LockFiles(null, added);
+
+            Assert.True(Assert.Single(target.GetFileMetaData(null, added)).OurLock);
         }
 
         [Fact]

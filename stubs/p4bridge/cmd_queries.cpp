@@ -189,7 +189,7 @@ void Files(Command& cmd)
 }
 
 // fstat [-Ol] [-m max] file...: the head (or the revision named), the workspace's paths and
-// revision, and how it opened the file.
+// revision, and how it opened the file (ourLock when it locked it).
 void Fstat(Command& cmd)
 {
     Args args(cmd.args, {"-m", "-F", "-T"});
@@ -223,6 +223,10 @@ void Fstat(Command& cmd)
             const OpenFile& open = ws.Opened()[f.ref.depot];
             record.insert(record.end(), {{"action", open.action}, {"change", ChangeText(open.change)}, {"type", open.type},
                                          {"actionOwner", open.user}});
+            if (open.locked)
+            {
+                record.emplace_back("ourLock", "");
+            }
         }
         Answer(cmd, record);
     }

@@ -543,6 +543,14 @@ void ChangeCommand(Command& cmd)
         change.description = spec["Description"];
         change.jobs = Split(spec["Jobs"]);
         change.time = change.submitted ? change.time : Now();
+        for (const std::string& file : Split(spec["Files"]))   // the files it lists, opened in its client, move into it
+        {
+            auto opened = cmd.server.opened[change.client].find(file.substr(0, file.find('\t')));
+            if (!change.submitted && opened != cmd.server.opened[change.client].end())
+            {
+                opened->second.change = id;
+            }
+        }
         cmd.Info(0, "Change " + std::to_string(id) + (created ? " created." : " updated."));
         return;
     }
@@ -572,6 +580,21 @@ void ChangeCommand(Command& cmd)
     }
 }
 
+// Whether no paths are given or one of them (its revision left off) names one of the files
+// ("path" or "path\t# action").
+bool Touches(const std::vector<std::string>& paths, const std::vector<std::string>& files)
+{
+    bool touched = paths.empty();
+    for (const std::string& file : files)
+    {
+        for (const std::string& path : paths)
+        {
+            touched = touched || View::Match(path.substr(0, path.find_first_of("@#")), file.substr(0, file.find('\t')));
+        }
+    }
+    return touched;
+}
+
 // changes [-m max] [-s pending|submitted|shelved] [-u user] [-c client] [paths]: newest first.
 void Changes(Command& cmd)
 {
@@ -584,15 +607,7 @@ void Changes(Command& cmd)
         bool keep = status.empty() || status == (change.submitted ? "submitted" : "pending") ||
                     (status == "shelved" && Shelved(cmd.server, change.id));
         keep = keep && (!a.Has("-u") || change.user == a.Get("-u")) && (!a.Has("-c") || change.client == a.Get("-c"));
-        bool touched = a.files.empty();
-        for (const std::string& file : ChangeFiles(cmd.server, change))
-        {
-            for (const std::string& path : a.files)
-            {
-                touched = touched || View::Match(path.substr(0, path.find_first_of("@#")), file.substr(0, file.find('\t')));
-            }
-        }
-        if (keep && touched)
+        if (keep && Touches(a.files, ChangeFiles(cmd.server, change)))
         {
             AnswerChange(cmd, ChangeSpec(cmd.server, change), change.id, true);
             count++;
@@ -603,8 +618,10 @@ void Changes(Command& cmd)
 // ---- the list commands: the specs of a kind in name order, no more than -m ----
 
 typedef bool Keep(const Args& a, const std::string& name, const Spec& spec);
+typedef std::vector<std::string> Held(const Server& server, const std::string& name);   // the files a spec holds
 
-void ListSpecs(Command& cmd, const char* kindName, Keep* keep)
+// held: with files given, only the specs that hold one of them.
+void ListSpecs(Command& cmd, const char* kindName, Keep* keep, Held* held = nullptr)
 {
     const Kind& kind = *FindKind(kindName);
     Args a(cmd.args, {"-m", "-u", "-E", "-e", "-c", "-s", "-F", "-T"});
@@ -615,7 +632,7 @@ void ListSpecs(Command& cmd, const char* kindName, Keep* keep)
         {
             break;
         }
-        if (keep(a, spec.first, spec.second))
+        if (keep(a, spec.first, spec.second) && (!held || Touches(a.files, held(cmd.server, spec.first))))
         {
             Answer(cmd, kind, spec.second, true);
             count++;
@@ -668,6 +685,37 @@ bool JobView(const Args& a, const std::string&, const Spec& job)
         }
     }
     return true;
+}
+
+// labels files: the files the label holds.
+std::vector<std::string> LabelFiles(const Server& server, const std::string& name)
+{
+    std::vector<std::string> files;
+    auto label = server.labels.find(name);
+    if (label != server.labels.end())
+    {
+        for (const auto& file : label->second)
+        {
+            files.push_back(file.first);
+        }
+    }
+    return files;
+}
+
+// jobs files: the files of the changes that fix the job.
+std::vector<std::string> FixedFiles(const Server& server, const std::string& name)
+{
+    std::vector<std::string> files;
+    for (const Fix& fix : server.fixes)
+    {
+        auto change = server.changes.find(fix.change);
+        if (fix.job == name && change != server.changes.end())
+        {
+            std::vector<std::string> more = ChangeFiles(server, change->second);
+            files.insert(files.end(), more.begin(), more.end());
+        }
+    }
+    return files;
 }
 
 // ---- counters, spec, istat ----
@@ -775,11 +823,11 @@ RegisterCommand protectCmd("protect", [](Command& cmd) { SpecCommand(cmd, "prote
 RegisterCommand triggersCmd("triggers", [](Command& cmd) { SpecCommand(cmd, "triggers"); });
 RegisterCommand changeCmd("change", ChangeCommand);
 RegisterCommand clientsCmd("clients", [](Command& cmd) { ListSpecs(cmd, "client", Owned); });
-RegisterCommand labelsCmd("labels", [](Command& cmd) { ListSpecs(cmd, "label", Owned); });
+RegisterCommand labelsCmd("labels", [](Command& cmd) { ListSpecs(cmd, "label", Owned, LabelFiles); });
 RegisterCommand branchesCmd("branches", [](Command& cmd) { ListSpecs(cmd, "branch", Owned); });
 RegisterCommand usersCmd("users", [](Command& cmd) { ListSpecs(cmd, "user", Named); });
 RegisterCommand groupsCmd("groups", [](Command& cmd) { ListSpecs(cmd, "group", Member); });
-RegisterCommand jobsCmd("jobs", [](Command& cmd) { ListSpecs(cmd, "job", JobView); });
+RegisterCommand jobsCmd("jobs", [](Command& cmd) { ListSpecs(cmd, "job", JobView, FixedFiles); });
 RegisterCommand depotsCmd("depots", [](Command& cmd) { ListSpecs(cmd, "depot", Named); });
 RegisterCommand streamsCmd("streams", [](Command& cmd) { ListSpecs(cmd, "stream", Named); });
 RegisterCommand changesCmd("changes", Changes);
