@@ -79,6 +79,18 @@ namespace Perforce.P4.Tests
                     Assert.Equal("/home/u/core/src/a.c", part.Translate("//proj/mod/core/src/a.c", P4MapApi.Direction.LeftRight));
                     Assert.Null(part.Translate("//proj/mod/util/src/a.c", P4MapApi.Direction.LeftRight));
                 }
+                view.Clear();
+                root.Clear();
+                view.Insert("//rel/...", "/srv/rel/...", P4MapApi.Type.Include);   // excludes whose middle meets nothing
+                view.Insert("//rel/private/...", P4MapApi.Type.Exclude);
+                root.Insert("/srv/...", "/mnt/...", P4MapApi.Type.Include);
+                root.Insert("/mnt/rel/old/...", P4MapApi.Type.Exclude);
+                using (P4MapApi excluding = P4MapApi_Accessor.Join(view, root))
+                {
+                    Assert.Equal("/mnt/rel/a", excluding.Translate("//rel/a", P4MapApi.Direction.LeftRight));
+                    Assert.Null(excluding.Translate("//rel/private/z", P4MapApi.Direction.LeftRight));
+                    Assert.Null(excluding.Translate("//rel/old/k", P4MapApi.Direction.LeftRight));
+                }
             }
         }
     }

@@ -141,6 +141,50 @@ namespace Perforce.P4.Tests
         }
 
         [Fact]
+        public void ChangesLabelsAndJobsKeepToTheRevisionsGiven()
+        {
+            Repository_Accessor target = Repository("queries-revisions");
+            Submit("a.txt", "one", "add");
+            Submit("a.txt", "two", "edit");
+            Submit("b.txt", "b", "add b");
+            new P4Command(connection, "tag", true, "-l", "old", "//depot/a.txt#1").Run();
+            new P4Command(connection, "tag", true, "-l", "new", "//depot/a.txt#2").Run();
+            new P4Command(connection, "fix", true, "-c", "1", "job1").Run();
+            new P4Command(connection, "fix", true, "-c", "2", "job2").Run();
+            target.CreateJob(new Job { ["Job"] = "job1", ["Description"] = "Added." });
+            target.CreateJob(new Job { ["Job"] = "job2", ["Description"] = "Edited." });
+            FileSpec first = Depot("//depot/a.txt", new Revision(1));
+            Func<FileSpec, int[]> changes = file => target.GetChangelists(null, file).Select(c => c.Id).ToArray();
+
+            Assert.Equal(new[] { 3, 2 }, changes(Depot("//depot/...", new VersionRange(new ChangelistIdVersion(2), new ChangelistIdVersion(3)))));
+            Assert.Equal(new[] { 2, 1 }, changes(Depot("//depot/...", new ChangelistIdVersion(2))));
+            Assert.Equal(new[] { 1 }, changes(first));
+            Assert.Equal("old", Assert.Single(target.GetLabels(null, first)).Id);
+            Assert.Equal("job1", Assert.Single(target.GetJobs(null, first)).Id);
+        }
+
+        [Fact]
+        public void UpdatedChangelistHoldsAndFixesOnlyWhatItsFormLists()
+        {
+            Repository_Accessor target = Repository("queries-changeform");
+            target.CreateJob(new Job { ["Job"] = "bug-1", ["Description"] = "Broken." });
+            Added("b.txt");
+            Added("x.txt");
+            Changelist change = target.NewChangelist();
+            change.Description = "Mine.";
+            change.Jobs["bug-1"] = "Broken.";
+            change = target.CreateChangelist(change);
+            Options fixes = new GetFixesCmdOptions(GetFixesCmdFlags.None, change.Id, null, 0);
+            Assert.Equal("bug-1", Assert.Single(target.GetFixes(null, fixes)).JobId);
+
+            change.Files.RemoveAt(1);
+            change.Jobs.Clear();
+            target.UpdateChangelist(change);
+            Assert.Equal("//depot/b.txt", Assert.Single(target.GetChangelist(change.Id).Files).DepotPath.Path);
+            Assert.Empty(target.GetFixes(null, fixes));
+        }
+
+        [Fact]
         public void LockedFileIsOurLock()
         {
             Repository_Accessor target = Repository("queries-lock");

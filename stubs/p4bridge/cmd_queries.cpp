@@ -66,14 +66,6 @@ bool DepotSyntax(const Workspace& ws, const std::string& path)
     return path.compare(0, 2, "//") == 0 && path.compare(0, ws.name.size() + 3, "//" + ws.name + "/") != 0;
 }
 
-// The lower end of a range: the first revision at or after what version names.
-int LowerBound(Command& cmd, const std::string& depot, const std::string& version)
-{
-    bool change = version[0] == '@' && version.find_first_not_of("0123456789", 1) == std::string::npos;
-    return change ? RevOf(cmd.server, cmd.Client(), depot, "@" + std::to_string(std::atoi(version.c_str() + 1) - 1)) + 1
-                  : RevOf(cmd.server, cmd.Client(), depot, version);
-}
-
 // The revisions each argument names: the files its path matches (in any syntax), at the
 // version given or in a range "low,high" of them; all: each revision in the range, else the
 // highest. withOpened: also the files the workspace opened for add. An argument that names
@@ -84,13 +76,7 @@ std::vector<FileRev> Revisions(Command& cmd, const Lines& args, bool all, bool w
     std::vector<FileRev> revs;
     for (const std::string& arg : args)
     {
-        std::string path = arg.substr(0, arg.find_first_of("#@")), low, high = arg.substr(path.size());
-        size_t comma = high.find(',');
-        if (comma != std::string::npos)
-        {
-            low = high.substr(0, comma);
-            high = high[comma + 1] == '#' || high[comma + 1] == '@' ? high.substr(comma + 1) : low[0] + high.substr(comma + 1);
-        }
+        std::string path = arg.substr(0, arg.find_first_of("#@"));
         bool depotSyntax = DepotSyntax(ws, path);
         size_t found = revs.size();
         for (const auto& file : cmd.server.files)
@@ -101,8 +87,8 @@ std::vector<FileRev> Revisions(Command& cmd, const Lines& args, bool all, bool w
             {
                 continue;
             }
-            int hi = RevOf(cmd.server, ws.name, file.first, high);
-            for (int rev = all ? std::max(1, low.empty() ? 1 : LowerBound(cmd, file.first, low)) : std::max(1, hi); rev <= hi; rev++)
+            std::pair<int, int> range = RevRange(cmd.server, ws.name, file.first, arg.substr(path.size()));
+            for (int rev = std::max(1, all ? range.first : range.second); rev <= range.second; rev++)
             {
                 revs.push_back(FileRev{ref, &file.second, rev});
             }

@@ -541,8 +541,31 @@ void ChangeCommand(Command& cmd)
         change.user = spec.count("User") ? spec["User"] : cmd.User();
         change.type = spec["Type"];
         change.description = spec["Description"];
-        change.jobs = Split(spec["Jobs"]);
+        std::vector<std::string> jobs;   // the jobs it lists ("job" or "job\t# description") are fixed by it, no others
+        for (const std::string& line : Split(spec["Jobs"]))
+        {
+            jobs.push_back(line.substr(0, line.find('\t')));
+        }
+        for (const std::string& job : std::vector<std::string>(change.jobs))
+        {
+            if (std::find(jobs.begin(), jobs.end(), job) == jobs.end())
+            {
+                filework::SetFix(cmd.server, change, job, nullptr);
+            }
+        }
+        for (const std::string& job : jobs)
+        {
+            Fix fix{job, cmd.Client(), cmd.User(), "closed", id, Now()};
+            if (std::find(change.jobs.begin(), change.jobs.end(), job) == change.jobs.end())
+            {
+                filework::SetFix(cmd.server, change, job, &fix);
+            }
+        }
         change.time = change.submitted ? change.time : Now();
+        for (auto& opened : cmd.server.opened[change.client])   // those it held go back to the default change
+        {
+            opened.second.change = opened.second.change == id && !change.submitted ? 0 : opened.second.change;
+        }
         for (const std::string& file : Split(spec["Files"]))   // the files it lists, opened in its client, move into it
         {
             auto opened = cmd.server.opened[change.client].find(file.substr(0, file.find('\t')));
@@ -580,16 +603,38 @@ void ChangeCommand(Command& cmd)
     }
 }
 
-// Whether no paths are given or one of them (its revision left off) names one of the files
-// ("path" or "path\t# action").
-bool Touches(const std::vector<std::string>& paths, const std::vector<std::string>& files)
+using Revs = std::vector<std::pair<std::string, int>>;   // depot paths, each with a revision (0: none)
+
+// The revisions a change holds: a submitted change's own, a pending change's opened files at none.
+Revs ChangeRevs(const Server& server, const Change& change)
+{
+    Revs revs;
+    for (const std::string& line : ChangeFiles(server, change))
+    {
+        std::string file = line.substr(0, line.find('\t'));
+        int rev = 0;
+        for (size_t r = 0; change.submitted && r < server.files.at(file).revs.size(); r++)
+        {
+            rev = server.files.at(file).revs[r].change == change.id ? (int)r + 1 : rev;
+        }
+        revs.emplace_back(file, rev);
+    }
+    return revs;
+}
+
+// Whether no paths are given or one of them names one of the revisions held: its path matches
+// and its revision text (none: any revision) names the revision, as files resolves it.
+bool Touches(Command& cmd, const std::vector<std::string>& paths, const Revs& held)
 {
     bool touched = paths.empty();
-    for (const std::string& file : files)
+    for (const auto& file : held)
     {
         for (const std::string& path : paths)
         {
-            touched = touched || View::Match(path.substr(0, path.find_first_of("@#")), file.substr(0, file.find('\t')));
+            size_t at = std::min(path.find_first_of("@#"), path.size());
+            std::pair<int, int> range = filework::RevRange(cmd.server, cmd.Client(), file.first, path.substr(at));
+            touched = touched || (View::Match(path.substr(0, at), file.first) &&
+                                  (at == path.size() || (range.first <= file.second && file.second <= range.second)));
         }
     }
     return touched;
@@ -607,7 +652,7 @@ void Changes(Command& cmd)
         bool keep = status.empty() || status == (change.submitted ? "submitted" : "pending") ||
                     (status == "shelved" && Shelved(cmd.server, change.id));
         keep = keep && (!a.Has("-u") || change.user == a.Get("-u")) && (!a.Has("-c") || change.client == a.Get("-c"));
-        if (keep && Touches(a.files, ChangeFiles(cmd.server, change)))
+        if (keep && Touches(cmd, a.files, ChangeRevs(cmd.server, change)))
         {
             AnswerChange(cmd, ChangeSpec(cmd.server, change), change.id, true);
             count++;
@@ -618,7 +663,7 @@ void Changes(Command& cmd)
 // ---- the list commands: the specs of a kind in name order, no more than -m ----
 
 typedef bool Keep(const Args& a, const std::string& name, const Spec& spec);
-typedef std::vector<std::string> Held(const Server& server, const std::string& name);   // the files a spec holds
+typedef Revs Held(const Server& server, const std::string& name);   // the revisions a spec holds
 
 // held: with files given, only the specs that hold one of them.
 void ListSpecs(Command& cmd, const char* kindName, Keep* keep, Held* held = nullptr)
@@ -632,7 +677,7 @@ void ListSpecs(Command& cmd, const char* kindName, Keep* keep, Held* held = null
         {
             break;
         }
-        if (keep(a, spec.first, spec.second) && (!held || Touches(a.files, held(cmd.server, spec.first))))
+        if (keep(a, spec.first, spec.second) && (!held || Touches(cmd, a.files, held(cmd.server, spec.first))))
         {
             Answer(cmd, kind, spec.second, true);
             count++;
@@ -687,35 +732,27 @@ bool JobView(const Args& a, const std::string&, const Spec& job)
     return true;
 }
 
-// labels files: the files the label holds.
-std::vector<std::string> LabelFiles(const Server& server, const std::string& name)
+// labels files: the revisions the label holds.
+Revs LabelRevs(const Server& server, const std::string& name)
 {
-    std::vector<std::string> files;
     auto label = server.labels.find(name);
-    if (label != server.labels.end())
-    {
-        for (const auto& file : label->second)
-        {
-            files.push_back(file.first);
-        }
-    }
-    return files;
+    return label == server.labels.end() ? Revs() : Revs(label->second.begin(), label->second.end());
 }
 
-// jobs files: the files of the changes that fix the job.
-std::vector<std::string> FixedFiles(const Server& server, const std::string& name)
+// jobs files: the revisions of the changes that fix the job.
+Revs FixedRevs(const Server& server, const std::string& name)
 {
-    std::vector<std::string> files;
+    Revs revs;
     for (const Fix& fix : server.fixes)
     {
         auto change = server.changes.find(fix.change);
         if (fix.job == name && change != server.changes.end())
         {
-            std::vector<std::string> more = ChangeFiles(server, change->second);
-            files.insert(files.end(), more.begin(), more.end());
+            Revs more = ChangeRevs(server, change->second);
+            revs.insert(revs.end(), more.begin(), more.end());
         }
     }
-    return files;
+    return revs;
 }
 
 // ---- counters, spec, istat ----
@@ -823,11 +860,11 @@ RegisterCommand protectCmd("protect", [](Command& cmd) { SpecCommand(cmd, "prote
 RegisterCommand triggersCmd("triggers", [](Command& cmd) { SpecCommand(cmd, "triggers"); });
 RegisterCommand changeCmd("change", ChangeCommand);
 RegisterCommand clientsCmd("clients", [](Command& cmd) { ListSpecs(cmd, "client", Owned); });
-RegisterCommand labelsCmd("labels", [](Command& cmd) { ListSpecs(cmd, "label", Owned, LabelFiles); });
+RegisterCommand labelsCmd("labels", [](Command& cmd) { ListSpecs(cmd, "label", Owned, LabelRevs); });
 RegisterCommand branchesCmd("branches", [](Command& cmd) { ListSpecs(cmd, "branch", Owned); });
 RegisterCommand usersCmd("users", [](Command& cmd) { ListSpecs(cmd, "user", Named); });
 RegisterCommand groupsCmd("groups", [](Command& cmd) { ListSpecs(cmd, "group", Member); });
-RegisterCommand jobsCmd("jobs", [](Command& cmd) { ListSpecs(cmd, "job", JobView, FixedFiles); });
+RegisterCommand jobsCmd("jobs", [](Command& cmd) { ListSpecs(cmd, "job", JobView, FixedRevs); });
 RegisterCommand depotsCmd("depots", [](Command& cmd) { ListSpecs(cmd, "depot", Named); });
 RegisterCommand streamsCmd("streams", [](Command& cmd) { ListSpecs(cmd, "stream", Named); });
 RegisterCommand changesCmd("changes", Changes);

@@ -278,20 +278,7 @@ void FixCmd(Command& cmd)
     for (const std::string& job : args.files)
     {
         Fix fix{job, cmd.Client(), cmd.User(), args.Has("-s") ? args.Get("-s") : "closed", change, Now()};
-        auto same = [&](const Fix& f) { return f.job == job && f.change == change; };
-        server.fixes.erase(std::remove_if(server.fixes.begin(), server.fixes.end(), same), server.fixes.end());
-        std::vector<std::string>& jobs = it->second.jobs;
-        jobs.erase(std::remove(jobs.begin(), jobs.end(), job), jobs.end());
-        if (!args.Has("-d"))
-        {
-            server.fixes.push_back(fix);
-            jobs.push_back(job);
-            auto spec = server.specs["job"].find(job);
-            if (it->second.submitted && spec != server.specs["job"].end())
-            {
-                spec->second["Status"] = fix.status;
-            }
-        }
+        SetFix(server, it->second, job, args.Has("-d") ? nullptr : &fix);
         std::string action = args.Has("-d") ? "unfixed" : "fixed";
         Answer(cmd, {{"Job", job}, {"Change", std::to_string(change)}, {"User", fix.user}, {"Client", fix.client},
                      {"Date", std::to_string(fix.time)}, {"Status", fix.status}, {"action", action}},
@@ -299,6 +286,27 @@ void FixCmd(Command& cmd)
     }
 }
 
+}
+
+void filework::SetFix(Server& server, Change& change, const std::string& job, const Fix* fix)
+{
+    auto same = [&](const Fix& f) { return f.job == job && f.change == change.id; };
+    server.fixes.erase(std::remove_if(server.fixes.begin(), server.fixes.end(), same), server.fixes.end());
+    change.jobs.erase(std::remove(change.jobs.begin(), change.jobs.end(), job), change.jobs.end());
+    if (fix)
+    {
+        server.fixes.push_back(*fix);
+        change.jobs.push_back(job);
+        auto spec = server.specs["job"].find(job);
+        if (change.submitted && spec != server.specs["job"].end())
+        {
+            spec->second["Status"] = fix->status;
+        }
+    }
+}
+
+namespace
+{
 RegisterCommand submit("submit", Submit);
 RegisterCommand shelve("shelve", Shelve);
 RegisterCommand unshelve("unshelve", Unshelve);

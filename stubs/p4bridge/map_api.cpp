@@ -32,6 +32,38 @@ struct MapApi
 const std::string &From(const MapEntry& e, int dir) { return dir == LeftRight ? e.left : e.right; }
 const std::string &To(const MapEntry& e, int dir) { return dir == LeftRight ? e.right : e.left; }
 
+bool Meets(const std::string& a, const std::string& b)
+{
+    std::vector<Capture> capsA, capsB;
+    return MeetPatterns(a, b, capsA, capsB);
+}
+
+// The lines of map, read in dir, as a join takes them: left its far side, right its middle side.
+// An exclude whose middle meets no middle side of the other map (read in otherDir) gives in its
+// place, for each earlier line it overlaps by its far side, that overlap and where that line maps
+// it: so it takes away in the join what it takes away in its own map.
+std::vector<MapEntry> Sides(const MapApi* map, int dir, const MapApi* other, int otherDir)
+{
+    std::vector<MapEntry> sides;
+    for (size_t i = 0; i < map->entries.size(); i++)
+    {
+        const MapEntry& e = map->entries[i];
+        bool met = e.type != Exclude;
+        for (const MapEntry& o : other->entries)
+            met = met || Meets(To(e, dir), From(o, otherDir));
+        if (met)
+            sides.push_back({From(e, dir), To(e, dir), e.type});
+        for (size_t j = 0; j < i && !met; j++)
+        {
+            const MapEntry& earlier = map->entries[j];
+            std::vector<Capture> capsEarlier, capsE;
+            if (earlier.type != Exclude && MeetPatterns(From(earlier, dir), From(e, dir), capsEarlier, capsE))
+                sides.push_back({FillPattern(From(e, dir), capsE), FillPattern(To(earlier, dir), capsEarlier), Exclude});
+        }
+    }
+    return sides;
+}
+
 char *Copy(const std::string& s)
 {
     char* out = (char *)malloc(s.size() + 1);
@@ -80,15 +112,15 @@ char *MapApi_Translate(void* map, const char* path, int dir)
 void *MapApi_Join2(void* map1, int dir1, void* map2, int dir2)
 {
     MapApi* joined = new MapApi();
-    for (const MapEntry& a : ((MapApi *)map1)->entries)
+    for (const MapEntry& a : Sides((MapApi *)map1, dir1, (MapApi *)map2, dir2))
     {
-        for (const MapEntry& b : ((MapApi *)map2)->entries)
+        for (const MapEntry& b : Sides((MapApi *)map2, 1 - dir2, (MapApi *)map1, 1 - dir1))
         {
             std::vector<Capture> capsA, capsB;
-            if (!MeetPatterns(To(a, dir1), From(b, dir2), capsA, capsB))
+            if (!MeetPatterns(a.right, b.right, capsA, capsB))
                 continue;
             int type = (a.type == Exclude || b.type == Exclude) ? Exclude : ((a.type == Overlay || b.type == Overlay) ? Overlay : Include);
-            joined->entries.push_back({FillPattern(From(a, dir1), capsA), FillPattern(To(b, dir2), capsB), type});
+            joined->entries.push_back({FillPattern(a.left, capsA), FillPattern(b.left, capsB), type});
         }
     }
     return joined;

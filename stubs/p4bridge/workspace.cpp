@@ -270,6 +270,22 @@ int RevOf(const Server& server, const std::string& client, const std::string& de
     return file == label->second.end() ? 0 : file->second;
 }
 
+std::pair<int, int> RevRange(const Server& server, const std::string& client, const std::string& depot, std::string revs)
+{
+    size_t comma = revs.find(',');
+    std::string low = comma == std::string::npos ? "" : revs.substr(0, comma);
+    if (comma != std::string::npos)
+    {
+        revs = revs[comma + 1] == '#' || revs[comma + 1] == '@' ? revs.substr(comma + 1) : low[0] + revs.substr(comma + 1);
+    }
+    // the lower end: the first revision at or after what it names
+    bool change = low[0] == '@' && low.find_first_not_of("0123456789", 1) == std::string::npos;
+    int first = low.empty() ? 1
+                : change    ? RevOf(server, client, depot, "@" + std::to_string(std::atoi(low.c_str() + 1) - 1)) + 1
+                            : RevOf(server, client, depot, low);
+    return {first, RevOf(server, client, depot, revs)};
+}
+
 std::vector<std::string> DepotFiles(const Server& server)
 {
     std::vector<std::string> files;

@@ -2,7 +2,7 @@
 // cmd_submit.cpp, cmd_integrate.cpp), the queries (cmd_queries.cpp) and resolve (cmd_resolve.cpp)
 // share, in namespace filework: their switches and file arguments, the workspace a command runs
 // in (its spec's Root and View), the files its arguments name, and their answers. cmd_auth.cpp
-// and cmd_specs.cpp take its switches too (cmd_specs.cpp also NextChange), merge.cpp ReadLocal and WriteLocal.
+// and cmd_specs.cpp take its switches too (cmd_specs.cpp also NextChange, RevRange and SetFix), merge.cpp ReadLocal and WriteLocal.
 #pragma once
 
 #include "p4bridge.h"
@@ -96,9 +96,16 @@ const Revision* RevisionOf(const Server& server, const std::string& depot, int r
 // The revision that spec names: "" or "#head", "#have", "#none", "#n", "@change", "@label";
 // -1 when it is none of these.
 int RevOf(const Server& server, const std::string& client, const std::string& depot, const std::string& spec);
+// The revisions of depot, first and last, that a file argument's revision text names: a range
+// ("#a,#b", "@a,@b", "@a,b") those between its ends, one revision or change (or "") it and those before it.
+std::pair<int, int> RevRange(const Server& server, const std::string& client, const std::string& depot, std::string revs);
 std::vector<std::string> DepotFiles(const Server& server);
 int NextChange(Server& server);   // after the "change" counter and every change; counts it
 std::string ChangeText(int change);   // "default" for 0
+
+// Marks job fixed by change (fix null: no longer), in the fixes and the change's jobs; a submitted
+// change gives the job the fix's status (cmd_submit.cpp: fix, and change -i's Jobs).
+void SetFix(Server& server, Change& change, const std::string& job, const Fix* fix);
 
 // ---- the workspace's files on disk ----
 
