@@ -632,9 +632,12 @@ bool Touches(Command& cmd, const std::vector<std::string>& paths, const Revs& he
         for (const std::string& path : paths)
         {
             size_t at = std::min(path.find_first_of("@#"), path.size());
+            if (touched || !View::Match(path.substr(0, at), file.first))
+            {
+                continue;
+            }
             std::pair<int, int> range = filework::RevRange(cmd.server, cmd.Client(), file.first, path.substr(at));
-            touched = touched || (View::Match(path.substr(0, at), file.first) &&
-                                  (at == path.size() || (range.first <= file.second && file.second <= range.second)));
+            touched = at == path.size() || (range.first <= file.second && file.second <= range.second);
         }
     }
     return touched;

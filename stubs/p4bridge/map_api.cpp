@@ -112,9 +112,10 @@ char *MapApi_Translate(void* map, const char* path, int dir)
 void *MapApi_Join2(void* map1, int dir1, void* map2, int dir2)
 {
     MapApi* joined = new MapApi();
+    std::vector<MapEntry> sides2 = Sides((MapApi *)map2, 1 - dir2, (MapApi *)map1, 1 - dir1);
     for (const MapEntry& a : Sides((MapApi *)map1, dir1, (MapApi *)map2, dir2))
     {
-        for (const MapEntry& b : Sides((MapApi *)map2, 1 - dir2, (MapApi *)map1, 1 - dir1))
+        for (const MapEntry& b : sides2)
         {
             std::vector<Capture> capsA, capsB;
             if (!MeetPatterns(a.right, b.right, capsA, capsB))
