@@ -66,6 +66,7 @@ namespace Perforce.P4.Tests
             Assert.Equal("warning first", acc.NextError.Message);
             Assert.Null(acc.NextError.NextError);
             Assert.Equal(new string[] { "warning first", "bad password" }, P4ClientErrorList_Accessor.op_Implicit(errors));
+            Assert.Equal("warning first\nbad password", P4ClientErrorList_Accessor.op_ImplicitToString(errors));
         }
 
         [Fact]

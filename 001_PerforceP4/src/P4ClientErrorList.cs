@@ -32,5 +32,14 @@ namespace Perforce.P4
             }
             return l.ConvertAll(e => e.ErrorMessage).ToArray();
         }
+
+        public static implicit operator String(P4ClientErrorList l)
+        {
+            if (l == null)
+            {
+                return null;
+            }
+            return String.Join("\n", (String[])l);
+        }
     }
 }

@@ -55,14 +55,21 @@ namespace Perforce.P4
 					object[] paran = new object[1];
 					arg[0] = typeof(P4ClientErrorList);
 					paran[0] = l;
-					// The result is cast to string[]. If the invoked operator returns any other
-					// type, the cast throws InvalidCastException.
-					return (string[])m_privateType.InvokeStatic("op_Implicit",arg,paran);
+					return (string[])InvokeConversion(m_privateType, typeof(string[]), arg, paran);
+		}
+		/// <summary>
+		/// A list's two conversions take the same parameter and differ only in their result
+		/// type, so the operator is chosen by the type it returns.
+		/// </summary>
+		internal static object InvokeConversion(PrivateType type, System.Type result, System.Type[] arg, object[] paran)
+		{
+			System.Reflection.MethodInfo method = System.Array.Find(type.ReferencedType.GetMethods(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic),
+				m => m.Name == "op_Implicit" && m.ReturnType == result && m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType == arg[0]);
+			return method.Invoke(null, paran);
 		}
 		/// <summary>
 		/// This has the same Shadowing name and parameter types as the accessor above and differs
-		/// only in the result cast. A string[] result makes the cast to string throw
-		/// InvalidCastException.
+		/// only in the result type, so the operator is selected by its string return type.
 		/// </summary>
 		[Shadowing("op_Implicit@1")]
 		static public string op_ImplicitToString(P4ClientErrorList l)
@@ -71,7 +78,7 @@ namespace Perforce.P4
 					object[] paran = new object[1];
 					arg[0] = typeof(P4ClientErrorList);
 					paran[0] = l;
-					return (string)m_privateType.InvokeStatic("op_Implicit",arg,paran);
+					return (string)InvokeConversion(m_privateType, typeof(string), arg, paran);
 		}
 		#endregion
     }
