@@ -67,6 +67,7 @@ namespace Perforce.P4.Tests
             Assert.Null(acc.NextError.NextError);
             Assert.Equal(new string[] { "warning first", "bad password" }, P4ClientErrorList_Accessor.op_Implicit(errors));
             Assert.Equal("warning first\nbad password", P4ClientErrorList_Accessor.op_ImplicitToString(errors));
+            Assert.Equal("detail line", P4ClientInfoMessageList_Accessor.op_ImplicitToString(details));
         }
 
         [Fact]

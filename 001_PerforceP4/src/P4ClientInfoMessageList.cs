@@ -54,5 +54,14 @@ namespace Perforce.P4
             }
             return l.ConvertAll(m => m.Message).ToArray();
         }
+
+        public static implicit operator String(P4ClientInfoMessageList l)
+        {
+            if (l == null)
+            {
+                return null;
+            }
+            return String.Join("\n", (String[])l);
+        }
     }
 }

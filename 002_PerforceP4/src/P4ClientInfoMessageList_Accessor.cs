@@ -51,7 +51,7 @@ namespace Perforce.P4
             object[] b = new object[1];
             a[0] = typeof(P4ClientInfoMessageList);
             b[0] = l;
-            return (string[])m_privateType.InvokeStatic("op_Implicit", (Type[])a, b);
+            return (string[])P4ClientErrorList_Accessor.InvokeConversion(m_privateType, typeof(string[]), a, b);
         }
 
         /// <summary>
@@ -66,9 +66,9 @@ namespace Perforce.P4
             object[] b = new object[1];
             a[0] = typeof(P4ClientInfoMessageList);
             b[0] = l;
-            // The cast requires the operator that reflection finds to return a string; any other
-            // result throws InvalidCastException.
-            return (string)m_privateType.InvokeStatic("op_Implicit", (Type[])a, b);
+            // Lookup by parameter types cannot tell the two operators apart, so the one returning
+            // a string is chosen by its return type.
+            return (string)P4ClientErrorList_Accessor.InvokeConversion(m_privateType, typeof(string), a, b);
         }
     }
 }
