@@ -74,7 +74,7 @@ namespace Perforce.P4
             // This lets a null argument still resolve the overload.
             a[0] = typeof(TaggedObject);
             b[0] = objectInfo;
-            this.m_privateObject.Invoke("FromGetClientMetadataCmdTaggedOutput", ((System.Type[])(a)), ((object[])(b)));
+            this.m_privateObject.Invoke("FromGetClientMetadataCmdTaggedOutput", a, b);
         }
         #endregion
         
@@ -93,7 +93,7 @@ namespace Perforce.P4
                 b = new object[0];
                 // The cast to string assumes the property getter returns a string. A null result
                 // passes through unchanged.
-                c = ((string)(this.m_privateObject.Invoke("get_Name", ((System.Type[])(a)), ((object[])(b)))));
+                c = ((string)(this.m_privateObject.Invoke("get_Name", a, b)));
                 return c;
             }
             [ShadowingAttribute("set_Name@1")]
@@ -107,7 +107,7 @@ namespace Perforce.P4
                 b[0] = value;
                 // The setter is reached by its compiler-generated accessor name, so the library
                 // property needs a setter even if that setter is non-public.
-                this.m_privateObject.Invoke("set_Name", ((System.Type[])(a)), ((object[])(b)));
+                this.m_privateObject.Invoke("set_Name", a, b);
             }
         }
         
@@ -122,7 +122,7 @@ namespace Perforce.P4
                 string c;
                 a = new System.Type[0];
                 b = new object[0];
-                c = ((string)(this.m_privateObject.Invoke("get_HostName", ((System.Type[])(a)), ((object[])(b)))));
+                c = ((string)(this.m_privateObject.Invoke("get_HostName", a, b)));
                 return c;
             }
             [ShadowingAttribute("set_HostName@1")]
@@ -134,7 +134,7 @@ namespace Perforce.P4
                 b = new object[1];
                 a[0] = typeof(string);
                 b[0] = value;
-                this.m_privateObject.Invoke("set_HostName", ((System.Type[])(a)), ((object[])(b)));
+                this.m_privateObject.Invoke("set_HostName", a, b);
             }
         }
         
@@ -153,7 +153,7 @@ namespace Perforce.P4
                 string c;
                 a = new System.Type[0];
                 b = new object[0];
-                c = ((string)(this.m_privateObject.Invoke("get_Address", ((System.Type[])(a)), ((object[])(b)))));
+                c = ((string)(this.m_privateObject.Invoke("get_Address", a, b)));
                 return c;
             }
             [ShadowingAttribute("set_Address@1")]
@@ -165,7 +165,7 @@ namespace Perforce.P4
                 b = new object[1];
                 a[0] = typeof(string);
                 b[0] = value;
-                this.m_privateObject.Invoke("set_Address", ((System.Type[])(a)), ((object[])(b)));
+                this.m_privateObject.Invoke("set_Address", a, b);
             }
         }
         
@@ -180,7 +180,7 @@ namespace Perforce.P4
                 string c;
                 a = new System.Type[0];
                 b = new object[0];
-                c = ((string)(this.m_privateObject.Invoke("get_CurrentDirectory", ((System.Type[])(a)), ((object[])(b)))));
+                c = ((string)(this.m_privateObject.Invoke("get_CurrentDirectory", a, b)));
                 return c;
             }
             [ShadowingAttribute("set_CurrentDirectory@1")]
@@ -192,7 +192,7 @@ namespace Perforce.P4
                 b = new object[1];
                 a[0] = typeof(string);
                 b[0] = value;
-                this.m_privateObject.Invoke("set_CurrentDirectory", ((System.Type[])(a)), ((object[])(b)));
+                this.m_privateObject.Invoke("set_CurrentDirectory", a, b);
             }
         }
         
@@ -207,7 +207,7 @@ namespace Perforce.P4
                 string c;
                 a = new System.Type[0];
                 b = new object[0];
-                c = ((string)(this.m_privateObject.Invoke("get_Root", ((System.Type[])(a)), ((object[])(b)))));
+                c = ((string)(this.m_privateObject.Invoke("get_Root", a, b)));
                 return c;
             }
             [ShadowingAttribute("set_Root@1")]
@@ -219,7 +219,7 @@ namespace Perforce.P4
                 b = new object[1];
                 a[0] = typeof(string);
                 b[0] = value;
-                this.m_privateObject.Invoke("set_Root", ((System.Type[])(a)), ((object[])(b)));
+                this.m_privateObject.Invoke("set_Root", a, b);
             }
         }
         #endregion

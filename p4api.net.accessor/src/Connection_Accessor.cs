@@ -65,7 +65,7 @@ namespace Perforce.P4
                 // here.
                 Type[] a = new Type[0];
                 object[] b = new object[0];
-                return ((string)(this.m_privateObject.Invoke("get_UserName", ((Type[])(a)), ((object[])(b)))));
+                return ((string)(this.m_privateObject.Invoke("get_UserName", a, b)));
             }
             [ShadowingAttribute("set_UserName@1")]
             set
@@ -76,7 +76,7 @@ namespace Perforce.P4
                 // type. Without it, overload lookup could not be done from the argument alone.
                 a[0] = typeof(string);
                 b[0] = value;
-                this.m_privateObject.Invoke("set_UserName", ((Type[])(a)), ((object[])(b)));
+                this.m_privateObject.Invoke("set_UserName", a, b);
             }
         }
         
@@ -88,7 +88,7 @@ namespace Perforce.P4
             {
                 Type[] a = new Type[0];
                 object[] b = new object[0];
-                return ((Credential)(this.m_privateObject.Invoke("get_Credential", ((Type[])(a)), ((object[])(b)))));
+                return ((Credential)(this.m_privateObject.Invoke("get_Credential", a, b)));
             }
             [ShadowingAttribute("set_Credential@1")]
             set
@@ -97,7 +97,7 @@ namespace Perforce.P4
                 object[] b = new object[1];
                 a[0] = typeof(Credential);
                 b[0] = value;
-                this.m_privateObject.Invoke("set_Credential", ((Type[])(a)), ((object[])(b)));
+                this.m_privateObject.Invoke("set_Credential", a, b);
             }
         }
         
@@ -109,7 +109,7 @@ namespace Perforce.P4
             {
                 Type[] a = new Type[0];
                 object[] b = new object[0];
-                return ((Client)(this.m_privateObject.Invoke("get_Client", ((Type[])(a)), ((object[])(b)))));
+                return ((Client)(this.m_privateObject.Invoke("get_Client", a, b)));
             }
             [ShadowingAttribute("set_Client@1")]
             set
@@ -118,7 +118,7 @@ namespace Perforce.P4
                 object[] b = new object[1];
                 a[0] = typeof(Client);
                 b[0] = value;
-                this.m_privateObject.Invoke("set_Client", ((Type[])(a)), ((object[])(b)));
+                this.m_privateObject.Invoke("set_Client", a, b);
             }
         }
         
@@ -130,7 +130,7 @@ namespace Perforce.P4
             {
                 Type[] a = new Type[0];
                 object[] b = new object[0];
-                return ((string)(this.m_privateObject.Invoke("get_CurrentWorkingDirectory", ((Type[])(a)), ((object[])(b)))));
+                return ((string)(this.m_privateObject.Invoke("get_CurrentWorkingDirectory", a, b)));
             }
             [ShadowingAttribute("set_CurrentWorkingDirectory@1")]
             set
@@ -139,7 +139,7 @@ namespace Perforce.P4
                 object[] b = new object[1];
                 a[0] = typeof(string);
                 b[0] = value;
-                this.m_privateObject.Invoke("set_CurrentWorkingDirectory", ((Type[])(a)), ((object[])(b)));
+                this.m_privateObject.Invoke("set_CurrentWorkingDirectory", a, b);
             }
         }
         
@@ -150,7 +150,7 @@ namespace Perforce.P4
             object[] b = new object[1];
             a[0] = typeof(string);
             b[0] = clientId;
-            this.m_privateObject.Invoke("SetClient", ((Type[])(a)), ((object[])(b)));
+            this.m_privateObject.Invoke("SetClient", a, b);
         }
         
         [ShadowingAttribute("CharacterSetName")]
@@ -161,7 +161,7 @@ namespace Perforce.P4
             {
                 Type[] a = new Type[0];
                 object[] b = new object[0];
-                return ((string)(this.m_privateObject.Invoke("get_CharacterSetName", ((Type[])(a)), ((object[])(b)))));
+                return ((string)(this.m_privateObject.Invoke("get_CharacterSetName", a, b)));
             }
         }
         
@@ -179,7 +179,7 @@ namespace Perforce.P4
             object[] b = new object[1];
             a[0] = typeof(P4Server.InfoResultsDelegate);
             b[0] = value;
-            this.m_privateObject.Invoke("add_InfoResultsReceived", ((Type[])(a)), ((object[])(b)));
+            this.m_privateObject.Invoke("add_InfoResultsReceived", a, b);
         }
         
         [SpecialName]
@@ -190,7 +190,7 @@ namespace Perforce.P4
             object[] b = new object[1];
             a[0] = typeof(P4Server.InfoResultsDelegate);
             b[0] = value;
-            this.m_privateObject.Invoke("remove_InfoResultsReceived", ((Type[])(a)), ((object[])(b)));
+            this.m_privateObject.Invoke("remove_InfoResultsReceived", a, b);
         }
         
         [SpecialName]
@@ -201,7 +201,7 @@ namespace Perforce.P4
             object[] b = new object[1];
             a[0] = typeof(P4Server.ErrorDelegate);
             b[0] = value;
-            this.m_privateObject.Invoke("add_ErrorReceived", ((Type[])(a)), ((object[])(b)));
+            this.m_privateObject.Invoke("add_ErrorReceived", a, b);
         }
         
         [SpecialName]
@@ -212,7 +212,7 @@ namespace Perforce.P4
             object[] b = new object[1];
             a[0] = typeof(P4Server.ErrorDelegate);
             b[0] = value;
-            this.m_privateObject.Invoke("remove_ErrorReceived", ((Type[])(a)), ((object[])(b)));
+            this.m_privateObject.Invoke("remove_ErrorReceived", a, b);
         }
         
         [SpecialName]
@@ -223,7 +223,7 @@ namespace Perforce.P4
             object[] b = new object[1];
             a[0] = typeof(P4Server.TextResultsDelegate);
             b[0] = value;
-            this.m_privateObject.Invoke("add_TextResultsReceived", ((Type[])(a)), ((object[])(b)));
+            this.m_privateObject.Invoke("add_TextResultsReceived", a, b);
         }
         
         [SpecialName]
@@ -234,7 +234,7 @@ namespace Perforce.P4
             object[] b = new object[1];
             a[0] = typeof(P4Server.TextResultsDelegate);
             b[0] = value;
-            this.m_privateObject.Invoke("remove_TextResultsReceived", ((Type[])(a)), ((object[])(b)));
+            this.m_privateObject.Invoke("remove_TextResultsReceived", a, b);
         }
         
         [SpecialName]
@@ -245,7 +245,7 @@ namespace Perforce.P4
             object[] b = new object[1];
             a[0] = typeof(P4Server.TaggedOutputDelegate);
             b[0] = value;
-            this.m_privateObject.Invoke("add_TaggedOutputReceived", ((Type[])(a)), ((object[])(b)));
+            this.m_privateObject.Invoke("add_TaggedOutputReceived", a, b);
         }
         
         [SpecialName]
@@ -256,7 +256,7 @@ namespace Perforce.P4
             object[] b = new object[1];
             a[0] = typeof(P4Server.TaggedOutputDelegate);
             b[0] = value;
-            this.m_privateObject.Invoke("remove_TaggedOutputReceived", ((Type[])(a)), ((object[])(b)));
+            this.m_privateObject.Invoke("remove_TaggedOutputReceived", a, b);
         }
         
         [SpecialName]
@@ -267,7 +267,7 @@ namespace Perforce.P4
             object[] b = new object[1];
             a[0] = typeof(P4Server.CommandEchoDelegate);
             b[0] = value;
-            this.m_privateObject.Invoke("add_CommandEcho", ((Type[])(a)), ((object[])(b)));
+            this.m_privateObject.Invoke("add_CommandEcho", a, b);
         }
         
         [SpecialName]
@@ -278,7 +278,7 @@ namespace Perforce.P4
             object[] b = new object[1];
             a[0] = typeof(P4Server.CommandEchoDelegate);
             b[0] = value;
-            this.m_privateObject.Invoke("remove_CommandEcho", ((Type[])(a)), ((object[])(b)));
+            this.m_privateObject.Invoke("remove_CommandEcho", a, b);
         }
         
         [ShadowingAttribute("ApiLevel")]
@@ -291,7 +291,7 @@ namespace Perforce.P4
                 object[] b = new object[0];
                 // Value-type results come back boxed as object. The cast unboxes, so a null return
                 // here would throw NullReferenceException rather than yield 0.
-                return ((int)(this.m_privateObject.Invoke("get_ApiLevel", ((Type[])(a)), ((object[])(b)))));
+                return ((int)(this.m_privateObject.Invoke("get_ApiLevel", a, b)));
             }
         }
         
@@ -307,7 +307,7 @@ namespace Perforce.P4
             object[] b = new object[1];
             a[0] = typeof(Options);
             b[0] = options;
-            return ((bool)(this.m_privateObject.Invoke("Connect", ((Type[])(a)), ((object[])(b)))));
+            return ((bool)(this.m_privateObject.Invoke("Connect", a, b)));
         }
         
         [ShadowingAttribute("TrustAndConnect@3")]
@@ -321,7 +321,7 @@ namespace Perforce.P4
             b[0] = options;
             b[1] = trustFlag;
             b[2] = fingerprint;
-            return ((bool)(this.m_privateObject.Invoke("TrustAndConnect", ((Type[])(a)), ((object[])(b)))));
+            return ((bool)(this.m_privateObject.Invoke("TrustAndConnect", a, b)));
         }
         
         [ShadowingAttribute("ReleaseConnection@0")]
@@ -329,7 +329,7 @@ namespace Perforce.P4
         {
             Type[] a = new Type[0];
             object[] b = new object[0];
-            this.m_privateObject.Invoke("ReleaseConnection", ((Type[])(a)), ((object[])(b)));
+            this.m_privateObject.Invoke("ReleaseConnection", a, b);
         }
         
         [ShadowingAttribute("Disconnect@0")]
@@ -337,7 +337,7 @@ namespace Perforce.P4
         {
             Type[] a = new Type[0];
             object[] b = new object[0];
-            return ((bool)(this.m_privateObject.Invoke("Disconnect", ((Type[])(a)), ((object[])(b)))));
+            return ((bool)(this.m_privateObject.Invoke("Disconnect", a, b)));
         }
         
         [ShadowingAttribute("Disconnect@1")]
@@ -347,7 +347,7 @@ namespace Perforce.P4
             object[] b = new object[1];
             a[0] = typeof(Options);
             b[0] = options;
-            return ((bool)(this.m_privateObject.Invoke("Disconnect", ((Type[])(a)), ((object[])(b)))));
+            return ((bool)(this.m_privateObject.Invoke("Disconnect", a, b)));
         }
         
         [ShadowingAttribute("Login@3")]
@@ -361,7 +361,7 @@ namespace Perforce.P4
             b[0] = password;
             b[1] = options;
             b[2] = user;
-            return ((Credential)(this.m_privateObject.Invoke("Login", ((Type[])(a)), ((object[])(b)))));
+            return ((Credential)(this.m_privateObject.Invoke("Login", a, b)));
         }
 
         [ShadowingAttribute("Login@2")]
@@ -373,7 +373,7 @@ namespace Perforce.P4
             a[1] = typeof(Options);
             b[0] = password;
             b[1] = options;
-            return ((Credential)(this.m_privateObject.Invoke("Login", ((Type[])(a)), ((object[])(b)))));
+            return ((Credential)(this.m_privateObject.Invoke("Login", a, b)));
         }
         
         [ShadowingAttribute("Login@1")]
@@ -383,7 +383,7 @@ namespace Perforce.P4
             object[] b = new object[1];
             a[0] = typeof(string);
             b[0] = password;
-            return ((Credential)(this.m_privateObject.Invoke("Login", ((Type[])(a)), ((object[])(b)))));
+            return ((Credential)(this.m_privateObject.Invoke("Login", a, b)));
         }
         
         /// <summary>
@@ -399,7 +399,7 @@ namespace Perforce.P4
             a[1] = typeof(bool);
             b[0] = password;
             b[1] = AllHostTicket;
-            return ((Credential)(this.m_privateObject.Invoke("Login", ((Type[])(a)), ((object[])(b)))));
+            return ((Credential)(this.m_privateObject.Invoke("Login", a, b)));
         }
         
         [ShadowingAttribute("Logout@1")]
@@ -409,7 +409,7 @@ namespace Perforce.P4
             object[] b = new object[1];
             a[0] = typeof(Options);
             b[0] = options;
-            return ((bool)(this.m_privateObject.Invoke("Logout", ((Type[])(a)), ((object[])(b)))));
+            return ((bool)(this.m_privateObject.Invoke("Logout", a, b)));
         }
         
         [ShadowingAttribute("Trust@2")]
@@ -421,7 +421,7 @@ namespace Perforce.P4
             a[1] = typeof(string);
             b[0] = options;
             b[1] = fingerprint;
-            return ((bool)(this.m_privateObject.Invoke("Trust", ((Type[])(a)), ((object[])(b)))));
+            return ((bool)(this.m_privateObject.Invoke("Trust", a, b)));
         }
         
         [ShadowingAttribute("SetPassword@2")]
@@ -433,7 +433,7 @@ namespace Perforce.P4
             a[1] = typeof(string);
             b[0] = OldPassword;
             b[1] = NewPassword;
-            return ((bool)(this.m_privateObject.Invoke("SetPassword", ((Type[])(a)), ((object[])(b)))));
+            return ((bool)(this.m_privateObject.Invoke("SetPassword", a, b)));
         }
         
         [ShadowingAttribute("SetPassword@3")]
@@ -447,7 +447,7 @@ namespace Perforce.P4
             b[0] = OldPassword;
             b[1] = NewPassword;
             b[2] = User;
-            return ((bool)(this.m_privateObject.Invoke("SetPassword", ((Type[])(a)), ((object[])(b)))));
+            return ((bool)(this.m_privateObject.Invoke("SetPassword", a, b)));
         }
         
         [ShadowingAttribute("GetActiveTicket@0")]
@@ -455,7 +455,7 @@ namespace Perforce.P4
         {
             Type[] a = new Type[0];
             object[] b = new object[0];
-            return ((string)(this.m_privateObject.Invoke("GetActiveTicket", ((Type[])(a)), ((object[])(b)))));
+            return ((string)(this.m_privateObject.Invoke("GetActiveTicket", a, b)));
         }
         
         [ShadowingAttribute("LastResults")]
@@ -466,7 +466,7 @@ namespace Perforce.P4
             {
                 Type[] a = new Type[0];
                 object[] b = new object[0];
-                return ((P4CommandResult)(this.m_privateObject.Invoke("get_LastResults", ((Type[])(a)), ((object[])(b)))));
+                return ((P4CommandResult)(this.m_privateObject.Invoke("get_LastResults", a, b)));
             }
         }
         
@@ -481,7 +481,7 @@ namespace Perforce.P4
             b[0] = cmd;
             b[1] = tagged;
             b[2] = args;
-            return ((P4Command)(this.m_privateObject.Invoke("CreateCommand", ((Type[])(a)), ((object[])(b)))));
+            return ((P4Command)(this.m_privateObject.Invoke("CreateCommand", a, b)));
         }
         
         [ShadowingAttribute("CancelCommand@1")]
@@ -491,7 +491,7 @@ namespace Perforce.P4
             object[] b = new object[1];
             a[0] = typeof(P4Command);
             b[0] = Cmd;
-            this.m_privateObject.Invoke("CancelCommand", ((Type[])(a)), ((object[])(b)));
+            this.m_privateObject.Invoke("CancelCommand", a, b);
         }
         
         /// <summary>
@@ -507,7 +507,7 @@ namespace Perforce.P4
             b[0] = CmdId;
             // CmdId is boxed here. The wrapped method receives the value, not a reference to the
             // caller's variable.
-            this.m_privateObject.Invoke("CancelCommand", ((Type[])(a)), ((object[])(b)));
+            this.m_privateObject.Invoke("CancelCommand", a, b);
         }
         
         [ShadowingAttribute("GetMapApi@0")]
@@ -515,7 +515,7 @@ namespace Perforce.P4
         {
             Type[] a = new Type[0];
             object[] b = new object[0];
-            return ((P4MapApi)(this.m_privateObject.Invoke("GetMapApi", ((Type[])(a)), ((object[])(b)))));
+            return ((P4MapApi)(this.m_privateObject.Invoke("GetMapApi", a, b)));
         }
         
         [ShadowingAttribute("KeepAlive")]
@@ -526,7 +526,7 @@ namespace Perforce.P4
             {
                 Type[] a = new Type[0];
                 object[] b = new object[0];
-                return ((IKeepAlive)(this.m_privateObject.Invoke("get_KeepAlive", ((Type[])(a)), ((object[])(b)))));
+                return ((IKeepAlive)(this.m_privateObject.Invoke("get_KeepAlive", a, b)));
             }
             [ShadowingAttribute("set_KeepAlive@1")]
             set
@@ -535,7 +535,7 @@ namespace Perforce.P4
                 object[] b = new object[1];
                 a[0] = typeof(IKeepAlive);
                 b[0] = value;
-                this.m_privateObject.Invoke("set_KeepAlive", ((Type[])(a)), ((object[])(b)));
+                this.m_privateObject.Invoke("set_KeepAlive", a, b);
             }
         }
         
@@ -547,7 +547,7 @@ namespace Perforce.P4
             {
                 Type[] a = new Type[0];
                 object[] b = new object[0];
-                return ((System.TimeSpan)(this.m_privateObject.Invoke("get_KeepAliveDelay", ((Type[])(a)), ((object[])(b)))));
+                return ((System.TimeSpan)(this.m_privateObject.Invoke("get_KeepAliveDelay", a, b)));
             }
             [ShadowingAttribute("set_KeepAliveDelay@1")]
             set
@@ -556,7 +556,7 @@ namespace Perforce.P4
                 object[] b = new object[1];
                 a[0] = typeof(System.TimeSpan);
                 b[0] = value;
-                this.m_privateObject.Invoke("set_KeepAliveDelay", ((Type[])(a)), ((object[])(b)));
+                this.m_privateObject.Invoke("set_KeepAliveDelay", a, b);
             }
         }
         
@@ -568,7 +568,7 @@ namespace Perforce.P4
             {
                 Type[] a = new Type[0];
                 object[] b = new object[0];
-                return ((System.TimeSpan)(this.m_privateObject.Invoke("get_CommandTimeout", ((Type[])(a)), ((object[])(b)))));
+                return ((System.TimeSpan)(this.m_privateObject.Invoke("get_CommandTimeout", a, b)));
             }
             [ShadowingAttribute("set_CommandTimeout@1")]
             set
@@ -577,7 +577,7 @@ namespace Perforce.P4
                 object[] b = new object[1];
                 a[0] = typeof(System.TimeSpan);
                 b[0] = value;
-                this.m_privateObject.Invoke("set_CommandTimeout", ((Type[])(a)), ((object[])(b)));
+                this.m_privateObject.Invoke("set_CommandTimeout", a, b);
             }
         }
         
@@ -588,7 +588,7 @@ namespace Perforce.P4
             object[] b = new object[1];
             a[0] = typeof(string);
             b[0] = var;
-            return ((string)(this.m_privateObject.Invoke("GetP4EnvironmentVar", ((Type[])(a)), ((object[])(b)))));
+            return ((string)(this.m_privateObject.Invoke("GetP4EnvironmentVar", a, b)));
         }
         
         [ShadowingAttribute("SetP4EnvironmentVar@2")]
@@ -600,7 +600,7 @@ namespace Perforce.P4
             a[1] = typeof(string);
             b[0] = var;
             b[1] = val;
-            this.m_privateObject.Invoke("SetP4EnvironmentVar", ((Type[])(a)), ((object[])(b)));
+            this.m_privateObject.Invoke("SetP4EnvironmentVar", a, b);
         }
         
         [ShadowingAttribute("GetP4ConfigFile@0")]
@@ -608,7 +608,7 @@ namespace Perforce.P4
         {
             Type[] a = new Type[0];
             object[] b = new object[0];
-            return ((string)(this.m_privateObject.Invoke("GetP4ConfigFile", ((Type[])(a)), ((object[])(b)))));
+            return ((string)(this.m_privateObject.Invoke("GetP4ConfigFile", a, b)));
         }
         
         [ShadowingAttribute("GetP4ConfigFile@1")]
@@ -618,7 +618,7 @@ namespace Perforce.P4
             object[] b = new object[1];
             a[0] = typeof(string);
             b[0] = cwd;
-            return ((string)(this.m_privateObject.Invoke("GetP4ConfigFile", ((Type[])(a)), ((object[])(b)))));
+            return ((string)(this.m_privateObject.Invoke("GetP4ConfigFile", a, b)));
         }
         
         [ShadowingAttribute("IsFileIgnored@1")]
@@ -628,7 +628,7 @@ namespace Perforce.P4
             object[] b = new object[1];
             a[0] = typeof(string);
             b[0] = path;
-            return ((bool)(this.m_privateObject.Invoke("IsFileIgnored", ((Type[])(a)), ((object[])(b)))));
+            return ((bool)(this.m_privateObject.Invoke("IsFileIgnored", a, b)));
         }
         
         [ShadowingAttribute("GetExistingTicket@1")]
@@ -638,7 +638,7 @@ namespace Perforce.P4
             object[] b = new object[1];
             a[0] = typeof(string);
             b[0] = user;
-            return ((string)(this.m_privateObject.Invoke("GetExistingTicket", ((Type[])(a)), ((object[])(b)))));
+            return ((string)(this.m_privateObject.Invoke("GetExistingTicket", a, b)));
         }
         
         /// <summary>
@@ -650,7 +650,7 @@ namespace Perforce.P4
         {
             Type[] a = new Type[0];
             object[] b = new object[0];
-            this.m_privateObject.Invoke("Dispose", ((Type[])(a)), ((object[])(b)));
+            this.m_privateObject.Invoke("Dispose", a, b);
         }
         
         /// <summary>
@@ -666,7 +666,7 @@ namespace Perforce.P4
             {
                 Type[] a = new Type[0];
                 object[] b = new object[0];
-                return ((ConnectionStatus)(this.m_privateObject.Invoke("get_Status", ((Type[])(a)), ((object[])(b)))));
+                return ((ConnectionStatus)(this.m_privateObject.Invoke("get_Status", a, b)));
             }
             [ShadowingAttribute("set_Status@1")]
             set
@@ -675,7 +675,7 @@ namespace Perforce.P4
                 object[] b = new object[1];
                 a[0] = typeof(ConnectionStatus);
                 b[0] = value;
-                this.m_privateObject.Invoke("set_Status", ((Type[])(a)), ((object[])(b)));
+                this.m_privateObject.Invoke("set_Status", a, b);
             }
         }
         
@@ -687,7 +687,7 @@ namespace Perforce.P4
             {
                 Type[] a = new Type[0];
                 object[] b = new object[0];
-                return ((Server)(this.m_privateObject.Invoke("get_Server", ((Type[])(a)), ((object[])(b)))));
+                return ((Server)(this.m_privateObject.Invoke("get_Server", a, b)));
             }
             [ShadowingAttribute("set_Server@1")]
             set
@@ -696,7 +696,7 @@ namespace Perforce.P4
                 object[] b = new object[1];
                 a[0] = typeof(Server);
                 b[0] = value;
-                this.m_privateObject.Invoke("set_Server", ((Type[])(a)), ((object[])(b)));
+                this.m_privateObject.Invoke("set_Server", a, b);
             }
         }
         
@@ -708,7 +708,7 @@ namespace Perforce.P4
             {
                 Type[] a = new Type[0];
                 object[] b = new object[0];
-                return ((ClientMetadata)(this.m_privateObject.Invoke("get_ClientMetadata", ((Type[])(a)), ((object[])(b)))));
+                return ((ClientMetadata)(this.m_privateObject.Invoke("get_ClientMetadata", a, b)));
             }
             [ShadowingAttribute("set_ClientMetadata@1")]
             set
@@ -717,7 +717,7 @@ namespace Perforce.P4
                 object[] b = new object[1];
                 a[0] = typeof(ClientMetadata);
                 b[0] = value;
-                this.m_privateObject.Invoke("set_ClientMetadata", ((Type[])(a)), ((object[])(b)));
+                this.m_privateObject.Invoke("set_ClientMetadata", a, b);
             }
         }
         

@@ -73,7 +73,7 @@ namespace Perforce.P4
             b[0] = obj;
             // Passing the parameter type array selects the one-argument overload by exact
             // signature, not by the runtime type of obj. A null obj still resolves that overload.
-            m_privateObject.Invoke("FromFstatCmdTaggedData", ((Type[])(a)), ((object[])(b)));
+            m_privateObject.Invoke("FromFstatCmdTaggedData", a, b);
         }
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace Perforce.P4
             Type[] a = new Type[0];
             object[] b = new object[0];
             // Empty type and value arrays select the overload that takes no parameters.
-            return ((string)((string)(m_privateObject.Invoke("GetFileName", ((Type[])(a)), ((object[])(b))))));
+            return ((string)((string)(m_privateObject.Invoke("GetFileName", a, b))));
         }
 
         /// <summary>
@@ -97,7 +97,7 @@ namespace Perforce.P4
             Type[] a = new Type[0];
             object[] b = new object[0];
             // Uses the same parameterless overload selection as GetFileName.
-            return ((string)((string)(m_privateObject.Invoke("GetDirectoryName", ((Type[])(a)), ((object[])(b))))));
+            return ((string)((string)(m_privateObject.Invoke("GetDirectoryName", a, b))));
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace Perforce.P4
             b[0] = s;
             // Three conversions share the name op_Implicit. Only the parameter type array tells
             // them apart, so a[0] must stay the source type, FileMetaData.
-            return ((global::Perforce.P4.FileSpec)((global::Perforce.P4.FileSpec)(m_privateType.InvokeStatic("op_Implicit", ((Type[])(a)), ((object[])(b))))));
+            return ((global::Perforce.P4.FileSpec)((global::Perforce.P4.FileSpec)(m_privateType.InvokeStatic("op_Implicit", a, b))));
         }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace Perforce.P4
             b[0] = f;
             // This calls the static conversion on the type, with no instance, picked out by the
             // FileSpec parameter type.
-            return ((global::Perforce.P4.FileMetaData)((global::Perforce.P4.FileMetaData)(m_privateType.InvokeStatic("op_Implicit", ((Type[])(a)), ((object[])(b))))));
+            return ((global::Perforce.P4.FileMetaData)((global::Perforce.P4.FileMetaData)(m_privateType.InvokeStatic("op_Implicit", a, b))));
         }
 
         /// <summary>
@@ -148,7 +148,7 @@ namespace Perforce.P4
             b[0] = f;
             // This is the static conversion from File, kept apart from the FileSpec overload by
             // a[0].
-            return ((global::Perforce.P4.FileMetaData)((global::Perforce.P4.FileMetaData)(m_privateType.InvokeStatic("op_Implicit", ((Type[])(a)), ((object[])(b))))));
+            return ((global::Perforce.P4.FileMetaData)((global::Perforce.P4.FileMetaData)(m_privateType.InvokeStatic("op_Implicit", a, b))));
         }
 
         /// <summary>
@@ -164,7 +164,7 @@ namespace Perforce.P4
                 object[] b = new object[0];
                 // The property is reached through its compiler-generated getter name, get_IsStale,
                 // and unboxed to bool. There is no setter, so the property is read-only here.
-                return ((bool)((bool)(m_privateObject.Invoke("get_IsStale", ((Type[])(a)), ((object[])(b))))));
+                return ((bool)((bool)(m_privateObject.Invoke("get_IsStale", a, b))));
             }
         }
 
@@ -180,7 +180,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Read-only. It calls the getter get_IsInDepot and unboxes the result to bool.
-                return ((bool)((bool)(m_privateObject.Invoke("get_IsInDepot", ((Type[])(a)), ((object[])(b))))));
+                return ((bool)((bool)(m_privateObject.Invoke("get_IsInDepot", a, b))));
             }
         }
 
@@ -196,7 +196,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Read-only. It calls the getter get_IsInClient and unboxes the result to bool.
-                return ((bool)((bool)(m_privateObject.Invoke("get_IsInClient", ((Type[])(a)), ((object[])(b))))));
+                return ((bool)((bool)(m_privateObject.Invoke("get_IsInClient", a, b))));
             }
         }
 
@@ -213,7 +213,7 @@ namespace Perforce.P4
                 object[] b = new object[0];
                 // Calls the getter by its accessor-method name. The result is unboxed to
                 // FileAction.
-                return ((global::Perforce.P4.FileAction)((global::Perforce.P4.FileAction)(m_privateObject.Invoke("get_HeadAction", ((Type[])(a)), ((object[])(b))))));
+                return ((global::Perforce.P4.FileAction)((global::Perforce.P4.FileAction)(m_privateObject.Invoke("get_HeadAction", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_HeadAction@1")]
             set
@@ -224,7 +224,7 @@ namespace Perforce.P4
                 b[0] = value;
                 // Calls the setter with a FileAction parameter signature. The value is boxed into
                 // b[0].
-                m_privateObject.Invoke("set_HeadAction", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_HeadAction", a, b);
             }
         }
 
@@ -240,7 +240,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // The getter of Action is invoked by name and returns FileAction.
-                return ((global::Perforce.P4.FileAction)((global::Perforce.P4.FileAction)(m_privateObject.Invoke("get_Action", ((Type[])(a)), ((object[])(b))))));
+                return ((global::Perforce.P4.FileAction)((global::Perforce.P4.FileAction)(m_privateObject.Invoke("get_Action", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Action@1")]
             set
@@ -250,7 +250,7 @@ namespace Perforce.P4
                 a[0] = typeof(global::Perforce.P4.FileAction);
                 b[0] = value;
                 // The setter signature must name FileAction to bind set_Action.
-                m_privateObject.Invoke("set_Action", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_Action", a, b);
             }
         }
 
@@ -266,7 +266,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the DepotPath instance held by the target object.
-                return ((global::Perforce.P4.DepotPath)((global::Perforce.P4.DepotPath)(m_privateObject.Invoke("get_DepotPath", ((Type[])(a)), ((object[])(b))))));
+                return ((global::Perforce.P4.DepotPath)((global::Perforce.P4.DepotPath)(m_privateObject.Invoke("get_DepotPath", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_DepotPath@1")]
             set
@@ -276,7 +276,7 @@ namespace Perforce.P4
                 a[0] = typeof(global::Perforce.P4.DepotPath);
                 b[0] = value;
                 // The setter is bound by its DepotPath parameter type.
-                m_privateObject.Invoke("set_DepotPath", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_DepotPath", a, b);
             }
         }
 
@@ -292,7 +292,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the LocalPath held by the target object.
-                return ((global::Perforce.P4.LocalPath)((global::Perforce.P4.LocalPath)(m_privateObject.Invoke("get_LocalPath", ((Type[])(a)), ((object[])(b))))));
+                return ((global::Perforce.P4.LocalPath)((global::Perforce.P4.LocalPath)(m_privateObject.Invoke("get_LocalPath", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_LocalPath@1")]
             set
@@ -302,7 +302,7 @@ namespace Perforce.P4
                 a[0] = typeof(global::Perforce.P4.LocalPath);
                 b[0] = value;
                 // The setter is bound by its LocalPath parameter type.
-                m_privateObject.Invoke("set_LocalPath", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_LocalPath", a, b);
             }
         }
 
@@ -318,7 +318,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the ClientPath held by the target object.
-                return ((global::Perforce.P4.ClientPath)((global::Perforce.P4.ClientPath)(m_privateObject.Invoke("get_ClientPath", ((Type[])(a)), ((object[])(b))))));
+                return ((global::Perforce.P4.ClientPath)((global::Perforce.P4.ClientPath)(m_privateObject.Invoke("get_ClientPath", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ClientPath@1")]
             set
@@ -328,7 +328,7 @@ namespace Perforce.P4
                 a[0] = typeof(global::Perforce.P4.ClientPath);
                 b[0] = value;
                 // The setter is bound by its ClientPath parameter type.
-                m_privateObject.Invoke("set_ClientPath", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_ClientPath", a, b);
             }
         }
 
@@ -344,7 +344,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // MovedFile is typed as DepotPath, not as a file object.
-                return ((global::Perforce.P4.DepotPath)((global::Perforce.P4.DepotPath)(m_privateObject.Invoke("get_MovedFile", ((Type[])(a)), ((object[])(b))))));
+                return ((global::Perforce.P4.DepotPath)((global::Perforce.P4.DepotPath)(m_privateObject.Invoke("get_MovedFile", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_MovedFile@1")]
             set
@@ -354,7 +354,7 @@ namespace Perforce.P4
                 a[0] = typeof(global::Perforce.P4.DepotPath);
                 b[0] = value;
                 // The setter parameter type is DepotPath, matching the getter.
-                m_privateObject.Invoke("set_MovedFile", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_MovedFile", a, b);
             }
         }
 
@@ -370,7 +370,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // The boxed result is unboxed to bool. A null return would throw here.
-                return ((bool)((bool)(m_privateObject.Invoke("get_IsMapped", ((Type[])(a)), ((object[])(b))))));
+                return ((bool)((bool)(m_privateObject.Invoke("get_IsMapped", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_IsMapped@1")]
             set
@@ -380,7 +380,7 @@ namespace Perforce.P4
                 a[0] = typeof(bool);
                 b[0] = value;
                 // The value is boxed as bool for the setter call.
-                m_privateObject.Invoke("set_IsMapped", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_IsMapped", a, b);
             }
         }
 
@@ -396,7 +396,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to bool, so a null return would throw.
-                return ((bool)((bool)(m_privateObject.Invoke("get_Shelved", ((Type[])(a)), ((object[])(b))))));
+                return ((bool)((bool)(m_privateObject.Invoke("get_Shelved", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Shelved@1")]
             set
@@ -406,7 +406,7 @@ namespace Perforce.P4
                 a[0] = typeof(bool);
                 b[0] = value;
                 // The setter is bound by its bool parameter.
-                m_privateObject.Invoke("set_Shelved", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_Shelved", a, b);
             }
         }
 
@@ -422,7 +422,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to int. The value is the target's change number as stored.
-                return ((int)((int)(m_privateObject.Invoke("get_HeadChange", ((Type[])(a)), ((object[])(b))))));
+                return ((int)((int)(m_privateObject.Invoke("get_HeadChange", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_HeadChange@1")]
             set
@@ -432,7 +432,7 @@ namespace Perforce.P4
                 a[0] = typeof(int);
                 b[0] = value;
                 // The setter takes int, so the value is passed without range checks on this side.
-                m_privateObject.Invoke("set_HeadChange", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_HeadChange", a, b);
             }
         }
 
@@ -448,7 +448,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to int.
-                return ((int)((int)(m_privateObject.Invoke("get_HeadRev", ((Type[])(a)), ((object[])(b))))));
+                return ((int)((int)(m_privateObject.Invoke("get_HeadRev", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_HeadRev@1")]
             set
@@ -458,7 +458,7 @@ namespace Perforce.P4
                 a[0] = typeof(int);
                 b[0] = value;
                 // Passes the int through unchecked. Any range rule is the library's.
-                m_privateObject.Invoke("set_HeadRev", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_HeadRev", a, b);
             }
         }
 
@@ -474,7 +474,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the FileType instance that the target holds.
-                return ((global::Perforce.P4.FileType)((global::Perforce.P4.FileType)(m_privateObject.Invoke("get_HeadType", ((Type[])(a)), ((object[])(b))))));
+                return ((global::Perforce.P4.FileType)((global::Perforce.P4.FileType)(m_privateObject.Invoke("get_HeadType", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_HeadType@1")]
             set
@@ -484,7 +484,7 @@ namespace Perforce.P4
                 a[0] = typeof(global::Perforce.P4.FileType);
                 b[0] = value;
                 // The setter is bound by its FileType parameter.
-                m_privateObject.Invoke("set_HeadType", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_HeadType", a, b);
             }
         }
 
@@ -501,7 +501,7 @@ namespace Perforce.P4
                 object[] b = new object[0];
                 // DateTime is a value type, so the result is unboxed. Its Kind is whatever the
                 // target stored.
-                return ((System.DateTime)((System.DateTime)(m_privateObject.Invoke("get_HeadTime", ((Type[])(a)), ((object[])(b))))));
+                return ((System.DateTime)((System.DateTime)(m_privateObject.Invoke("get_HeadTime", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_HeadTime@1")]
             set
@@ -511,7 +511,7 @@ namespace Perforce.P4
                 a[0] = typeof(System.DateTime);
                 b[0] = value;
                 // The value is boxed as DateTime and its Kind is kept unchanged.
-                m_privateObject.Invoke("set_HeadTime", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_HeadTime", a, b);
             }
         }
 
@@ -527,7 +527,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to DateTime.
-                return ((System.DateTime)((System.DateTime)(m_privateObject.Invoke("get_HeadModTime", ((Type[])(a)), ((object[])(b))))));
+                return ((System.DateTime)((System.DateTime)(m_privateObject.Invoke("get_HeadModTime", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_HeadModTime@1")]
             set
@@ -537,7 +537,7 @@ namespace Perforce.P4
                 a[0] = typeof(System.DateTime);
                 b[0] = value;
                 // The setter is bound by its DateTime parameter.
-                m_privateObject.Invoke("set_HeadModTime", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_HeadModTime", a, b);
             }
         }
 
@@ -553,7 +553,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to int.
-                return ((int)((int)(m_privateObject.Invoke("get_MovedRev", ((Type[])(a)), ((object[])(b))))));
+                return ((int)((int)(m_privateObject.Invoke("get_MovedRev", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_MovedRev@1")]
             set
@@ -563,7 +563,7 @@ namespace Perforce.P4
                 a[0] = typeof(int);
                 b[0] = value;
                 // The setter takes int.
-                m_privateObject.Invoke("set_MovedRev", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_MovedRev", a, b);
             }
         }
 
@@ -579,7 +579,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to int.
-                return ((int)((int)(m_privateObject.Invoke("get_HaveRev", ((Type[])(a)), ((object[])(b))))));
+                return ((int)((int)(m_privateObject.Invoke("get_HaveRev", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_HaveRev@1")]
             set
@@ -589,7 +589,7 @@ namespace Perforce.P4
                 a[0] = typeof(int);
                 b[0] = value;
                 // The setter takes int, passed unchecked.
-                m_privateObject.Invoke("set_HaveRev", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_HaveRev", a, b);
             }
         }
 
@@ -605,7 +605,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // A string cast lets a null result through as null.
-                return ((string)((string)(m_privateObject.Invoke("get_Desc", ((Type[])(a)), ((object[])(b))))));
+                return ((string)((string)(m_privateObject.Invoke("get_Desc", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Desc@1")]
             set
@@ -615,7 +615,7 @@ namespace Perforce.P4
                 a[0] = typeof(string);
                 b[0] = value;
                 // A null string is passed through to the setter.
-                m_privateObject.Invoke("set_Desc", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_Desc", a, b);
             }
         }
 
@@ -631,7 +631,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Null passes through the string cast.
-                return ((string)((string)(m_privateObject.Invoke("get_Digest", ((Type[])(a)), ((object[])(b))))));
+                return ((string)((string)(m_privateObject.Invoke("get_Digest", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Digest@1")]
             set
@@ -641,7 +641,7 @@ namespace Perforce.P4
                 a[0] = typeof(string);
                 b[0] = value;
                 // The setter is bound by its string parameter.
-                m_privateObject.Invoke("set_Digest", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_Digest", a, b);
             }
         }
 
@@ -657,7 +657,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to long, so the full 64-bit size is kept.
-                return ((long)((long)(m_privateObject.Invoke("get_FileSize", ((Type[])(a)), ((object[])(b))))));
+                return ((long)((long)(m_privateObject.Invoke("get_FileSize", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_FileSize@1")]
             set
@@ -668,7 +668,7 @@ namespace Perforce.P4
                 b[0] = value;
                 // The value is boxed as long. Passing an int here would not bind this signature,
                 // but the property type already forces long.
-                m_privateObject.Invoke("set_FileSize", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_FileSize", a, b);
             }
         }
 
@@ -686,7 +686,7 @@ namespace Perforce.P4
                 // A property named Type hides System.Type inside this class only where the name
                 // stands alone. The Type[] arrays still bind to System.Type because they appear in
                 // a type context.
-                return ((global::Perforce.P4.FileType)((global::Perforce.P4.FileType)(m_privateObject.Invoke("get_Type", ((Type[])(a)), ((object[])(b))))));
+                return ((global::Perforce.P4.FileType)((global::Perforce.P4.FileType)(m_privateObject.Invoke("get_Type", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Type@1")]
             set
@@ -696,7 +696,7 @@ namespace Perforce.P4
                 a[0] = typeof(global::Perforce.P4.FileType);
                 b[0] = value;
                 // The setter is bound by its FileType parameter.
-                m_privateObject.Invoke("set_Type", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_Type", a, b);
             }
         }
 
@@ -712,7 +712,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Null passes through the string cast.
-                return ((string)((string)(m_privateObject.Invoke("get_ActionOwner", ((Type[])(a)), ((object[])(b))))));
+                return ((string)((string)(m_privateObject.Invoke("get_ActionOwner", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ActionOwner@1")]
             set
@@ -722,7 +722,7 @@ namespace Perforce.P4
                 a[0] = typeof(string);
                 b[0] = value;
                 // The setter is bound by its string parameter.
-                m_privateObject.Invoke("set_ActionOwner", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_ActionOwner", a, b);
             }
         }
 
@@ -738,7 +738,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to int.
-                return ((int)((int)(m_privateObject.Invoke("get_Change", ((Type[])(a)), ((object[])(b))))));
+                return ((int)((int)(m_privateObject.Invoke("get_Change", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Change@1")]
             set
@@ -748,7 +748,7 @@ namespace Perforce.P4
                 a[0] = typeof(int);
                 b[0] = value;
                 // The setter takes int.
-                m_privateObject.Invoke("set_Change", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_Change", a, b);
             }
         }
 
@@ -764,7 +764,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to bool.
-                return ((bool)((bool)(m_privateObject.Invoke("get_Resolved", ((Type[])(a)), ((object[])(b))))));
+                return ((bool)((bool)(m_privateObject.Invoke("get_Resolved", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Resolved@1")]
             set
@@ -774,7 +774,7 @@ namespace Perforce.P4
                 a[0] = typeof(bool);
                 b[0] = value;
                 // The setter takes bool.
-                m_privateObject.Invoke("set_Resolved", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_Resolved", a, b);
             }
         }
 
@@ -790,7 +790,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to bool.
-                return ((bool)((bool)(m_privateObject.Invoke("get_Unresolved", ((Type[])(a)), ((object[])(b))))));
+                return ((bool)((bool)(m_privateObject.Invoke("get_Unresolved", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Unresolved@1")]
             set
@@ -800,7 +800,7 @@ namespace Perforce.P4
                 a[0] = typeof(bool);
                 b[0] = value;
                 // The setter takes bool.
-                m_privateObject.Invoke("set_Unresolved", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_Unresolved", a, b);
             }
         }
 
@@ -816,7 +816,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to bool.
-                return ((bool)((bool)(m_privateObject.Invoke("get_Reresolvable", ((Type[])(a)), ((object[])(b))))));
+                return ((bool)((bool)(m_privateObject.Invoke("get_Reresolvable", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Reresolvable@1")]
             set
@@ -826,7 +826,7 @@ namespace Perforce.P4
                 a[0] = typeof(bool);
                 b[0] = value;
                 // The setter takes bool.
-                m_privateObject.Invoke("set_Reresolvable", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_Reresolvable", a, b);
             }
         }
 
@@ -842,7 +842,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to int.
-                return ((int)((int)(m_privateObject.Invoke("get_OtherOpen", ((Type[])(a)), ((object[])(b))))));
+                return ((int)((int)(m_privateObject.Invoke("get_OtherOpen", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OtherOpen@1")]
             set
@@ -852,7 +852,7 @@ namespace Perforce.P4
                 a[0] = typeof(int);
                 b[0] = value;
                 // The setter takes int.
-                m_privateObject.Invoke("set_OtherOpen", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_OtherOpen", a, b);
             }
         }
 
@@ -869,7 +869,7 @@ namespace Perforce.P4
                 object[] b = new object[0];
                 // Returns the list reference, so changes to it reach the target object's list
                 // directly.
-                return ((global::System.Collections.Generic.IList<string>)((global::System.Collections.Generic.IList<string>)(m_privateObject.Invoke("get_OtherOpenUserClients", ((Type[])(a)), ((object[])(b))))));
+                return ((global::System.Collections.Generic.IList<string>)((global::System.Collections.Generic.IList<string>)(m_privateObject.Invoke("get_OtherOpenUserClients", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OtherOpenUserClients@1")]
             set
@@ -880,7 +880,7 @@ namespace Perforce.P4
                 b[0] = value;
                 // The parameter type must be the IList<string> interface, not a concrete list
                 // type, to bind the setter.
-                m_privateObject.Invoke("set_OtherOpenUserClients", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_OtherOpenUserClients", a, b);
             }
         }
 
@@ -896,7 +896,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to bool.
-                return ((bool)((bool)(m_privateObject.Invoke("get_OtherLock", ((Type[])(a)), ((object[])(b))))));
+                return ((bool)((bool)(m_privateObject.Invoke("get_OtherLock", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OtherLock@1")]
             set
@@ -906,7 +906,7 @@ namespace Perforce.P4
                 a[0] = typeof(bool);
                 b[0] = value;
                 // The setter takes bool.
-                m_privateObject.Invoke("set_OtherLock", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_OtherLock", a, b);
             }
         }
 
@@ -922,7 +922,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the target's list reference, not a separate list.
-                return ((global::System.Collections.Generic.IList<string>)((global::System.Collections.Generic.IList<string>)(m_privateObject.Invoke("get_OtherLockUserClients", ((Type[])(a)), ((object[])(b))))));
+                return ((global::System.Collections.Generic.IList<string>)((global::System.Collections.Generic.IList<string>)(m_privateObject.Invoke("get_OtherLockUserClients", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OtherLockUserClients@1")]
             set
@@ -932,7 +932,7 @@ namespace Perforce.P4
                 a[0] = typeof(global::System.Collections.Generic.IList<string>);
                 b[0] = value;
                 // The parameter type must be IList<string> to bind the setter.
-                m_privateObject.Invoke("set_OtherLockUserClients", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_OtherLockUserClients", a, b);
             }
         }
 
@@ -948,7 +948,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the list reference held by the target.
-                return ((global::System.Collections.Generic.IList<global::Perforce.P4.FileAction>)((global::System.Collections.Generic.IList<global::Perforce.P4.FileAction>)(m_privateObject.Invoke("get_OtherActions", ((Type[])(a)), ((object[])(b))))));
+                return ((global::System.Collections.Generic.IList<global::Perforce.P4.FileAction>)((global::System.Collections.Generic.IList<global::Perforce.P4.FileAction>)(m_privateObject.Invoke("get_OtherActions", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OtherActions@1")]
             set
@@ -958,7 +958,7 @@ namespace Perforce.P4
                 a[0] = typeof(global::System.Collections.Generic.IList<global::Perforce.P4.FileAction>);
                 b[0] = value;
                 // The setter is bound by the IList<FileAction> interface type.
-                m_privateObject.Invoke("set_OtherActions", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_OtherActions", a, b);
             }
         }
 
@@ -974,7 +974,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the list reference held by the target.
-                return ((global::System.Collections.Generic.IList<int>)((global::System.Collections.Generic.IList<int>)(m_privateObject.Invoke("get_OtherChanges", ((Type[])(a)), ((object[])(b))))));
+                return ((global::System.Collections.Generic.IList<int>)((global::System.Collections.Generic.IList<int>)(m_privateObject.Invoke("get_OtherChanges", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OtherChanges@1")]
             set
@@ -984,7 +984,7 @@ namespace Perforce.P4
                 a[0] = typeof(global::System.Collections.Generic.IList<int>);
                 b[0] = value;
                 // The setter is bound by the IList<int> interface type.
-                m_privateObject.Invoke("set_OtherChanges", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_OtherChanges", a, b);
             }
         }
 
@@ -1000,7 +1000,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to bool.
-                return ((bool)((bool)(m_privateObject.Invoke("get_OurLock", ((Type[])(a)), ((object[])(b))))));
+                return ((bool)((bool)(m_privateObject.Invoke("get_OurLock", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OurLock@1")]
             set
@@ -1010,7 +1010,7 @@ namespace Perforce.P4
                 a[0] = typeof(bool);
                 b[0] = value;
                 // The setter takes bool.
-                m_privateObject.Invoke("set_OurLock", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_OurLock", a, b);
             }
         }
 
@@ -1026,7 +1026,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the target's list of resolve records as a reference.
-                return ((global::System.Collections.Generic.IList<global::Perforce.P4.FileResolveAction>)((global::System.Collections.Generic.IList<global::Perforce.P4.FileResolveAction>)(m_privateObject.Invoke("get_ResolveRecords", ((Type[])(a)), ((object[])(b))))));
+                return ((global::System.Collections.Generic.IList<global::Perforce.P4.FileResolveAction>)((global::System.Collections.Generic.IList<global::Perforce.P4.FileResolveAction>)(m_privateObject.Invoke("get_ResolveRecords", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ResolveRecords@1")]
             set
@@ -1036,7 +1036,7 @@ namespace Perforce.P4
                 a[0] = typeof(global::System.Collections.Generic.IList<global::Perforce.P4.FileResolveAction>);
                 b[0] = value;
                 // The setter is bound by the IList<FileResolveAction> interface type.
-                m_privateObject.Invoke("set_ResolveRecords", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_ResolveRecords", a, b);
             }
         }
 
@@ -1052,7 +1052,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the dictionary reference, so edits affect the target directly.
-                return ((global::System.Collections.Generic.Dictionary<string, object>)((global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_Attributes", ((Type[])(a)), ((object[])(b))))));
+                return ((global::System.Collections.Generic.Dictionary<string, object>)((global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_Attributes", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Attributes@1")]
             set
@@ -1063,7 +1063,7 @@ namespace Perforce.P4
                 b[0] = value;
                 // The parameter type must be the concrete Dictionary<string, object> to bind the
                 // setter.
-                m_privateObject.Invoke("set_Attributes", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_Attributes", a, b);
             }
         }
 
@@ -1079,7 +1079,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the dictionary reference held by the target.
-                return ((global::System.Collections.Generic.Dictionary<string, object>)((global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_AttributesProp", ((Type[])(a)), ((object[])(b))))));
+                return ((global::System.Collections.Generic.Dictionary<string, object>)((global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_AttributesProp", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_AttributesProp@1")]
             set
@@ -1089,7 +1089,7 @@ namespace Perforce.P4
                 a[0] = typeof(global::System.Collections.Generic.Dictionary<string, object>);
                 b[0] = value;
                 // The setter is bound by the concrete dictionary type.
-                m_privateObject.Invoke("set_AttributesProp", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_AttributesProp", a, b);
             }
         }
 
@@ -1105,7 +1105,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the dictionary reference held by the target.
-                return ((global::System.Collections.Generic.Dictionary<string, object>)((global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_AttributeDigests", ((Type[])(a)), ((object[])(b))))));
+                return ((global::System.Collections.Generic.Dictionary<string, object>)((global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_AttributeDigests", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_AttributeDigests@1")]
             set
@@ -1115,7 +1115,7 @@ namespace Perforce.P4
                 a[0] = typeof(global::System.Collections.Generic.Dictionary<string, object>);
                 b[0] = value;
                 // The setter is bound by the concrete dictionary type.
-                m_privateObject.Invoke("set_AttributeDigests", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_AttributeDigests", a, b);
             }
         }
 
@@ -1131,7 +1131,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the dictionary reference held by the target.
-                return ((global::System.Collections.Generic.Dictionary<string, object>)((global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_OpenAttributes", ((Type[])(a)), ((object[])(b))))));
+                return ((global::System.Collections.Generic.Dictionary<string, object>)((global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_OpenAttributes", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OpenAttributes@1")]
             set
@@ -1141,7 +1141,7 @@ namespace Perforce.P4
                 a[0] = typeof(global::System.Collections.Generic.Dictionary<string, object>);
                 b[0] = value;
                 // The setter is bound by the concrete dictionary type.
-                m_privateObject.Invoke("set_OpenAttributes", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_OpenAttributes", a, b);
             }
         }
 
@@ -1157,7 +1157,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the dictionary reference held by the target.
-                return ((global::System.Collections.Generic.Dictionary<string, object>)((global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_OpenAttributesProp", ((Type[])(a)), ((object[])(b))))));
+                return ((global::System.Collections.Generic.Dictionary<string, object>)((global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_OpenAttributesProp", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OpenAttributesProp@1")]
             set
@@ -1167,7 +1167,7 @@ namespace Perforce.P4
                 a[0] = typeof(global::System.Collections.Generic.Dictionary<string, object>);
                 b[0] = value;
                 // The setter is bound by the concrete dictionary type.
-                m_privateObject.Invoke("set_OpenAttributesProp", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_OpenAttributesProp", a, b);
             }
         }
 
@@ -1183,7 +1183,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to long.
-                return ((long)((long)(m_privateObject.Invoke("get_TotalFileCount", ((Type[])(a)), ((object[])(b))))));
+                return ((long)((long)(m_privateObject.Invoke("get_TotalFileCount", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_TotalFileCount@1")]
             set
@@ -1193,7 +1193,7 @@ namespace Perforce.P4
                 a[0] = typeof(long);
                 b[0] = value;
                 // The setter takes long.
-                m_privateObject.Invoke("set_TotalFileCount", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_TotalFileCount", a, b);
             }
         }
 
@@ -1209,7 +1209,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the OtherUsers instance that the target holds.
-                return ((global::Perforce.P4.OtherUsers)((global::Perforce.P4.OtherUsers)(m_privateObject.Invoke("get_OtherUsers", ((Type[])(a)), ((object[])(b))))));
+                return ((global::Perforce.P4.OtherUsers)((global::Perforce.P4.OtherUsers)(m_privateObject.Invoke("get_OtherUsers", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OtherUsers@1")]
             set
@@ -1219,7 +1219,7 @@ namespace Perforce.P4
                 a[0] = typeof(global::Perforce.P4.OtherUsers);
                 b[0] = value;
                 // The setter is bound by its OtherUsers parameter.
-                m_privateObject.Invoke("set_OtherUsers", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_OtherUsers", a, b);
             }
         }
 
@@ -1235,7 +1235,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Null passes through the string cast.
-                return ((string)((string)(m_privateObject.Invoke("get_Directory", ((Type[])(a)), ((object[])(b))))));
+                return ((string)((string)(m_privateObject.Invoke("get_Directory", a, b))));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Directory@1")]
             set
@@ -1245,7 +1245,7 @@ namespace Perforce.P4
                 a[0] = typeof(string);
                 b[0] = value;
                 // The setter is bound by its string parameter.
-                m_privateObject.Invoke("set_Directory", ((Type[])(a)), ((object[])(b)));
+                m_privateObject.Invoke("set_Directory", a, b);
             }
         }
 

@@ -57,7 +57,7 @@ public class LocalPath_Accessor : PathSpec_Accessor
             }
         }
         targetArgs[index] = target;
-        return ((bool)(this.m_privateObject.Invoke("Equals", ((Type[])(parameterTypes)), args)));
+        return ((bool)(this.m_privateObject.Invoke("Equals", parameterTypes, args)));
     }
 }
 }

@@ -60,7 +60,7 @@ namespace Perforce.P4
                 }
             }
             throwTemp1[throwTemp2] = throwTemp0;
-            return (bool)(m_privateObject.Invoke("Equals", ((System.Type[])(param)), paramValues));
+            return (bool)(m_privateObject.Invoke("Equals", param, paramValues));
         }
 
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"Type")]
@@ -73,7 +73,7 @@ namespace Perforce.P4
                 object[] paramValues = new object[0];
                 // The value is returned as the real MapType, not as a MapType_Accessor. Compare it
                 // against the named members of MapType_Accessor or against the enum directly.
-                return ((Perforce.P4.MapType)(m_privateObject.Invoke("get_Type", ((System.Type[])(param)), paramValues)));
+                return ((Perforce.P4.MapType)(m_privateObject.Invoke("get_Type", param, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_Type@1")]
             set
@@ -84,7 +84,7 @@ namespace Perforce.P4
                 // its proxy.
                 param[0] = typeof(Perforce.P4.MapType);
                 paramValues[0] = value;
-                m_privateObject.Invoke("set_Type", ((System.Type[])(param)), paramValues);
+                m_privateObject.Invoke("set_Type", param, paramValues);
             }
         }
 
@@ -98,7 +98,7 @@ namespace Perforce.P4
                 object[] paramValues = new object[0];
                 // PathSpec comes back as the library type itself, unwrapped. Changes made through
                 // it act on the entry's own path object and not on a copy made here.
-                return ((Perforce.P4.PathSpec)(m_privateObject.Invoke("get_Left", ((System.Type[])(param)), paramValues)));
+                return ((Perforce.P4.PathSpec)(m_privateObject.Invoke("get_Left", param, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_Left@1")]
             set
@@ -109,7 +109,7 @@ namespace Perforce.P4
                 // library setter.
                 param[0] = typeof(Perforce.P4.PathSpec);
                 paramValues[0] = value;
-                m_privateObject.Invoke("set_Left", ((System.Type[])(param)), paramValues);
+                m_privateObject.Invoke("set_Left", param, paramValues);
             }
         }
 
@@ -121,7 +121,7 @@ namespace Perforce.P4
             {
                 System.Type[] param = new System.Type[0];
                 object[] paramValues = new object[0];
-                return ((Perforce.P4.PathSpec)(m_privateObject.Invoke("get_Right", ((System.Type[])(param)), paramValues)));
+                return ((Perforce.P4.PathSpec)(m_privateObject.Invoke("get_Right", param, paramValues)));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_Right@1")]
             set
@@ -130,7 +130,7 @@ namespace Perforce.P4
                 object[] paramValues = new object[1];
                 param[0] = typeof(Perforce.P4.PathSpec);
                 paramValues[0] = value;
-                m_privateObject.Invoke("set_Right", ((System.Type[])(param)), paramValues);
+                m_privateObject.Invoke("set_Right", param, paramValues);
             }
         }
     }

@@ -67,7 +67,7 @@ namespace Perforce.P4 {
                 object[] args = new object[0];
                 // The boxed result is unboxed straight to int. If the hidden property's return
                 // type changes, this cast throws InvalidCastException rather than converting.
-                return ((int)(m_privateObject.Invoke("get_ErrorSubcode", ((System.Type[])(types)), ((object[])(args)))));
+                return ((int)(m_privateObject.Invoke("get_ErrorSubcode", types, args)));
             }
         }
         
@@ -79,7 +79,7 @@ namespace Perforce.P4 {
                 object[] args = new object[0];
                 // A boxed enum unboxes only to its own enum type or to its exact underlying type.
                 // The hidden getter therefore has to return Perforce.P4.ErrorSubsystem.
-                return ((Perforce.P4.ErrorSubsystem)(m_privateObject.Invoke("get_ErrorSubsystem", ((System.Type[])(types)), ((object[])(args)))));
+                return ((Perforce.P4.ErrorSubsystem)(m_privateObject.Invoke("get_ErrorSubsystem", types, args)));
             }
         }
         
@@ -91,7 +91,7 @@ namespace Perforce.P4 {
                 object[] args = new object[0];
                 // The same unboxing rule applies: the hidden getter has to return
                 // Perforce.P4.ErrorGeneric exactly.
-                return ((Perforce.P4.ErrorGeneric)(m_privateObject.Invoke("get_ErrorGeneric", ((System.Type[])(types)), ((object[])(args)))));
+                return ((Perforce.P4.ErrorGeneric)(m_privateObject.Invoke("get_ErrorGeneric", types, args)));
             }
         }
         
@@ -101,7 +101,7 @@ namespace Perforce.P4 {
             get {
                 System.Type[] types = new System.Type[0];
                 object[] args = new object[0];
-                return ((int)(m_privateObject.Invoke("get_ArgCount", ((System.Type[])(types)), ((object[])(args)))));
+                return ((int)(m_privateObject.Invoke("get_ArgCount", types, args)));
             }
         }
         
@@ -113,7 +113,7 @@ namespace Perforce.P4 {
                 object[] args = new object[0];
                 // The hidden getter has to return Perforce.P4.ErrorSeverity exactly, or this
                 // unboxing cast throws.
-                return ((Perforce.P4.ErrorSeverity)(m_privateObject.Invoke("get_ErrorSeverity", ((System.Type[])(types)), ((object[])(args)))));
+                return ((Perforce.P4.ErrorSeverity)(m_privateObject.Invoke("get_ErrorSeverity", types, args)));
             }
         }
         
@@ -123,7 +123,7 @@ namespace Perforce.P4 {
             get {
                 System.Type[] types = new System.Type[0];
                 object[] args = new object[0];
-                return ((int)(m_privateObject.Invoke("get_UniqueCode", ((System.Type[])(types)), ((object[])(args)))));
+                return ((int)(m_privateObject.Invoke("get_UniqueCode", types, args)));
             }
         }
         
@@ -141,7 +141,7 @@ namespace Perforce.P4 {
             args[0] = ((int)(ErrorCode));
             // InvokeStatic searches static members only. An instance member with the same name
             // would not be found here.
-            return ((int)(m_privateType.InvokeStatic("eErrorSubcode", ((System.Type[])(types)), ((object[])(args)))));
+            return ((int)(m_privateType.InvokeStatic("eErrorSubcode", types, args)));
         }
         
         /// <summary>
@@ -154,7 +154,7 @@ namespace Perforce.P4 {
             object[] args = new object[1];
             types[0] = typeof(int);
             args[0] = ((int)(ErrorCode));
-            return ((Perforce.P4.ErrorSubsystem)(m_privateType.InvokeStatic("eErrorSubsystem", ((System.Type[])(types)), ((object[])(args)))));
+            return ((Perforce.P4.ErrorSubsystem)(m_privateType.InvokeStatic("eErrorSubsystem", types, args)));
         }
         
         /// <summary>
@@ -167,7 +167,7 @@ namespace Perforce.P4 {
             object[] args = new object[1];
             types[0] = typeof(int);
             args[0] = ((int)(ErrorCode));
-            return ((Perforce.P4.ErrorGeneric)(m_privateType.InvokeStatic("eErrorGeneric", ((System.Type[])(types)), ((object[])(args)))));
+            return ((Perforce.P4.ErrorGeneric)(m_privateType.InvokeStatic("eErrorGeneric", types, args)));
         }
         
         /// <summary>
@@ -179,7 +179,7 @@ namespace Perforce.P4 {
             object[] args = new object[1];
             types[0] = typeof(int);
             args[0] = ((int)(ErrorCode));
-            return ((int)(m_privateType.InvokeStatic("eArgCount", ((System.Type[])(types)), ((object[])(args)))));
+            return ((int)(m_privateType.InvokeStatic("eArgCount", types, args)));
         }
         
         /// <summary>
@@ -192,7 +192,7 @@ namespace Perforce.P4 {
             object[] args = new object[1];
             types[0] = typeof(int);
             args[0] = ((int)(ErrorCode));
-            return ((Perforce.P4.ErrorSeverity)(m_privateType.InvokeStatic("eErrorSeverity", ((System.Type[])(types)), ((object[])(args)))));
+            return ((Perforce.P4.ErrorSeverity)(m_privateType.InvokeStatic("eErrorSeverity", types, args)));
         }
         
         /// <summary>
@@ -204,7 +204,7 @@ namespace Perforce.P4 {
             object[] args = new object[1];
             types[0] = typeof(int);
             args[0] = ((int)(ErrorCode));
-            return ((int)(m_privateType.InvokeStatic("eUniqueCode", ((System.Type[])(types)), ((object[])(args)))));
+            return ((int)(m_privateType.InvokeStatic("eUniqueCode", types, args)));
         }
         
         /// <summary>
@@ -215,7 +215,7 @@ namespace Perforce.P4 {
         public override string ToString() {
             System.Type[] types = new System.Type[0];
             object[] args = new object[0];
-            return ((string)(m_privateObject.Invoke("ToString", ((System.Type[])(types)), ((object[])(args)))));
+            return ((string)(m_privateObject.Invoke("ToString", types, args)));
         }
         
         /// <summary>
@@ -241,7 +241,7 @@ namespace Perforce.P4 {
             args[2] = ((Perforce.P4.ErrorSeverity)(sev));
             args[3] = ((Perforce.P4.ErrorGeneric)(gen));
             args[4] = ((int)(arg));
-            return ((int)(m_privateType.InvokeStatic("ErrorOf", ((System.Type[])(types)), ((object[])(args)))));
+            return ((int)(m_privateType.InvokeStatic("ErrorOf", types, args)));
         }
         
         /// <summary>
@@ -254,7 +254,7 @@ namespace Perforce.P4 {
             object[] args = new object[1];
             types[0] = typeof(int);
             args[0] = ((int)(errorNum));
-            return ((bool)(m_privateType.InvokeStatic("IsLoginError", ((System.Type[])(types)), ((object[])(args)))));
+            return ((bool)(m_privateType.InvokeStatic("IsLoginError", types, args)));
         }
         
         /// <summary>
@@ -266,7 +266,7 @@ namespace Perforce.P4 {
             object[] args = new object[1];
             types[0] = typeof(int);
             args[0] = ((int)(errorNum));
-            return ((bool)(m_privateType.InvokeStatic("IsBadPasswdError", ((System.Type[])(types)), ((object[])(args)))));
+            return ((bool)(m_privateType.InvokeStatic("IsBadPasswdError", types, args)));
         }
         
         /// <summary>
@@ -278,7 +278,7 @@ namespace Perforce.P4 {
             object[] args = new object[1];
             types[0] = typeof(int);
             args[0] = ((int)(errorNum));
-            return ((bool)(m_privateType.InvokeStatic("IsTCPError", ((System.Type[])(types)), ((object[])(args)))));
+            return ((bool)(m_privateType.InvokeStatic("IsTCPError", types, args)));
         }
         
         /// <summary>
@@ -290,7 +290,7 @@ namespace Perforce.P4 {
             object[] args = new object[1];
             types[0] = typeof(int);
             args[0] = ((int)(errorNum));
-            return ((bool)(m_privateType.InvokeStatic("IsSSLError", ((System.Type[])(types)), ((object[])(args)))));
+            return ((bool)(m_privateType.InvokeStatic("IsSSLError", types, args)));
         }
         
         /// <summary>

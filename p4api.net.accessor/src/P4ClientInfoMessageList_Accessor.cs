@@ -40,7 +40,7 @@ namespace Perforce.P4
             b[0] = p4Server;
             b[1] = pObj;
             // The handle is forwarded unchanged; nothing here checks it for IntPtr.Zero.
-            m_privateObject.Invoke("Init", (Type[])a, b);
+            m_privateObject.Invoke("Init", a, b);
         }
 
         [SpecialName()]

@@ -40,7 +40,7 @@ namespace Perforce.P4
             // Empty type and argument arrays select the overload that takes no parameters.
             Type[] a = new Type[0];
             object[] b = new object[0];
-            return (string)m_privateObject.Invoke("ToString", (Type[])a, b);
+            return (string)m_privateObject.Invoke("ToString", a, b);
         }
 
         [ShadowingAttribute("MessageLevel")]

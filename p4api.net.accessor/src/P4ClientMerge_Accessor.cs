@@ -55,7 +55,7 @@ namespace Perforce.P4
             b[0] = forceMerge;
             // The result is unboxed straight to MergeStatus, so a null or differently typed return
             // throws here rather than in the test's assertion.
-            return ((P4ClientMerge.MergeStatus)(m_privateObject.Invoke("AutoResolve", ((System.Type[])(a)), b)));
+            return ((P4ClientMerge.MergeStatus)(m_privateObject.Invoke("AutoResolve", a, b)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Resolve@0")]
@@ -65,7 +65,7 @@ namespace Perforce.P4
             // wrapper below.
             System.Type[] a = new System.Type[0];
             object[] b = new object[0];
-            return ((P4ClientMerge.MergeStatus)(m_privateObject.Invoke("Resolve", ((System.Type[])(a)), b)));
+            return ((P4ClientMerge.MergeStatus)(m_privateObject.Invoke("Resolve", a, b)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("DetectResolve@0")]
@@ -73,7 +73,7 @@ namespace Perforce.P4
         {
             System.Type[] a = new System.Type[0];
             object[] b = new object[0];
-            return ((P4ClientMerge.MergeStatus)(m_privateObject.Invoke("DetectResolve", ((System.Type[])(a)), b)));
+            return ((P4ClientMerge.MergeStatus)(m_privateObject.Invoke("DetectResolve", a, b)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("IsAcceptable@0")]
@@ -82,7 +82,7 @@ namespace Perforce.P4
             System.Type[] a = new System.Type[0];
             object[] b = new object[0];
             // Unboxed to bool; this throws if the invoked method returns anything else.
-            return ((bool)(m_privateObject.Invoke("IsAcceptable", ((System.Type[])(a)), b)));
+            return ((bool)(m_privateObject.Invoke("IsAcceptable", a, b)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetBaseFile@0")]
@@ -92,7 +92,7 @@ namespace Perforce.P4
             object[] b = new object[0];
             // Returns whatever string the library gives, null included. No path check or file
             // access happens in the wrapper.
-            return ((string)(m_privateObject.Invoke("GetBaseFile", ((System.Type[])(a)), b)));
+            return ((string)(m_privateObject.Invoke("GetBaseFile", a, b)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetYourFile@0")]
@@ -100,7 +100,7 @@ namespace Perforce.P4
         {
             System.Type[] a = new System.Type[0];
             object[] b = new object[0];
-            return ((string)(m_privateObject.Invoke("GetYourFile", ((System.Type[])(a)), b)));
+            return ((string)(m_privateObject.Invoke("GetYourFile", a, b)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetTheirFile@0")]
@@ -108,7 +108,7 @@ namespace Perforce.P4
         {
             System.Type[] a = new System.Type[0];
             object[] b = new object[0];
-            return ((string)(m_privateObject.Invoke("GetTheirFile", ((System.Type[])(a)), b)));
+            return ((string)(m_privateObject.Invoke("GetTheirFile", a, b)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetResultFile@0")]
@@ -116,7 +116,7 @@ namespace Perforce.P4
         {
             System.Type[] a = new System.Type[0];
             object[] b = new object[0];
-            return ((string)(m_privateObject.Invoke("GetResultFile", ((System.Type[])(a)), b)));
+            return ((string)(m_privateObject.Invoke("GetResultFile", a, b)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetYourChunks@0")]
@@ -126,7 +126,7 @@ namespace Perforce.P4
             object[] b = new object[0];
             // Chunk counts are unboxed as they come; nothing here checks that they are
             // non-negative or relate to each other.
-            return ((int)(m_privateObject.Invoke("GetYourChunks", ((System.Type[])(a)), b)));
+            return ((int)(m_privateObject.Invoke("GetYourChunks", a, b)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetTheirChunks@0")]
@@ -134,7 +134,7 @@ namespace Perforce.P4
         {
             System.Type[] a = new System.Type[0];
             object[] b = new object[0];
-            return ((int)(m_privateObject.Invoke("GetTheirChunks", ((System.Type[])(a)), b)));
+            return ((int)(m_privateObject.Invoke("GetTheirChunks", a, b)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetBothChunks@0")]
@@ -142,7 +142,7 @@ namespace Perforce.P4
         {
             System.Type[] a = new System.Type[0];
             object[] b = new object[0];
-            return ((int)(m_privateObject.Invoke("GetBothChunks", ((System.Type[])(a)), b)));
+            return ((int)(m_privateObject.Invoke("GetBothChunks", a, b)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetConflictChunks@0")]
@@ -150,7 +150,7 @@ namespace Perforce.P4
         {
             System.Type[] a = new System.Type[0];
             object[] b = new object[0];
-            return ((int)(m_privateObject.Invoke("GetConflictChunks", ((System.Type[])(a)), b)));
+            return ((int)(m_privateObject.Invoke("GetConflictChunks", a, b)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetMergeDigest@1")]
@@ -162,7 +162,7 @@ namespace Perforce.P4
             // through as given.
             a[0] = typeof(System.IntPtr);
             b[0] = pObj;
-            return ((string)(m_privateObject.Invoke("GetMergeDigest", ((System.Type[])(a)), b)));
+            return ((string)(m_privateObject.Invoke("GetMergeDigest", a, b)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetYourDigest@0")]
@@ -170,7 +170,7 @@ namespace Perforce.P4
         {
             System.Type[] a = new System.Type[0];
             object[] b = new object[0];
-            return ((string)(m_privateObject.Invoke("GetYourDigest", ((System.Type[])(a)), b)));
+            return ((string)(m_privateObject.Invoke("GetYourDigest", a, b)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetTheirDigest@0")]
@@ -178,7 +178,7 @@ namespace Perforce.P4
         {
             System.Type[] a = new System.Type[0];
             object[] b = new object[0];
-            return ((string)(m_privateObject.Invoke("GetTheirDigest", ((System.Type[])(a)), b)));
+            return ((string)(m_privateObject.Invoke("GetTheirDigest", a, b)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetLastError@1")]
@@ -190,7 +190,7 @@ namespace Perforce.P4
             object[] b = new object[1];
             a[0] = typeof(System.IntPtr);
             b[0] = pObj;
-            return ((P4ClientError)(m_privateObject.Invoke("GetLastError", ((System.Type[])(a)), b)));
+            return ((P4ClientError)(m_privateObject.Invoke("GetLastError", a, b)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("p4Server")]

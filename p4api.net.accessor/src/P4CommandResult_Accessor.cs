@@ -82,7 +82,7 @@ namespace Perforce.P4
                 // Property getters are invoked by their accessor method name. If the property is
                 // renamed, the failure shows up at run time, not at compile time. The empty type
                 // array selects the parameterless overload.
-                return ((bool)(m_privateObject.Invoke("get_Success", (Type[])argumentTypes, argumentValues)));
+                return ((bool)(m_privateObject.Invoke("get_Success", argumentTypes, argumentValues)));
             }
         }
         
@@ -100,7 +100,7 @@ namespace Perforce.P4
                 Object[] argumentValues = new Object[0];
                 // A reference-type cast lets a null list pass through, so callers must check
                 // InfoOutput for null themselves.
-                return ((P4ClientInfoMessageList)(m_privateObject.Invoke("get_InfoOutput", (Type[])argumentTypes, argumentValues)));
+                return ((P4ClientInfoMessageList)(m_privateObject.Invoke("get_InfoOutput", argumentTypes, argumentValues)));
             }
         }
         
@@ -116,7 +116,7 @@ namespace Perforce.P4
             {
                 Type[] argumentTypes = new Type[0];
                 Object[] argumentValues = new Object[0];
-                return ((P4ClientErrorList)(m_privateObject.Invoke("get_ErrorList", (Type[])argumentTypes, argumentValues)));
+                return ((P4ClientErrorList)(m_privateObject.Invoke("get_ErrorList", argumentTypes, argumentValues)));
             }
         }
         
@@ -132,7 +132,7 @@ namespace Perforce.P4
             {
                 Type[] argumentTypes = new Type[0];
                 Object[] argumentValues = new Object[0];
-                return ((string)(m_privateObject.Invoke("get_TextOutput", (Type[])argumentTypes, argumentValues)));
+                return ((string)(m_privateObject.Invoke("get_TextOutput", argumentTypes, argumentValues)));
             }
         }
         
@@ -148,7 +148,7 @@ namespace Perforce.P4
             {
                 Type[] argumentTypes = new Type[0];
                 Object[] argumentValues = new Object[0];
-                return ((TaggedObjectList)(m_privateObject.Invoke("get_TaggedOutput", (Type[])argumentTypes, argumentValues)));
+                return ((TaggedObjectList)(m_privateObject.Invoke("get_TaggedOutput", argumentTypes, argumentValues)));
             }
         }
         
@@ -164,7 +164,7 @@ namespace Perforce.P4
             {
                 Type[] argumentTypes = new Type[0];
                 Object[] argumentValues = new Object[0];
-                return ((byte[])(m_privateObject.Invoke("get_BinaryOutput", (Type[])argumentTypes, argumentValues)));
+                return ((byte[])(m_privateObject.Invoke("get_BinaryOutput", argumentTypes, argumentValues)));
             }
         }
         
@@ -180,7 +180,7 @@ namespace Perforce.P4
             {
                 Type[] argumentTypes = new Type[0];
                 Object[] argumentValues = new Object[0];
-                return ((string)(m_privateObject.Invoke("get_Cmd", (Type[])argumentTypes, argumentValues)));
+                return ((string)(m_privateObject.Invoke("get_Cmd", argumentTypes, argumentValues)));
             }
         }
         
@@ -196,7 +196,7 @@ namespace Perforce.P4
             {
                 Type[] argumentTypes = new Type[0];
                 Object[] argumentValues = new Object[0];
-                return ((string[])(m_privateObject.Invoke("get_CmdArgs", (Type[])argumentTypes, argumentValues)));
+                return ((string[])(m_privateObject.Invoke("get_CmdArgs", argumentTypes, argumentValues)));
             }
         }
         
@@ -214,7 +214,7 @@ namespace Perforce.P4
                 Object[] argumentValues = new Object[0];
                 // Unboxing to DateTime means the getter can never report "unset" as null. An unset
                 // value comes back as whatever the shadowed property returns.
-                return ((DateTime)(m_privateObject.Invoke("get_TimeStamp", (Type[])argumentTypes, argumentValues)));
+                return ((DateTime)(m_privateObject.Invoke("get_TimeStamp", argumentTypes, argumentValues)));
             }
 
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_TimeStamp@1")]
@@ -226,7 +226,7 @@ namespace Perforce.P4
                 // by signature finds no method.
                 argumentTypes[0] = typeof(DateTime);
                 argumentValues[0] = value;
-                m_privateObject.Invoke("set_TimeStamp", (Type[])argumentTypes, argumentValues);
+                m_privateObject.Invoke("set_TimeStamp", argumentTypes, argumentValues);
             }
         }
         
@@ -448,7 +448,7 @@ namespace Perforce.P4
             {
                 Type[] argumentTypes = new Type[0];
                 Object[] argumentValues = new Object[0];
-                return ((string)(m_privateObject.Invoke("get_Options", (Type[])argumentTypes, argumentValues)));
+                return ((string)(m_privateObject.Invoke("get_Options", argumentTypes, argumentValues)));
             }
 
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Options@1")]
@@ -460,7 +460,7 @@ namespace Perforce.P4
                 // value is still sent as a string-typed argument.
                 argumentTypes[0] = typeof(string);
                 argumentValues[0] = value;
-                m_privateObject.Invoke("set_Options", (Type[])argumentTypes, argumentValues);
+                m_privateObject.Invoke("set_Options", argumentTypes, argumentValues);
             }
         }
         
@@ -481,7 +481,7 @@ namespace Perforce.P4
             // type for overload selection.
             argumentTypes[0] = typeof(TaggedObject);
             argumentValues[0] = objectInfo;
-            m_privateObject.Invoke("FromBranchSpecCmdTaggedOutput", (Type[])argumentTypes, argumentValues);
+            m_privateObject.Invoke("FromBranchSpecCmdTaggedOutput", argumentTypes, argumentValues);
         }
         
         /// <summary>
@@ -501,7 +501,7 @@ namespace Perforce.P4
             // Parse is reached by reflection, so its true/false result is unboxed. An exception
             // thrown inside Parse reaches the test wrapped as a TargetInvocationException, not as
             // the original exception.
-            return ((bool)(m_privateObject.Invoke("Parse", (Type[])argumentTypes, argumentValues)));
+            return ((bool)(m_privateObject.Invoke("Parse", argumentTypes, argumentValues)));
         }
         
         /// <summary>
@@ -515,7 +515,7 @@ namespace Perforce.P4
             Object[] argumentValues = new Object[0];
             // Invoking by name runs the shadowed object's own ToString override, not the
             // accessor's. Without this the test would see the accessor's type name.
-            return ((string)(m_privateObject.Invoke("ToString", (Type[])argumentTypes, argumentValues)));
+            return ((string)(m_privateObject.Invoke("ToString", argumentTypes, argumentValues)));
         }
         
         /// <summary>
@@ -548,7 +548,7 @@ namespace Perforce.P4
             // The bool is boxed into the argument array and unboxed by the callee, so only the
             // value is passed and no reference is shared.
             argumentValues[2] = dst_mismatch;
-            m_privateObject.Invoke("FromBranchSpecsCmdTaggedOutput", (Type[])argumentTypes, argumentValues);
+            m_privateObject.Invoke("FromBranchSpecsCmdTaggedOutput", argumentTypes, argumentValues);
         }
         
         /// <summary>
@@ -563,7 +563,7 @@ namespace Perforce.P4
             {
                 Type[] argumentTypes = new Type[0];
                 Object[] argumentValues = new Object[0];
-                return ((string)(m_privateObject.Invoke("get_Id", (Type[])argumentTypes, argumentValues)));
+                return ((string)(m_privateObject.Invoke("get_Id", argumentTypes, argumentValues)));
             }
 
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Id@1")]
@@ -575,7 +575,7 @@ namespace Perforce.P4
                 argumentValues[0] = value;
                 // Setting Id goes through the real property setter, so any side effects it has on
                 // the spec also occur in tests.
-                m_privateObject.Invoke("set_Id", (Type[])argumentTypes, argumentValues);
+                m_privateObject.Invoke("set_Id", argumentTypes, argumentValues);
             }
         }
         
@@ -591,7 +591,7 @@ namespace Perforce.P4
             {
                 Type[] argumentTypes = new Type[0];
                 Object[] argumentValues = new Object[0];
-                return ((string)(m_privateObject.Invoke("get_Owner", (Type[])argumentTypes, argumentValues)));
+                return ((string)(m_privateObject.Invoke("get_Owner", argumentTypes, argumentValues)));
             }
 
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Owner@1")]
@@ -601,7 +601,7 @@ namespace Perforce.P4
                 Object[] argumentValues = new Object[1];
                 argumentTypes[0] = typeof(string);
                 argumentValues[0] = value;
-                m_privateObject.Invoke("set_Owner", (Type[])argumentTypes, argumentValues);
+                m_privateObject.Invoke("set_Owner", argumentTypes, argumentValues);
             }
         }
         
@@ -617,7 +617,7 @@ namespace Perforce.P4
             {
                 Type[] argumentTypes = new Type[0];
                 Object[] argumentValues = new Object[0];
-                return ((DateTime)(m_privateObject.Invoke("get_Updated", (Type[])argumentTypes, argumentValues)));
+                return ((DateTime)(m_privateObject.Invoke("get_Updated", argumentTypes, argumentValues)));
             }
 
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Updated@1")]
@@ -630,7 +630,7 @@ namespace Perforce.P4
                 // Updated and Accessed are set as DateTime values. Any offset or DST adjustment
                 // applied by FromBranchSpecsCmdTaggedOutput is not applied when a test assigns
                 // these directly.
-                m_privateObject.Invoke("set_Updated", (Type[])argumentTypes, argumentValues);
+                m_privateObject.Invoke("set_Updated", argumentTypes, argumentValues);
             }
         }
         
@@ -646,7 +646,7 @@ namespace Perforce.P4
             {
                 Type[] argumentTypes = new Type[0];
                 Object[] argumentValues = new Object[0];
-                return ((DateTime)(m_privateObject.Invoke("get_Accessed", (Type[])argumentTypes, argumentValues)));
+                return ((DateTime)(m_privateObject.Invoke("get_Accessed", argumentTypes, argumentValues)));
             }
 
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Accessed@1")]
@@ -656,7 +656,7 @@ namespace Perforce.P4
                 Object[] argumentValues = new Object[1];
                 argumentTypes[0] = typeof(DateTime);
                 argumentValues[0] = value;
-                m_privateObject.Invoke("set_Accessed", (Type[])argumentTypes, argumentValues);
+                m_privateObject.Invoke("set_Accessed", argumentTypes, argumentValues);
             }
         }
         
@@ -672,7 +672,7 @@ namespace Perforce.P4
             {
                 Type[] argumentTypes = new Type[0];
                 Object[] argumentValues = new Object[0];
-                return ((string)(m_privateObject.Invoke("get_Description", (Type[])argumentTypes, argumentValues)));
+                return ((string)(m_privateObject.Invoke("get_Description", argumentTypes, argumentValues)));
             }
 
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Description@1")]
@@ -682,7 +682,7 @@ namespace Perforce.P4
                 Object[] argumentValues = new Object[1];
                 argumentTypes[0] = typeof(string);
                 argumentValues[0] = value;
-                m_privateObject.Invoke("set_Description", (Type[])argumentTypes, argumentValues);
+                m_privateObject.Invoke("set_Description", argumentTypes, argumentValues);
             }
         }
         
@@ -698,7 +698,7 @@ namespace Perforce.P4
             {
                 Type[] argumentTypes = new Type[0];
                 Object[] argumentValues = new Object[0];
-                return ((bool)(m_privateObject.Invoke("get_Locked", (Type[])argumentTypes, argumentValues)));
+                return ((bool)(m_privateObject.Invoke("get_Locked", argumentTypes, argumentValues)));
             }
 
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Locked@1")]
@@ -710,7 +710,7 @@ namespace Perforce.P4
                 argumentValues[0] = value;
                 // Locked is passed as a boxed bool, and typeof(bool) must accompany it for the
                 // setter lookup to succeed.
-                m_privateObject.Invoke("set_Locked", (Type[])argumentTypes, argumentValues);
+                m_privateObject.Invoke("set_Locked", argumentTypes, argumentValues);
             }
         }
         
@@ -726,7 +726,7 @@ namespace Perforce.P4
             {
                 Type[] argumentTypes = new Type[0];
                 Object[] argumentValues = new Object[0];
-                return ((ViewMap)(m_privateObject.Invoke("get_ViewMap", (Type[])argumentTypes, argumentValues)));
+                return ((ViewMap)(m_privateObject.Invoke("get_ViewMap", argumentTypes, argumentValues)));
             }
 
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ViewMap@1")]
@@ -738,7 +738,7 @@ namespace Perforce.P4
                 argumentValues[0] = value;
                 // A null ViewMap can be assigned. The typeof(ViewMap) entry keeps the overload
                 // lookup working when the value itself carries no type.
-                m_privateObject.Invoke("set_ViewMap", (Type[])argumentTypes, argumentValues);
+                m_privateObject.Invoke("set_ViewMap", argumentTypes, argumentValues);
             }
         }
         
@@ -754,7 +754,7 @@ namespace Perforce.P4
             {
                 Type[] argumentTypes = new Type[0];
                 Object[] argumentValues = new Object[0];
-                return ((FormSpec)(m_privateObject.Invoke("get_Spec", (Type[])argumentTypes, argumentValues)));
+                return ((FormSpec)(m_privateObject.Invoke("get_Spec", argumentTypes, argumentValues)));
             }
 
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Spec@1")]
@@ -766,7 +766,7 @@ namespace Perforce.P4
                 argumentValues[0] = value;
                 // Assigning Spec replaces the whole form description that ToString and Parse may
                 // rely on. Tests that change it should restore it afterwards.
-                m_privateObject.Invoke("set_Spec", (Type[])argumentTypes, argumentValues);
+                m_privateObject.Invoke("set_Spec", argumentTypes, argumentValues);
             }
         }
         
@@ -909,7 +909,7 @@ namespace Perforce.P4
             {
                 Type[] argumentTypes = new Type[0];
                 Object[] argumentValues = new Object[0];
-                return ((DepotPath)(m_privateObject.Invoke("get_Path", (Type[])argumentTypes, argumentValues)));
+                return ((DepotPath)(m_privateObject.Invoke("get_Path", argumentTypes, argumentValues)));
             }
 
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Path@1")]
@@ -921,7 +921,7 @@ namespace Perforce.P4
                 argumentValues[0] = value;
                 // DepotPath is passed as a reference, so the shelved file shares the path object
                 // the test supplied.
-                m_privateObject.Invoke("set_Path", (Type[])argumentTypes, argumentValues);
+                m_privateObject.Invoke("set_Path", argumentTypes, argumentValues);
             }
         }
         
@@ -939,7 +939,7 @@ namespace Perforce.P4
                 Object[] argumentValues = new Object[0];
                 // A return that is not a boxed int makes this unboxing throw InvalidCastException.
                 // A long is one such case, because unboxing requires the exact type.
-                return ((int)(m_privateObject.Invoke("get_Revision", (Type[])argumentTypes, argumentValues)));
+                return ((int)(m_privateObject.Invoke("get_Revision", argumentTypes, argumentValues)));
             }
 
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Revision@1")]
@@ -952,7 +952,7 @@ namespace Perforce.P4
                 // including zero and negative values, and whatever range checks exist are left to
                 // the shadowed setter.
                 argumentValues[0] = value;
-                m_privateObject.Invoke("set_Revision", (Type[])argumentTypes, argumentValues);
+                m_privateObject.Invoke("set_Revision", argumentTypes, argumentValues);
             }
         }
         
@@ -971,7 +971,7 @@ namespace Perforce.P4
                 Object[] argumentValues = new Object[0];
                 // FileAction comes back as a boxed enum and unboxes directly. A number with no
                 // named member is still returned as that raw enum value.
-                return ((FileAction)(m_privateObject.Invoke("get_Action", (Type[])argumentTypes, argumentValues)));
+                return ((FileAction)(m_privateObject.Invoke("get_Action", argumentTypes, argumentValues)));
             }
 
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Action@1")]
@@ -983,7 +983,7 @@ namespace Perforce.P4
                 // lookup by signature fails.
                 argumentTypes[0] = typeof(FileAction);
                 argumentValues[0] = value;
-                m_privateObject.Invoke("set_Action", (Type[])argumentTypes, argumentValues);
+                m_privateObject.Invoke("set_Action", argumentTypes, argumentValues);
             }
         }
         
@@ -999,7 +999,7 @@ namespace Perforce.P4
             {
                 Type[] argumentTypes = new Type[0];
                 Object[] argumentValues = new Object[0];
-                return ((FileType)(m_privateObject.Invoke("get_Type", (Type[])argumentTypes, argumentValues)));
+                return ((FileType)(m_privateObject.Invoke("get_Type", argumentTypes, argumentValues)));
             }
 
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Type@1")]
@@ -1012,7 +1012,7 @@ namespace Perforce.P4
                 // Here "Type" is the shadowed property's name. The System.Type used for the
                 // argument array is a different symbol, and both resolve only because the array
                 // declarations sit outside the property's own scope.
-                m_privateObject.Invoke("set_Type", (Type[])argumentTypes, argumentValues);
+                m_privateObject.Invoke("set_Type", argumentTypes, argumentValues);
             }
         }
         
@@ -1030,7 +1030,7 @@ namespace Perforce.P4
                 Object[] argumentValues = new Object[0];
                 // Size is a long. Unboxing requires the boxed value to be exactly a long, so a
                 // shadowed property returning int would throw here.
-                return ((long)(m_privateObject.Invoke("get_Size", (Type[])argumentTypes, argumentValues)));
+                return ((long)(m_privateObject.Invoke("get_Size", argumentTypes, argumentValues)));
             }
 
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Size@1")]
@@ -1042,7 +1042,7 @@ namespace Perforce.P4
                 // The value is already a long, so it boxes as long and matches typeof(long).
                 // Passing a boxed int in its place would fail the lookup.
                 argumentValues[0] = value;
-                m_privateObject.Invoke("set_Size", (Type[])argumentTypes, argumentValues);
+                m_privateObject.Invoke("set_Size", argumentTypes, argumentValues);
             }
         }
         
@@ -1058,7 +1058,7 @@ namespace Perforce.P4
             {
                 Type[] argumentTypes = new Type[0];
                 Object[] argumentValues = new Object[0];
-                return ((string)(m_privateObject.Invoke("get_Digest", (Type[])argumentTypes, argumentValues)));
+                return ((string)(m_privateObject.Invoke("get_Digest", argumentTypes, argumentValues)));
             }
 
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Digest@1")]
@@ -1070,7 +1070,7 @@ namespace Perforce.P4
                 argumentValues[0] = value;
                 // Digest is forwarded as given, null or empty included. Any format checks on the
                 // digest belong to the shadowed setter.
-                m_privateObject.Invoke("set_Digest", (Type[])argumentTypes, argumentValues);
+                m_privateObject.Invoke("set_Digest", argumentTypes, argumentValues);
             }
         }
     }

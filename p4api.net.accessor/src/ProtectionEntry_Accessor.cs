@@ -40,7 +40,7 @@ public class ProtectionEntry_Accessor : BaseShadow
             // An empty type array selects the accessor that takes no parameters.
             Type[] parameterTypes = new Type[0];
             object[] args = new object[0];
-            return ((Perforce.P4.ProtectionMode)(this.m_privateObject.Invoke("get_Mode", ((Type[])(parameterTypes)), args)));
+            return ((Perforce.P4.ProtectionMode)(this.m_privateObject.Invoke("get_Mode", parameterTypes, args)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Mode@1")]
         set {
@@ -50,7 +50,7 @@ public class ProtectionEntry_Accessor : BaseShadow
             // and other value types are boxed into args before the call.
             parameterTypes[0] = typeof(Perforce.P4.ProtectionMode);
             args[0] = ((object)(value));
-            this.m_privateObject.Invoke("set_Mode", ((Type[])(parameterTypes)), args);
+            this.m_privateObject.Invoke("set_Mode", parameterTypes, args);
         }
     }
     
@@ -64,7 +64,7 @@ public class ProtectionEntry_Accessor : BaseShadow
         get {
             Type[] parameterTypes = new Type[0];
             object[] args = new object[0];
-            return ((Perforce.P4.EntryType)(this.m_privateObject.Invoke("get_Type", ((Type[])(parameterTypes)), args)));
+            return ((Perforce.P4.EntryType)(this.m_privateObject.Invoke("get_Type", parameterTypes, args)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Type@1")]
         set {
@@ -72,7 +72,7 @@ public class ProtectionEntry_Accessor : BaseShadow
             object[] args = new object[1];
             parameterTypes[0] = typeof(Perforce.P4.EntryType);
             args[0] = ((object)(value));
-            this.m_privateObject.Invoke("set_Type", ((Type[])(parameterTypes)), args);
+            this.m_privateObject.Invoke("set_Type", parameterTypes, args);
         }
     }
     
@@ -86,7 +86,7 @@ public class ProtectionEntry_Accessor : BaseShadow
         get {
             Type[] parameterTypes = new Type[0];
             object[] args = new object[0];
-            return ((string)(this.m_privateObject.Invoke("get_Name", ((Type[])(parameterTypes)), args)));
+            return ((string)(this.m_privateObject.Invoke("get_Name", parameterTypes, args)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Name@1")]
         set {
@@ -94,7 +94,7 @@ public class ProtectionEntry_Accessor : BaseShadow
             object[] args = new object[1];
             parameterTypes[0] = typeof(string);
             args[0] = value;
-            this.m_privateObject.Invoke("set_Name", ((Type[])(parameterTypes)), args);
+            this.m_privateObject.Invoke("set_Name", parameterTypes, args);
         }
     }
     
@@ -104,7 +104,7 @@ public class ProtectionEntry_Accessor : BaseShadow
         get {
             Type[] parameterTypes = new Type[0];
             object[] args = new object[0];
-            return ((string)(this.m_privateObject.Invoke("get_Host", ((Type[])(parameterTypes)), args)));
+            return ((string)(this.m_privateObject.Invoke("get_Host", parameterTypes, args)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Host@1")]
         set {
@@ -112,7 +112,7 @@ public class ProtectionEntry_Accessor : BaseShadow
             object[] args = new object[1];
             parameterTypes[0] = typeof(string);
             args[0] = value;
-            this.m_privateObject.Invoke("set_Host", ((Type[])(parameterTypes)), args);
+            this.m_privateObject.Invoke("set_Host", parameterTypes, args);
         }
     }
     
@@ -122,7 +122,7 @@ public class ProtectionEntry_Accessor : BaseShadow
         get {
             Type[] parameterTypes = new Type[0];
             object[] args = new object[0];
-            return ((string)(this.m_privateObject.Invoke("get_Path", ((Type[])(parameterTypes)), args)));
+            return ((string)(this.m_privateObject.Invoke("get_Path", parameterTypes, args)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Path@1")]
         set {
@@ -130,7 +130,7 @@ public class ProtectionEntry_Accessor : BaseShadow
             object[] args = new object[1];
             parameterTypes[0] = typeof(string);
             args[0] = value;
-            this.m_privateObject.Invoke("set_Path", ((Type[])(parameterTypes)), args);
+            this.m_privateObject.Invoke("set_Path", parameterTypes, args);
         }
     }
 }

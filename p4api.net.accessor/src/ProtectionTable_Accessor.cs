@@ -40,7 +40,7 @@ public class ProtectionTable_Accessor : BaseShadow
         get {
             Type[] parameterTypes = new Type[0];
             object[] args = new object[0];
-            return ((Perforce.P4.ProtectionEntry)(this.m_privateObject.Invoke("get_Entry", ((Type[])(parameterTypes)), args)));
+            return ((Perforce.P4.ProtectionEntry)(this.m_privateObject.Invoke("get_Entry", parameterTypes, args)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Entry@1")]
         set {
@@ -49,7 +49,7 @@ public class ProtectionTable_Accessor : BaseShadow
             // The setter is found from typeof(ProtectionEntry), so a null value still resolves.
             parameterTypes[0] = typeof(Perforce.P4.ProtectionEntry);
             args[0] = value;
-            this.m_privateObject.Invoke("set_Entry", ((Type[])(parameterTypes)), args);
+            this.m_privateObject.Invoke("set_Entry", parameterTypes, args);
         }
     }
 }

@@ -91,7 +91,7 @@ namespace Perforce.P4
             ___paramValues[1] = options;
             // A null result passes through this cast unchanged. A result of another type throws an
             // invalid-cast error here, not inside the library.
-            return (Perforce.P4.Label)(this.m_privateObject.Invoke("CreateLabel", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Label)(this.m_privateObject.Invoke("CreateLabel", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -108,7 +108,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(Perforce.P4.Label);
             ___paramValues[0] = label;
-            return (Perforce.P4.Label)(this.m_privateObject.Invoke("CreateLabel", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Label)(this.m_privateObject.Invoke("CreateLabel", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -121,7 +121,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(Perforce.P4.Label);
             ___paramValues[0] = label;
-            return (Perforce.P4.Label)(this.m_privateObject.Invoke("UpdateLabel", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Label)(this.m_privateObject.Invoke("UpdateLabel", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -143,7 +143,7 @@ namespace Perforce.P4
             ___paramValues[0] = label;
             ___paramValues[1] = template;
             ___paramValues[2] = options;
-            return (Perforce.P4.Label)(this.m_privateObject.Invoke("GetLabel", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Label)(this.m_privateObject.Invoke("GetLabel", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -156,7 +156,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(string);
             ___paramValues[0] = label;
-            return (Perforce.P4.Label)(this.m_privateObject.Invoke("GetLabel", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Label)(this.m_privateObject.Invoke("GetLabel", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -178,7 +178,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.FileSpec[]);
             ___paramValues[0] = options;
             ___paramValues[1] = files;
-            return (System.Collections.Generic.IList<Perforce.P4.Label>)(this.m_privateObject.Invoke("GetLabels", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.Label>)(this.m_privateObject.Invoke("GetLabels", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -198,7 +198,7 @@ namespace Perforce.P4
             ___paramValues[0] = label;
             ___paramValues[1] = options;
             // The target returns nothing, so the invoke result is discarded.
-            this.m_privateObject.Invoke("DeleteLabel", ((System.Type[])(___paramTypes)), ((object[])(___paramValues)));
+            this.m_privateObject.Invoke("DeleteLabel", ___paramTypes, ___paramValues);
         }
         #endregion
     
@@ -217,7 +217,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = stream;
             ___paramValues[1] = options;
-            return (Perforce.P4.Stream)(this.m_privateObject.Invoke("CreateStream", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Stream)(this.m_privateObject.Invoke("CreateStream", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -230,7 +230,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(Perforce.P4.Stream);
             ___paramValues[0] = stream;
-            return (Perforce.P4.Stream)(this.m_privateObject.Invoke("CreateStream", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Stream)(this.m_privateObject.Invoke("CreateStream", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -247,7 +247,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(Perforce.P4.Stream);
             ___paramValues[0] = stream;
-            return (Perforce.P4.Stream)(this.m_privateObject.Invoke("UpdateStream", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Stream)(this.m_privateObject.Invoke("UpdateStream", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -262,7 +262,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = stream;
             ___paramValues[1] = options;
-            return (Perforce.P4.Stream)(this.m_privateObject.Invoke("UpdateStream", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Stream)(this.m_privateObject.Invoke("UpdateStream", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -283,7 +283,7 @@ namespace Perforce.P4
             ___paramValues[0] = stream;
             ___paramValues[1] = parent;
             ___paramValues[2] = options;
-            return (Perforce.P4.Stream)(this.m_privateObject.Invoke("GetStream", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Stream)(this.m_privateObject.Invoke("GetStream", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -296,7 +296,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(string);
             ___paramValues[0] = stream;
-            return (Perforce.P4.Stream)(this.m_privateObject.Invoke("GetStream", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Stream)(this.m_privateObject.Invoke("GetStream", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -314,7 +314,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.FileSpec[]);
             ___paramValues[0] = options;
             ___paramValues[1] = files;
-            return (System.Collections.Generic.IList<Perforce.P4.Stream>)(this.m_privateObject.Invoke("GetStreams", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.Stream>)(this.m_privateObject.Invoke("GetStreams", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -333,7 +333,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = stream;
             ___paramValues[1] = options;
-            this.m_privateObject.Invoke("DeleteStream", ((System.Type[])(___paramTypes)), ((object[])(___paramValues)));
+            this.m_privateObject.Invoke("DeleteStream", ___paramTypes, ___paramValues);
         }
         #endregion
     
@@ -351,7 +351,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = stream;
             ___paramValues[1] = options;
-            return (Perforce.P4.StreamMetaData)(this.m_privateObject.Invoke("GetStreamMetaData", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.StreamMetaData)(this.m_privateObject.Invoke("GetStreamMetaData", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -370,7 +370,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = user;
             ___paramValues[1] = options;
-            return (Perforce.P4.User)(this.m_privateObject.Invoke("CreateUser", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.User)(this.m_privateObject.Invoke("CreateUser", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -383,7 +383,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(Perforce.P4.User);
             ___paramValues[0] = user;
-            return (Perforce.P4.User)(this.m_privateObject.Invoke("CreateUser", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.User)(this.m_privateObject.Invoke("CreateUser", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -396,7 +396,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(Perforce.P4.User);
             ___paramValues[0] = user;
-            return (Perforce.P4.User)(this.m_privateObject.Invoke("UpdateUser", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.User)(this.m_privateObject.Invoke("UpdateUser", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -411,7 +411,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = user;
             ___paramValues[1] = options;
-            return (Perforce.P4.User)(this.m_privateObject.Invoke("UpdateUser", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.User)(this.m_privateObject.Invoke("UpdateUser", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -429,7 +429,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = user;
             ___paramValues[1] = options;
-            return (Perforce.P4.User)(this.m_privateObject.Invoke("GetUser", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.User)(this.m_privateObject.Invoke("GetUser", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -442,7 +442,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(string);
             ___paramValues[0] = user;
-            return (Perforce.P4.User)(this.m_privateObject.Invoke("GetUser", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.User)(this.m_privateObject.Invoke("GetUser", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -461,7 +461,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(string[]);
             ___paramValues[0] = options;
             ___paramValues[1] = user;
-            return (System.Collections.Generic.IList<Perforce.P4.User>)(this.m_privateObject.Invoke("GetUsers", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.User>)(this.m_privateObject.Invoke("GetUsers", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -482,7 +482,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = users;
             ___paramValues[1] = options;
-            return (System.Collections.Generic.IList<Perforce.P4.User>)(this.m_privateObject.Invoke("GetUsers", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.User>)(this.m_privateObject.Invoke("GetUsers", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -497,7 +497,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = user;
             ___paramValues[1] = options;
-            this.m_privateObject.Invoke("DeleteUser", ((System.Type[])(___paramTypes)), ((object[])(___paramValues)));
+            this.m_privateObject.Invoke("DeleteUser", ___paramTypes, ___paramValues);
         }
         #endregion
     
@@ -512,7 +512,7 @@ namespace Perforce.P4
         {
             System.Type[] ___paramTypes = new System.Type[0];
             object[] ___paramValues = new object[0];
-            return (Perforce.P4.ServerMetaData)(this.m_privateObject.Invoke("GetServerMetaData", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.ServerMetaData)(this.m_privateObject.Invoke("GetServerMetaData", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -528,7 +528,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(Perforce.P4.Options);
             ___paramValues[0] = options;
-            return (Perforce.P4.ServerMetaData)(this.m_privateObject.Invoke("GetServerMetaData", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.ServerMetaData)(this.m_privateObject.Invoke("GetServerMetaData", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -543,7 +543,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = branch;
             ___paramValues[1] = options;
-            return (Perforce.P4.BranchSpec)(this.m_privateObject.Invoke("CreateBranchSpec", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.BranchSpec)(this.m_privateObject.Invoke("CreateBranchSpec", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -556,7 +556,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(Perforce.P4.BranchSpec);
             ___paramValues[0] = branch;
-            return (Perforce.P4.BranchSpec)(this.m_privateObject.Invoke("CreateBranchSpec", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.BranchSpec)(this.m_privateObject.Invoke("CreateBranchSpec", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -569,7 +569,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(Perforce.P4.BranchSpec);
             ___paramValues[0] = branch;
-            return (Perforce.P4.BranchSpec)(this.m_privateObject.Invoke("UpdateBranchSpec", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.BranchSpec)(this.m_privateObject.Invoke("UpdateBranchSpec", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -592,7 +592,7 @@ namespace Perforce.P4
             ___paramValues[1] = stream;
             ___paramValues[2] = parent;
             ___paramValues[3] = options;
-            return (Perforce.P4.BranchSpec)(this.m_privateObject.Invoke("GetBranchSpec", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.BranchSpec)(this.m_privateObject.Invoke("GetBranchSpec", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -605,7 +605,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(string);
             ___paramValues[0] = branch;
-            return (Perforce.P4.BranchSpec)(this.m_privateObject.Invoke("GetBranchSpec", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.BranchSpec)(this.m_privateObject.Invoke("GetBranchSpec", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -621,7 +621,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(Perforce.P4.Options);
             ___paramValues[0] = options;
-            return (System.Collections.Generic.IList<Perforce.P4.BranchSpec>)(this.m_privateObject.Invoke("GetBranchSpecs", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.BranchSpec>)(this.m_privateObject.Invoke("GetBranchSpecs", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -636,7 +636,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = branch;
             ___paramValues[1] = options;
-            this.m_privateObject.Invoke("DeleteBranchSpec", ((System.Type[])(___paramTypes)), ((object[])(___paramValues)));
+            this.m_privateObject.Invoke("DeleteBranchSpec", ___paramTypes, ___paramValues);
         }
         #endregion
     
@@ -650,7 +650,7 @@ namespace Perforce.P4
         {
             System.Type[] ___paramTypes = new System.Type[0];
             object[] ___paramValues = new object[0];
-            return (Perforce.P4.ClientMetadata)(this.m_privateObject.Invoke("GetClientMetadata", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.ClientMetadata)(this.m_privateObject.Invoke("GetClientMetadata", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -665,7 +665,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = job;
             ___paramValues[1] = options;
-            return (Perforce.P4.Job)(this.m_privateObject.Invoke("CreateJob", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Job)(this.m_privateObject.Invoke("CreateJob", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -678,7 +678,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(Perforce.P4.Job);
             ___paramValues[0] = job;
-            return (Perforce.P4.Job)(this.m_privateObject.Invoke("CreateJob", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Job)(this.m_privateObject.Invoke("CreateJob", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -691,7 +691,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(Perforce.P4.Job);
             ___paramValues[0] = job;
-            return (Perforce.P4.Job)(this.m_privateObject.Invoke("UpdateJob", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Job)(this.m_privateObject.Invoke("UpdateJob", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -709,7 +709,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = job;
             ___paramValues[1] = options;
-            return (Perforce.P4.Job)(this.m_privateObject.Invoke("GetJob", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Job)(this.m_privateObject.Invoke("GetJob", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -722,7 +722,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(string);
             ___paramValues[0] = job;
-            return (Perforce.P4.Job)(this.m_privateObject.Invoke("GetJob", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Job)(this.m_privateObject.Invoke("GetJob", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -740,7 +740,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.FileSpec[]);
             ___paramValues[0] = options;
             ___paramValues[1] = files;
-            return (System.Collections.Generic.IList<Perforce.P4.Job>)(this.m_privateObject.Invoke("GetJobs", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.Job>)(this.m_privateObject.Invoke("GetJobs", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -755,7 +755,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = job;
             ___paramValues[1] = options;
-            this.m_privateObject.Invoke("DeleteJob", ((System.Type[])(___paramTypes)), ((object[])(___paramValues)));
+            this.m_privateObject.Invoke("DeleteJob", ___paramTypes, ___paramValues);
         }
         #endregion
     
@@ -773,7 +773,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = depot;
             ___paramValues[1] = options;
-            return (Perforce.P4.Depot)(this.m_privateObject.Invoke("CreateDepot", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Depot)(this.m_privateObject.Invoke("CreateDepot", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -786,7 +786,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(Perforce.P4.Depot);
             ___paramValues[0] = depot;
-            return (Perforce.P4.Depot)(this.m_privateObject.Invoke("CreateDepot", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Depot)(this.m_privateObject.Invoke("CreateDepot", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -799,7 +799,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(Perforce.P4.Depot);
             ___paramValues[0] = depot;
-            return (Perforce.P4.Depot)(this.m_privateObject.Invoke("UpdateDepot", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Depot)(this.m_privateObject.Invoke("UpdateDepot", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -814,7 +814,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = depot;
             ___paramValues[1] = options;
-            return (Perforce.P4.Depot)(this.m_privateObject.Invoke("GetDepot", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Depot)(this.m_privateObject.Invoke("GetDepot", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -827,7 +827,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(string);
             ___paramValues[0] = depot;
-            return (Perforce.P4.Depot)(this.m_privateObject.Invoke("GetDepot", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Depot)(this.m_privateObject.Invoke("GetDepot", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -842,7 +842,7 @@ namespace Perforce.P4
         {
             System.Type[] ___paramTypes = new System.Type[0];
             object[] ___paramValues = new object[0];
-            return (System.Collections.Generic.IList<Perforce.P4.Depot>)(this.m_privateObject.Invoke("GetDepots", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.Depot>)(this.m_privateObject.Invoke("GetDepots", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -857,7 +857,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = depot;
             ___paramValues[1] = options;
-            this.m_privateObject.Invoke("DeleteDepot", ((System.Type[])(___paramTypes)), ((object[])(___paramValues)));
+            this.m_privateObject.Invoke("DeleteDepot", ___paramTypes, ___paramValues);
         }
         #endregion
     
@@ -875,7 +875,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = group;
             ___paramValues[1] = options;
-            return (Perforce.P4.Group)(this.m_privateObject.Invoke("CreateGroup", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Group)(this.m_privateObject.Invoke("CreateGroup", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -888,7 +888,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(Perforce.P4.Group);
             ___paramValues[0] = group;
-            return (Perforce.P4.Group)(this.m_privateObject.Invoke("CreateGroup", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Group)(this.m_privateObject.Invoke("CreateGroup", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -901,7 +901,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(Perforce.P4.Group);
             ___paramValues[0] = group;
-            return (Perforce.P4.Group)(this.m_privateObject.Invoke("UpdateGroup", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Group)(this.m_privateObject.Invoke("UpdateGroup", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -916,7 +916,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = group;
             ___paramValues[1] = options;
-            return (Perforce.P4.Group)(this.m_privateObject.Invoke("UpdateGroup", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Group)(this.m_privateObject.Invoke("UpdateGroup", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -931,7 +931,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = group;
             ___paramValues[1] = options;
-            return (Perforce.P4.Group)(this.m_privateObject.Invoke("GetGroup", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Group)(this.m_privateObject.Invoke("GetGroup", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -944,7 +944,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(string);
             ___paramValues[0] = group;
-            return (Perforce.P4.Group)(this.m_privateObject.Invoke("GetGroup", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Group)(this.m_privateObject.Invoke("GetGroup", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -963,7 +963,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(string[]);
             ___paramValues[0] = options;
             ___paramValues[1] = groups;
-            return (System.Collections.Generic.IList<Perforce.P4.Group>)(this.m_privateObject.Invoke("GetGroups", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.Group>)(this.m_privateObject.Invoke("GetGroups", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -978,7 +978,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = group;
             ___paramValues[1] = options;
-            this.m_privateObject.Invoke("DeleteGroup", ((System.Type[])(___paramTypes)), ((object[])(___paramValues)));
+            this.m_privateObject.Invoke("DeleteGroup", ___paramTypes, ___paramValues);
         }
         #endregion
     
@@ -997,7 +997,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = change;
             ___paramValues[1] = options;
-            return (Perforce.P4.Changelist)(this.m_privateObject.Invoke("SaveChangelist", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Changelist)(this.m_privateObject.Invoke("SaveChangelist", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1011,7 +1011,7 @@ namespace Perforce.P4
         {
             System.Type[] ___paramTypes = new System.Type[0];
             object[] ___paramValues = new object[0];
-            return (Perforce.P4.Changelist)(this.m_privateObject.Invoke("NewChangelist", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Changelist)(this.m_privateObject.Invoke("NewChangelist", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1026,7 +1026,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = change;
             ___paramValues[1] = options;
-            return (Perforce.P4.Changelist)(this.m_privateObject.Invoke("CreateChangelist", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Changelist)(this.m_privateObject.Invoke("CreateChangelist", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1039,7 +1039,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(Perforce.P4.Changelist);
             ___paramValues[0] = change;
-            return (Perforce.P4.Changelist)(this.m_privateObject.Invoke("CreateChangelist", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Changelist)(this.m_privateObject.Invoke("CreateChangelist", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1052,7 +1052,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(Perforce.P4.Changelist);
             ___paramValues[0] = change;
-            return (Perforce.P4.Changelist)(this.m_privateObject.Invoke("UpdateChangelist", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Changelist)(this.m_privateObject.Invoke("UpdateChangelist", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1067,7 +1067,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = change;
             ___paramValues[1] = options;
-            return (Perforce.P4.Changelist)(this.m_privateObject.Invoke("UpdateChangelist", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Changelist)(this.m_privateObject.Invoke("UpdateChangelist", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1084,7 +1084,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(Perforce.P4.Changelist);
             ___paramValues[0] = change;
-            return (Perforce.P4.Changelist)(this.m_privateObject.Invoke("UpdateSubmittedChangelist", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Changelist)(this.m_privateObject.Invoke("UpdateSubmittedChangelist", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1099,7 +1099,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = change;
             ___paramValues[1] = options;
-            return (Perforce.P4.Changelist)(this.m_privateObject.Invoke("UpdateSubmittedChangelist", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Changelist)(this.m_privateObject.Invoke("UpdateSubmittedChangelist", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1119,7 +1119,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = changeId;
             ___paramValues[1] = options;
-            return (Perforce.P4.Changelist)(this.m_privateObject.Invoke("GetChangelist", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Changelist)(this.m_privateObject.Invoke("GetChangelist", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1132,7 +1132,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(int);
             ___paramValues[0] = changeId;
-            return (Perforce.P4.Changelist)(this.m_privateObject.Invoke("GetChangelist", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Changelist)(this.m_privateObject.Invoke("GetChangelist", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1150,7 +1150,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.FileSpec[]);
             ___paramValues[0] = options;
             ___paramValues[1] = files;
-            return (System.Collections.Generic.IList<Perforce.P4.Changelist>)(this.m_privateObject.Invoke("GetChangelists", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.Changelist>)(this.m_privateObject.Invoke("GetChangelists", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1168,7 +1168,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = change;
             ___paramValues[1] = options;
-            this.m_privateObject.Invoke("DeleteChangelist", ((System.Type[])(___paramTypes)), ((object[])(___paramValues)));
+            this.m_privateObject.Invoke("DeleteChangelist", ___paramTypes, ___paramValues);
         }
         #endregion
     
@@ -1186,7 +1186,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = client;
             ___paramValues[1] = options;
-            return (Perforce.P4.Client)(this.m_privateObject.Invoke("CreateClient", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Client)(this.m_privateObject.Invoke("CreateClient", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1199,7 +1199,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(Perforce.P4.Client);
             ___paramValues[0] = client;
-            return (Perforce.P4.Client)(this.m_privateObject.Invoke("CreateClient", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Client)(this.m_privateObject.Invoke("CreateClient", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1212,7 +1212,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(Perforce.P4.Client);
             ___paramValues[0] = client;
-            return (Perforce.P4.Client)(this.m_privateObject.Invoke("UpdateClient", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Client)(this.m_privateObject.Invoke("UpdateClient", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1230,7 +1230,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = client;
             ___paramValues[1] = options;
-            return (Perforce.P4.Client)(this.m_privateObject.Invoke("GetClient", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Client)(this.m_privateObject.Invoke("GetClient", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1243,7 +1243,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(string);
             ___paramValues[0] = client;
-            return (Perforce.P4.Client)(this.m_privateObject.Invoke("GetClient", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Client)(this.m_privateObject.Invoke("GetClient", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1259,7 +1259,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(Perforce.P4.Options);
             ___paramValues[0] = options;
-            return (System.Collections.Generic.IList<Perforce.P4.Client>)(this.m_privateObject.Invoke("GetClients", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.Client>)(this.m_privateObject.Invoke("GetClients", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1274,7 +1274,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = client;
             ___paramValues[1] = options;
-            this.m_privateObject.Invoke("DeleteClient", ((System.Type[])(___paramTypes)), ((object[])(___paramValues)));
+            this.m_privateObject.Invoke("DeleteClient", ___paramTypes, ___paramValues);
         }
         #endregion
     
@@ -1294,7 +1294,7 @@ namespace Perforce.P4
                 object[] ___paramValues = new object[0];
                 // Invoking the accessor method by name runs the getter's own logic. This differs
                 // from _connection below, which reads the field directly.
-                return (Perforce.P4.Connection)(this.m_privateObject.Invoke("get_Connection", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+                return (Perforce.P4.Connection)(this.m_privateObject.Invoke("get_Connection", ___paramTypes, ___paramValues));
             }
         }
         #endregion
@@ -1313,7 +1313,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = filespecs;
             ___paramValues[1] = options;
-            return (System.Collections.Generic.IList<Perforce.P4.FileSpec>)(this.m_privateObject.Invoke("GetDepotFiles", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.FileSpec>)(this.m_privateObject.Invoke("GetDepotFiles", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1328,7 +1328,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = filespecs;
             ___paramValues[1] = options;
-            return (System.Collections.Generic.IList<Perforce.P4.File>)(this.m_privateObject.Invoke("GetOpenedFiles", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.File>)(this.m_privateObject.Invoke("GetOpenedFiles", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1347,7 +1347,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.FileSpec[]);
             ___paramValues[0] = options;
             ___paramValues[1] = filespecs;
-            return (System.Collections.Generic.IList<Perforce.P4.FileMetaData>)(this.m_privateObject.Invoke("GetFileMetaData", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.FileMetaData>)(this.m_privateObject.Invoke("GetFileMetaData", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1366,7 +1366,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = filespecs;
             ___paramValues[1] = options;
-            return (System.Collections.Generic.IList<Perforce.P4.FileMetaData>)(this.m_privateObject.Invoke("GetFileMetaData", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.FileMetaData>)(this.m_privateObject.Invoke("GetFileMetaData", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1384,7 +1384,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.FileSpec[]);
             ___paramValues[0] = options;
             ___paramValues[1] = filespecs;
-            return (System.Collections.Generic.IList<Perforce.P4.File>)(this.m_privateObject.Invoke("GetFiles", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.File>)(this.m_privateObject.Invoke("GetFiles", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1402,7 +1402,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = filespecs;
             ___paramValues[1] = options;
-            return (System.Collections.Generic.IList<Perforce.P4.File>)(this.m_privateObject.Invoke("GetFiles", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.File>)(this.m_privateObject.Invoke("GetFiles", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1420,7 +1420,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(string[]);
             ___paramValues[0] = options;
             ___paramValues[1] = dirs;
-            return (System.Collections.Generic.IList<string>)(this.m_privateObject.Invoke("GetDepotDirs", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<string>)(this.m_privateObject.Invoke("GetDepotDirs", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1438,7 +1438,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = dirs;
             ___paramValues[1] = options;
-            return (System.Collections.Generic.IList<string>)(this.m_privateObject.Invoke("GetDepotDirs", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<string>)(this.m_privateObject.Invoke("GetDepotDirs", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1456,7 +1456,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.FileSpec[]);
             ___paramValues[0] = options;
             ___paramValues[1] = filespecs;
-            return (System.Collections.Generic.IList<string>)(this.m_privateObject.Invoke("GetFileContents", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<string>)(this.m_privateObject.Invoke("GetFileContents", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1471,7 +1471,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = filespecs;
             ___paramValues[1] = options;
-            return (System.Collections.Generic.IList<string>)(this.m_privateObject.Invoke("GetFileContents", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<string>)(this.m_privateObject.Invoke("GetFileContents", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1489,7 +1489,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.FileSpec[]);
             ___paramValues[0] = options;
             ___paramValues[1] = filespecs;
-            return (System.Collections.Generic.IList<object>)(this.m_privateObject.Invoke("GetFileContentsEx", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<object>)(this.m_privateObject.Invoke("GetFileContentsEx", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1504,7 +1504,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = filespecs;
             ___paramValues[1] = options;
-            return (System.Collections.Generic.IList<object>)(this.m_privateObject.Invoke("GetFileContentsEx", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<object>)(this.m_privateObject.Invoke("GetFileContentsEx", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1523,7 +1523,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.FileSpec[]);
             ___paramValues[0] = options;
             ___paramValues[1] = filespecs;
-            return (System.Collections.Generic.IList<Perforce.P4.FileHistory>)(this.m_privateObject.Invoke("GetFileHistory", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.FileHistory>)(this.m_privateObject.Invoke("GetFileHistory", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1538,7 +1538,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = filespecs;
             ___paramValues[1] = options;
-            return (System.Collections.Generic.IList<Perforce.P4.FileHistory>)(this.m_privateObject.Invoke("GetFileHistory", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.FileHistory>)(this.m_privateObject.Invoke("GetFileHistory", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1559,7 +1559,7 @@ namespace Perforce.P4
             ___paramValues[0] = filespecleft;
             ___paramValues[1] = filespecright;
             ___paramValues[2] = options;
-            return (System.Collections.Generic.IList<Perforce.P4.DepotFileDiff>)(this.m_privateObject.Invoke("GetDepotFileDiffs", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.DepotFileDiff>)(this.m_privateObject.Invoke("GetDepotFileDiffs", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1574,7 +1574,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = filespecs;
             ___paramValues[1] = options;
-            return (System.Collections.Generic.IList<Perforce.P4.FileAnnotation>)(this.m_privateObject.Invoke("GetFileAnnotations", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.FileAnnotation>)(this.m_privateObject.Invoke("GetFileAnnotations", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1594,7 +1594,7 @@ namespace Perforce.P4
             ___paramValues[0] = filespecs;
             ___paramValues[1] = labelid;
             ___paramValues[2] = options;
-            return (System.Collections.Generic.IList<Perforce.P4.FileSpec>)(this.m_privateObject.Invoke("TagFiles", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.FileSpec>)(this.m_privateObject.Invoke("TagFiles", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1609,7 +1609,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = filespecs;
             ___paramValues[1] = options;
-            return (System.Collections.Generic.IList<Perforce.P4.Fix>)(this.m_privateObject.Invoke("GetFixes", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.Fix>)(this.m_privateObject.Invoke("GetFixes", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1629,7 +1629,7 @@ namespace Perforce.P4
             ___paramValues[0] = filespecs;
             ___paramValues[1] = pattern;
             ___paramValues[2] = options;
-            return (System.Collections.Generic.IList<Perforce.P4.FileLineMatch>)(this.m_privateObject.Invoke("GetFileLineMatches", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.FileLineMatch>)(this.m_privateObject.Invoke("GetFileLineMatches", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1644,7 +1644,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = filespecs;
             ___paramValues[1] = options;
-            return (System.Collections.Generic.IList<Perforce.P4.FileIntegrationRecord>)(this.m_privateObject.Invoke("GetSubmittedIntegrations", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.FileIntegrationRecord>)(this.m_privateObject.Invoke("GetSubmittedIntegrations", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1659,7 +1659,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = filespecs;
             ___paramValues[1] = options;
-            return (System.Collections.Generic.IList<Perforce.P4.ProtectionEntry>)(this.m_privateObject.Invoke("GetProtectionEntries", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.ProtectionEntry>)(this.m_privateObject.Invoke("GetProtectionEntries", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1674,7 +1674,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = filespecs;
             ___paramValues[1] = options;
-            return (System.Collections.Generic.IList<Perforce.P4.User>)(this.m_privateObject.Invoke("GetReviewers", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.User>)(this.m_privateObject.Invoke("GetReviewers", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1692,7 +1692,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(string);
             ___paramValues[0] = options;
             ___paramValues[1] = spectype;
-            return (Perforce.P4.FormSpec)(this.m_privateObject.Invoke("GetFormSpec", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.FormSpec)(this.m_privateObject.Invoke("GetFormSpec", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1705,7 +1705,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(Perforce.P4.Options);
             ___paramValues[0] = options;
-            return (System.Collections.Generic.IList<Perforce.P4.Trigger>)(this.m_privateObject.Invoke("GetTriggerTable", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.Trigger>)(this.m_privateObject.Invoke("GetTriggerTable", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1719,7 +1719,7 @@ namespace Perforce.P4
         {
             System.Type[] ___paramTypes = new System.Type[0];
             object[] ___paramValues = new object[0];
-            return (System.Collections.Generic.IList<Perforce.P4.TypeMapEntry>)(this.m_privateObject.Invoke("GetTypeMap", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.TypeMapEntry>)(this.m_privateObject.Invoke("GetTypeMap", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1732,7 +1732,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(Perforce.P4.Options);
             ___paramValues[0] = options;
-            return (System.Collections.Generic.IList<Perforce.P4.ProtectionEntry>)(this.m_privateObject.Invoke("GetProtectionTable", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.ProtectionEntry>)(this.m_privateObject.Invoke("GetProtectionTable", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1745,7 +1745,7 @@ namespace Perforce.P4
             object[] ___paramValues = new object[1];
             ___paramTypes[0] = typeof(Perforce.P4.Options);
             ___paramValues[0] = options;
-            return (System.Collections.Generic.IList<Perforce.P4.Counter>)(this.m_privateObject.Invoke("GetCounters", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (System.Collections.Generic.IList<Perforce.P4.Counter>)(this.m_privateObject.Invoke("GetCounters", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1763,7 +1763,7 @@ namespace Perforce.P4
             ___paramTypes[1] = typeof(Perforce.P4.Options);
             ___paramValues[0] = name;
             ___paramValues[1] = options;
-            return (Perforce.P4.Counter)(this.m_privateObject.Invoke("GetCounter", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+            return (Perforce.P4.Counter)(this.m_privateObject.Invoke("GetCounter", ___paramTypes, ___paramValues));
         }
         #endregion
     
@@ -1778,7 +1778,7 @@ namespace Perforce.P4
         {
             System.Type[] ___paramTypes = new System.Type[0];
             object[] ___paramValues = new object[0];
-            this.m_privateObject.Invoke("Dispose", ((System.Type[])(___paramTypes)), ((object[])(___paramValues)));
+            this.m_privateObject.Invoke("Dispose", ___paramTypes, ___paramValues);
         }
         #endregion
     
@@ -1796,7 +1796,7 @@ namespace Perforce.P4
             {
                 System.Type[] ___paramTypes = new System.Type[0];
                 object[] ___paramValues = new object[0];
-                return (Perforce.P4.Server)(this.m_privateObject.Invoke("get_Server", ((System.Type[])(___paramTypes)), ((object[])(___paramValues))));
+                return (Perforce.P4.Server)(this.m_privateObject.Invoke("get_Server", ___paramTypes, ___paramValues));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_Server@1")]
             set
@@ -1807,7 +1807,7 @@ namespace Perforce.P4
                 object[] ___paramValues = new object[1];
                 ___paramTypes[0] = typeof(Perforce.P4.Server);
                 ___paramValues[0] = value;
-                this.m_privateObject.Invoke("set_Server", ((System.Type[])(___paramTypes)), ((object[])(___paramValues)));
+                this.m_privateObject.Invoke("set_Server", ___paramTypes, ___paramValues);
             }
         }
         #endregion

@@ -52,7 +52,7 @@ public class ServerAddress_Accessor : BaseShadow
             }
         }
         targetArgs[index] = target;
-        return ((bool)(this.m_privateObject.Invoke("Equals", ((Type[])(parameterTypes)), args)));
+        return ((bool)(this.m_privateObject.Invoke("Equals", parameterTypes, args)));
     }
     
     /// <summary>
@@ -64,7 +64,7 @@ public class ServerAddress_Accessor : BaseShadow
     {
         Type[] parameterTypes = new Type[0];
         object[] args = new object[0];
-        return ((string)(this.m_privateObject.Invoke("ToString", ((Type[])(parameterTypes)), args)));
+        return ((string)(this.m_privateObject.Invoke("ToString", parameterTypes, args)));
     }
     
     /// <summary>
@@ -76,7 +76,7 @@ public class ServerAddress_Accessor : BaseShadow
         get {
             Type[] parameterTypes = new Type[0];
             object[] args = new object[0];
-            return ((string)(this.m_privateObject.Invoke("get_Uri", ((Type[])(parameterTypes)), args)));
+            return ((string)(this.m_privateObject.Invoke("get_Uri", parameterTypes, args)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Uri@1")]
         set {
@@ -84,7 +84,7 @@ public class ServerAddress_Accessor : BaseShadow
             object[] args = new object[1];
             parameterTypes[0] = typeof(string);
             args[0] = value;
-            this.m_privateObject.Invoke("set_Uri", ((Type[])(parameterTypes)), args);
+            this.m_privateObject.Invoke("set_Uri", parameterTypes, args);
         }
     }
 }

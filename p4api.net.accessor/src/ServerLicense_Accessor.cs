@@ -40,7 +40,7 @@ public class ServerLicense_Accessor : BaseShadow
         get {
             Type[] parameterTypes = new Type[0];
             object[] args = new object[0];
-            return ((int)(this.m_privateObject.Invoke("get_Users", ((Type[])(parameterTypes)), args)));
+            return ((int)(this.m_privateObject.Invoke("get_Users", parameterTypes, args)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Users@1")]
         set {
@@ -48,7 +48,7 @@ public class ServerLicense_Accessor : BaseShadow
             object[] args = new object[1];
             parameterTypes[0] = typeof(int);
             args[0] = ((object)(value));
-            this.m_privateObject.Invoke("set_Users", ((Type[])(parameterTypes)), args);
+            this.m_privateObject.Invoke("set_Users", parameterTypes, args);
         }
     }
     
@@ -62,7 +62,7 @@ public class ServerLicense_Accessor : BaseShadow
         get {
             Type[] parameterTypes = new Type[0];
             object[] args = new object[0];
-            return ((System.DateTime)(this.m_privateObject.Invoke("get_Expires", ((Type[])(parameterTypes)), args)));
+            return ((System.DateTime)(this.m_privateObject.Invoke("get_Expires", parameterTypes, args)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Expires@1")]
         set {
@@ -70,7 +70,7 @@ public class ServerLicense_Accessor : BaseShadow
             object[] args = new object[1];
             parameterTypes[0] = typeof(System.DateTime);
             args[0] = ((object)(value));
-            this.m_privateObject.Invoke("set_Expires", ((Type[])(parameterTypes)), args);
+            this.m_privateObject.Invoke("set_Expires", parameterTypes, args);
         }
     }
 }

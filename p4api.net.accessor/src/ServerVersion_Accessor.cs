@@ -44,7 +44,7 @@ public class ServerVersion_Accessor : BaseShadow
         get {
             Type[] parameterTypes = new Type[0];
             object[] args = new object[0];
-            return ((string)(this.m_privateObject.Invoke("get_Product", ((Type[])(parameterTypes)), args)));
+            return ((string)(this.m_privateObject.Invoke("get_Product", parameterTypes, args)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Product@1")]
         set {
@@ -54,7 +54,7 @@ public class ServerVersion_Accessor : BaseShadow
             object[] args = new object[1];
             parameterTypes[0] = typeof(string);
             args[0] = value;
-            this.m_privateObject.Invoke("set_Product", ((Type[])(parameterTypes)), args);
+            this.m_privateObject.Invoke("set_Product", parameterTypes, args);
         }
     }
     
@@ -64,7 +64,7 @@ public class ServerVersion_Accessor : BaseShadow
         get {
             Type[] parameterTypes = new Type[0];
             object[] args = new object[0];
-            return ((string)(this.m_privateObject.Invoke("get_Platform", ((Type[])(parameterTypes)), args)));
+            return ((string)(this.m_privateObject.Invoke("get_Platform", parameterTypes, args)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Platform@1")]
         set {
@@ -72,7 +72,7 @@ public class ServerVersion_Accessor : BaseShadow
             object[] args = new object[1];
             parameterTypes[0] = typeof(string);
             args[0] = value;
-            this.m_privateObject.Invoke("set_Platform", ((Type[])(parameterTypes)), args);
+            this.m_privateObject.Invoke("set_Platform", parameterTypes, args);
         }
     }
     
@@ -85,7 +85,7 @@ public class ServerVersion_Accessor : BaseShadow
         get {
             Type[] parameterTypes = new Type[0];
             object[] args = new object[0];
-            return ((string)(this.m_privateObject.Invoke("get_Major", ((Type[])(parameterTypes)), args)));
+            return ((string)(this.m_privateObject.Invoke("get_Major", parameterTypes, args)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Major@1")]
         set {
@@ -93,7 +93,7 @@ public class ServerVersion_Accessor : BaseShadow
             object[] args = new object[1];
             parameterTypes[0] = typeof(string);
             args[0] = value;
-            this.m_privateObject.Invoke("set_Major", ((Type[])(parameterTypes)), args);
+            this.m_privateObject.Invoke("set_Major", parameterTypes, args);
         }
     }
     
@@ -103,7 +103,7 @@ public class ServerVersion_Accessor : BaseShadow
         get {
             Type[] parameterTypes = new Type[0];
             object[] args = new object[0];
-            return ((string)(this.m_privateObject.Invoke("get_Minor", ((Type[])(parameterTypes)), args)));
+            return ((string)(this.m_privateObject.Invoke("get_Minor", parameterTypes, args)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Minor@1")]
         set {
@@ -111,7 +111,7 @@ public class ServerVersion_Accessor : BaseShadow
             object[] args = new object[1];
             parameterTypes[0] = typeof(string);
             args[0] = value;
-            this.m_privateObject.Invoke("set_Minor", ((Type[])(parameterTypes)), args);
+            this.m_privateObject.Invoke("set_Minor", parameterTypes, args);
         }
     }
     
@@ -125,7 +125,7 @@ public class ServerVersion_Accessor : BaseShadow
         get {
             Type[] parameterTypes = new Type[0];
             object[] args = new object[0];
-            return ((System.DateTime)(this.m_privateObject.Invoke("get_Date", ((Type[])(parameterTypes)), args)));
+            return ((System.DateTime)(this.m_privateObject.Invoke("get_Date", parameterTypes, args)));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Date@1")]
         set {
@@ -133,7 +133,7 @@ public class ServerVersion_Accessor : BaseShadow
             object[] args = new object[1];
             parameterTypes[0] = typeof(System.DateTime);
             args[0] = ((object)(value));
-            this.m_privateObject.Invoke("set_Date", ((Type[])(parameterTypes)), args);
+            this.m_privateObject.Invoke("set_Date", parameterTypes, args);
         }
     }
 }

@@ -60,7 +60,7 @@ namespace Perforce.P4
         {
             System.Type[] param = new System.Type[0];
             object[] paramValues = new object[0];
-            return (string)(m_privateObject.Invoke("ToString", ((System.Type[])(param)), paramValues));        
+            return (string)(m_privateObject.Invoke("ToString", param, paramValues));        
         }
 
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"Equals@1")]
@@ -89,7 +89,7 @@ namespace Perforce.P4
                 }
             }
             throwTemp1[throwTemp2] = throwTemp0;
-            return (bool)(m_privateObject.Invoke("Equals", ((System.Type[])(param)), paramValues));        
+            return (bool)(m_privateObject.Invoke("Equals", param, paramValues));        
         }
 
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"ChanglistId")]
@@ -100,7 +100,7 @@ namespace Perforce.P4
             {
                 System.Type[] param = new System.Type[0];
                 object[] paramValues = new object[0];
-                return (int)(m_privateObject.Invoke("get_ChanglistId", ((System.Type[])(param)), paramValues));
+                return (int)(m_privateObject.Invoke("get_ChanglistId", param, paramValues));
             }
             [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"set_ChanglistId@1")]
             set
@@ -111,7 +111,7 @@ namespace Perforce.P4
                 // mismatch here fails at run time, not at compile time.
                 param[0] = typeof(int);
                 paramValues[0] = value;
-                m_privateObject.Invoke("set_ChanglistId", ((System.Type[])(param)), paramValues);
+                m_privateObject.Invoke("set_ChanglistId", param, paramValues);
             }
         }
     }

@@ -357,7 +357,7 @@ namespace Perforce.P4
             // The parameter type array selects which op_Implicit overload is invoked; the String
             // and StreamOption conversions share the name, so the type here must match the
             // argument's declared type.
-            Object tmp_returnValue = m_privateType.InvokeStatic("op_Implicit", ((Type[])(tmp_type_array)), ((Object[])(tmp_object_array)));
+            Object tmp_returnValue = m_privateType.InvokeStatic("op_Implicit", tmp_type_array, ((Object[])(tmp_object_array)));
             // A null result from the conversion stays null instead of being wrapped, so callers
             // can test the accessor against null directly.
             return ((StreamOptionEnum_Accessor)((tmp_returnValue == null) ? null : AttachShadow(tmp_returnValue)));
@@ -370,7 +370,7 @@ namespace Perforce.P4
             Object[] tmp_object_array = new Object[1];
             tmp_type_array[0] = typeof(String);
             tmp_object_array[0] = s;
-            Object tmp_returnValue = m_privateType.InvokeStatic("op_Implicit", ((Type[])(tmp_type_array)), ((Object[])(tmp_object_array)));
+            Object tmp_returnValue = m_privateType.InvokeStatic("op_Implicit", tmp_type_array, ((Object[])(tmp_object_array)));
             return ((StreamOptionEnum_Accessor)((tmp_returnValue == null) ? null : AttachShadow(tmp_returnValue)));
         }
 
@@ -387,7 +387,7 @@ namespace Perforce.P4
             // wrapped instance (Target) is unwrapped so the reflected operator receives the real
             // StreamOptionEnum, not the accessor.
             tmp_object_array[0] = (((((Object)(v)) == null)) ? (((Object)(v))) : (((BaseShadow)(((Object)(v)))).Target));
-            String tmp_returnValue = ((String)(m_privateType.InvokeStatic("op_Implicit", ((Type[])(tmp_type_array)), ((Object[])(tmp_object_array)))));
+            String tmp_returnValue = ((String)(m_privateType.InvokeStatic("op_Implicit", tmp_type_array, ((Object[])(tmp_object_array)))));
             return tmp_returnValue;
         }
 
@@ -405,7 +405,7 @@ namespace Perforce.P4
             // StreamOption or string, goes to the target's Equals unchanged, so comparing against
             // another accessor compares the wrapped instances.
             tmp_object_array[0] = (((obj == null) || !(obj is BaseShadow)) ? (((Object)(obj))) : (((BaseShadow)(((Object)(obj)))).Target));
-            bool tmp_returnValue = ((bool)(m_privateObject.Invoke("Equals", ((Type[])(tmp_type_array)), ((Object[])(tmp_object_array)))));
+            bool tmp_returnValue = ((bool)(m_privateObject.Invoke("Equals", tmp_type_array, ((Object[])(tmp_object_array)))));
             return tmp_returnValue;
         }
 
@@ -420,7 +420,7 @@ namespace Perforce.P4
             // decision about nulls is left to the target's op_Equality.
             tmp_object_array[0] = (((((Object)(t1)) == null)) ? (((Object)(t1))) : (((BaseShadow)(((Object)(t1)))).Target));
             tmp_object_array[1] = (((((Object)(t2)) == null)) ? (((Object)(t2))) : (((BaseShadow)(((Object)(t2)))).Target));
-            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Equality", ((Type[])(tmp_type_array)), ((Object[])(tmp_object_array)))));
+            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Equality", tmp_type_array, ((Object[])(tmp_object_array)))));
             return tmp_returnValue;
         }
 
@@ -437,7 +437,7 @@ namespace Perforce.P4
             tmp_type_array[1] = typeof(StreamOptionEnum);
             tmp_object_array[0] = (((((Object)(t1)) == null)) ? (((Object)(t1))) : (((BaseShadow)(((Object)(t1)))).Target));
             tmp_object_array[1] = (((((Object)(t2)) == null)) ? (((Object)(t2))) : (((BaseShadow)(((Object)(t2)))).Target));
-            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Inequality", ((Type[])(tmp_type_array)), ((Object[])(tmp_object_array)))));
+            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Inequality", tmp_type_array, ((Object[])(tmp_object_array)))));
             return tmp_returnValue;
         }
 
@@ -452,7 +452,7 @@ namespace Perforce.P4
             // unwrapping.
             tmp_object_array[0] = t1;
             tmp_object_array[1] = (((((Object)(t2)) == null)) ? (((Object)(t2))) : (((BaseShadow)(((Object)(t2)))).Target));
-            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Equality", ((Type[])(tmp_type_array)), ((Object[])(tmp_object_array)))));
+            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Equality", tmp_type_array, ((Object[])(tmp_object_array)))));
             return tmp_returnValue;
         }
 
@@ -465,7 +465,7 @@ namespace Perforce.P4
             tmp_type_array[1] = typeof(StreamOptionEnum);
             tmp_object_array[0] = t1;
             tmp_object_array[1] = (((((Object)(t2)) == null)) ? (((Object)(t2))) : (((BaseShadow)(((Object)(t2)))).Target));
-            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Inequality", ((Type[])(tmp_type_array)), ((Object[])(tmp_object_array)))));
+            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Inequality", tmp_type_array, ((Object[])(tmp_object_array)))));
             return tmp_returnValue;
         }
 
@@ -478,7 +478,7 @@ namespace Perforce.P4
             tmp_type_array[1] = typeof(StreamOption);
             tmp_object_array[0] = (((((Object)(t1)) == null)) ? (((Object)(t1))) : (((BaseShadow)(((Object)(t1)))).Target));
             tmp_object_array[1] = t2;
-            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Equality", ((Type[])(tmp_type_array)), ((Object[])(tmp_object_array)))));
+            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Equality", tmp_type_array, ((Object[])(tmp_object_array)))));
             return tmp_returnValue;
         }
 
@@ -491,7 +491,7 @@ namespace Perforce.P4
             tmp_type_array[1] = typeof(StreamOption);
             tmp_object_array[0] = (((((Object)(t1)) == null)) ? (((Object)(t1))) : (((BaseShadow)(((Object)(t1)))).Target));
             tmp_object_array[1] = t2;
-            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Inequality", ((Type[])(tmp_type_array)), ((Object[])(tmp_object_array)))));
+            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Inequality", tmp_type_array, ((Object[])(tmp_object_array)))));
             return tmp_returnValue;
         }
 
@@ -502,7 +502,7 @@ namespace Perforce.P4
             Object[] tmp_object_array = new Object[0];
             // Empty type and argument arrays select the parameterless ToString overload on the
             // target.
-            String tmp_returnValue = ((String)(m_privateObject.Invoke("ToString", ((Type[])(tmp_type_array)), ((Object[])(tmp_object_array)))));
+            String tmp_returnValue = ((String)(m_privateObject.Invoke("ToString", tmp_type_array, ((Object[])(tmp_object_array)))));
             return tmp_returnValue;
         }
 
@@ -518,7 +518,7 @@ namespace Perforce.P4
             Object[] tmp_object_array = new Object[1];
             tmp_type_array[0] = typeof(String);
             tmp_object_array[0] = spec;
-            m_privateObject.Invoke("Parse", ((Type[])(tmp_type_array)), ((Object[])(tmp_object_array)));
+            m_privateObject.Invoke("Parse", tmp_type_array, ((Object[])(tmp_object_array)));
             return ;
         }
 

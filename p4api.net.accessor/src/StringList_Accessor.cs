@@ -49,7 +49,7 @@ namespace Perforce.P4
             paramValues[0] = l;
             // The result is the library StringList, not a proxy. Wrap it with AttachShadow to
             // reach its private members.
-            return ((StringList)(m_privateType.InvokeStatic("op_Implicit", ((System.Type[])(param)), paramValues)));
+            return ((StringList)(m_privateType.InvokeStatic("op_Implicit", param, paramValues)));
         }
 
         [global::System.Runtime.CompilerServices.SpecialName()]
@@ -60,7 +60,7 @@ namespace Perforce.P4
             object[] paramValues = new object[1];
             param[0] = typeof(StringList);
             paramValues[0] = l;
-            return ((string[])(m_privateType.InvokeStatic("op_Implicit", ((System.Type[])(param)), paramValues)));
+            return ((string[])(m_privateType.InvokeStatic("op_Implicit", param, paramValues)));
         }
 
         /// <summary>
@@ -78,7 +78,7 @@ namespace Perforce.P4
             paramValues[0] = src;
             paramValues[1] = destIdx;
             paramValues[2] = cnt;
-            m_privateObject.Invoke("Copy", ((System.Type[])(param)), paramValues);
+            m_privateObject.Invoke("Copy", param, paramValues);
         }
 
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"Equals@1")]
@@ -106,7 +106,7 @@ namespace Perforce.P4
                 }
             }
             throwTemp1[throwTemp2] = throwTemp0;
-            return (bool)(m_privateObject.Invoke("Equals", ((System.Type[])(param)), paramValues));
+            return (bool)(m_privateObject.Invoke("Equals", param, paramValues));
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace Perforce.P4
         {
             System.Type[] param = new System.Type[0];
             object[] paramValues = new object[0];
-            return (int)(m_privateObject.Invoke("GetHashCode", ((System.Type[])(param)), paramValues));
+            return (int)(m_privateObject.Invoke("GetHashCode", param, paramValues));
         }
 
         /// <summary>
@@ -135,7 +135,7 @@ namespace Perforce.P4
             param[1] = typeof(StringList);
             paramValues[0] = l1;
             paramValues[1] = l2;
-            return (bool)(m_privateType.InvokeStatic("op_Equality", ((System.Type[])(param)), paramValues));
+            return (bool)(m_privateType.InvokeStatic("op_Equality", param, paramValues));
         }
 
         [global::System.Runtime.CompilerServices.SpecialName()]
@@ -148,7 +148,7 @@ namespace Perforce.P4
             param[1] = typeof(StringList);
             paramValues[0] = l1;
             paramValues[1] = l2;
-            return (bool)(m_privateType.InvokeStatic("op_Inequality", ((System.Type[])(param)), paramValues));
+            return (bool)(m_privateType.InvokeStatic("op_Inequality", param, paramValues));
         }
 
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"ToString@0")]
@@ -156,7 +156,7 @@ namespace Perforce.P4
         {
             System.Type[] param = new System.Type[0];
             object[] paramValues = new object[0];
-            return (string)(m_privateObject.Invoke("ToString", ((System.Type[])(param)), paramValues));
+            return (string)(m_privateObject.Invoke("ToString", param, paramValues));
         }
 
         /// <summary>
@@ -173,7 +173,7 @@ namespace Perforce.P4
             param[1] = typeof(StringList);
             paramValues[0] = l;
             paramValues[1] = r;
-            return ((StringList)(m_privateType.InvokeStatic("op_Addition", ((System.Type[])(param)), paramValues)));
+            return ((StringList)(m_privateType.InvokeStatic("op_Addition", param, paramValues)));
         }
 
         /// <summary>
@@ -187,7 +187,7 @@ namespace Perforce.P4
             object[] paramValues = new object[1];
             param[0] = typeof(StringList);
             paramValues[0] = s;
-            return (bool)(m_privateType.InvokeStatic("IsNullOrEmpy", ((System.Type[])(param)), paramValues));
+            return (bool)(m_privateType.InvokeStatic("IsNullOrEmpy", param, paramValues));
         }
     }
 }

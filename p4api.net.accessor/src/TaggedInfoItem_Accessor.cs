@@ -48,7 +48,7 @@ namespace Perforce.P4
             {
                 System.Type[] param = new System.Type[0];
                 object[] paramValues = new object[0];
-                return (string)(m_privateObject.Invoke("get_Name", ((System.Type[])(param)), paramValues));
+                return (string)(m_privateObject.Invoke("get_Name", param, paramValues));
             }
         }
 
@@ -61,7 +61,7 @@ namespace Perforce.P4
                 System.Type[] param = new System.Type[0];
                 object[] paramValues = new object[0];
                 // The item data is returned as the library TaggedObject itself, not wrapped.
-                return ((TaggedObject)(m_privateObject.Invoke("get_ItemData", ((System.Type[])(param)), paramValues)));
+                return ((TaggedObject)(m_privateObject.Invoke("get_ItemData", param, paramValues)));
             }
         }
 

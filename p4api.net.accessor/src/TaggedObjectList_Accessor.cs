@@ -48,7 +48,7 @@ namespace Perforce.P4
             param[0] = typeof(SimpleList<TaggedObject>);
             paramValues[0] = l;
             // The converted list comes back as the library TaggedObjectList and not as a proxy.
-            return ((TaggedObjectList)(m_privateType.InvokeStatic("op_Explicit", ((System.Type[])(param)), paramValues)));
+            return ((TaggedObjectList)(m_privateType.InvokeStatic("op_Explicit", param, paramValues)));
         }
     }
 }

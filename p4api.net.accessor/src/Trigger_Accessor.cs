@@ -55,7 +55,7 @@ namespace Perforce.P4
                 // the overload unresolved.
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (string)m_privateObject.Invoke(@"get_Name", (Type[])types, args);
+                return (string)m_privateObject.Invoke(@"get_Name", types, args);
             }
 
             [ShadowingAttribute(@"set_Name@1")]
@@ -67,7 +67,7 @@ namespace Perforce.P4
                 object[] args = new object[1];
                 types[0] = typeof(string);
                 args[0] = (object)value;
-                m_privateObject.Invoke(@"set_Name", (Type[])types, args);
+                m_privateObject.Invoke(@"set_Name", types, args);
             }
         }
 
@@ -81,7 +81,7 @@ namespace Perforce.P4
                 object[] args = new object[0];
                 // The unboxing cast requires the getter to return exactly an int; any other
                 // numeric type throws InvalidCastException.
-                return (int)m_privateObject.Invoke(@"get_Order", (Type[])types, args);
+                return (int)m_privateObject.Invoke(@"get_Order", types, args);
             }
 
             [ShadowingAttribute(@"set_Order@1")]
@@ -93,7 +93,7 @@ namespace Perforce.P4
                 // overload.
                 types[0] = typeof(int);
                 args[0] = (object)value;
-                m_privateObject.Invoke(@"set_Order", (Type[])types, args);
+                m_privateObject.Invoke(@"set_Order", types, args);
             }
         }
 
@@ -105,7 +105,7 @@ namespace Perforce.P4
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (TriggerType)m_privateObject.Invoke(@"get_Type", (Type[])types, args);
+                return (TriggerType)m_privateObject.Invoke(@"get_Type", types, args);
             }
 
             [ShadowingAttribute(@"set_Type@1")]
@@ -117,7 +117,7 @@ namespace Perforce.P4
                 // runtime type of value.
                 types[0] = typeof(TriggerType);
                 args[0] = (object)value;
-                m_privateObject.Invoke(@"set_Type", (Type[])types, args);
+                m_privateObject.Invoke(@"set_Type", types, args);
             }
         }
 
@@ -129,7 +129,7 @@ namespace Perforce.P4
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (string)m_privateObject.Invoke(@"get_Path", (Type[])types, args);
+                return (string)m_privateObject.Invoke(@"get_Path", types, args);
             }
 
             [ShadowingAttribute(@"set_Path@1")]
@@ -139,7 +139,7 @@ namespace Perforce.P4
                 object[] args = new object[1];
                 types[0] = typeof(string);
                 args[0] = (object)value;
-                m_privateObject.Invoke(@"set_Path", (Type[])types, args);
+                m_privateObject.Invoke(@"set_Path", types, args);
             }
         }
 
@@ -151,7 +151,7 @@ namespace Perforce.P4
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (string)m_privateObject.Invoke(@"get_Command", (Type[])types, args);
+                return (string)m_privateObject.Invoke(@"get_Command", types, args);
             }
 
             [ShadowingAttribute(@"set_Command@1")]
@@ -161,7 +161,7 @@ namespace Perforce.P4
                 object[] args = new object[1];
                 types[0] = typeof(string);
                 args[0] = (object)value;
-                m_privateObject.Invoke(@"set_Command", (Type[])types, args);
+                m_privateObject.Invoke(@"set_Command", types, args);
             }
         }
     }

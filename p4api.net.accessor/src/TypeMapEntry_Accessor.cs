@@ -50,7 +50,7 @@ namespace Perforce.P4
             // Declaring typeof(string) keeps overload resolution working when spec is null.
             types[0] = typeof(string);
             args[0] = (object)spec;
-            m_privateObject.Invoke(@"Parse", (Type[])types, args);
+            m_privateObject.Invoke(@"Parse", types, args);
         }
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace Perforce.P4
         {
             Type[] types = new Type[0];
             object[] args = new object[0];
-            return (string)m_privateObject.Invoke(@"ToString", (Type[])types, args);
+            return (string)m_privateObject.Invoke(@"ToString", types, args);
         }
 
 
@@ -74,7 +74,7 @@ namespace Perforce.P4
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (FileType)m_privateObject.Invoke(@"get_FileType", (Type[])types, args);
+                return (FileType)m_privateObject.Invoke(@"get_FileType", types, args);
             }
 
             [ShadowingAttribute(@"set_FileType@1")]
@@ -86,7 +86,7 @@ namespace Perforce.P4
                 // value.
                 types[0] = typeof(FileType);
                 args[0] = (object)value;
-                m_privateObject.Invoke(@"set_FileType", (Type[])types, args);
+                m_privateObject.Invoke(@"set_FileType", types, args);
             }
         }
 
@@ -98,7 +98,7 @@ namespace Perforce.P4
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (string)m_privateObject.Invoke(@"get_Path", (Type[])types, args);
+                return (string)m_privateObject.Invoke(@"get_Path", types, args);
             }
 
             [ShadowingAttribute(@"set_Path@1")]
@@ -108,7 +108,7 @@ namespace Perforce.P4
                 object[] args = new object[1];
                 types[0] = typeof(string);
                 args[0] = (object)value;
-                m_privateObject.Invoke(@"set_Path", (Type[])types, args);
+                m_privateObject.Invoke(@"set_Path", types, args);
             }
         }
     }

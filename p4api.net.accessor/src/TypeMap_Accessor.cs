@@ -48,7 +48,7 @@ namespace Perforce.P4
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (TypeMapEntry)m_privateObject.Invoke(@"get_Mapping", (Type[])types, args);
+                return (TypeMapEntry)m_privateObject.Invoke(@"get_Mapping", types, args);
             }
 
             [ShadowingAttribute(@"set_Mapping@1")]
@@ -60,7 +60,7 @@ namespace Perforce.P4
                 // set_Mapping.
                 types[0] = typeof(TypeMapEntry);
                 args[0] = (object)value;
-                m_privateObject.Invoke(@"set_Mapping", (Type[])types, args);
+                m_privateObject.Invoke(@"set_Mapping", types, args);
             }
         }
 
@@ -72,7 +72,7 @@ namespace Perforce.P4
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (FormSpec)m_privateObject.Invoke(@"get_Spec", (Type[])types, args);
+                return (FormSpec)m_privateObject.Invoke(@"get_Spec", types, args);
             }
 
             [ShadowingAttribute(@"set_Spec@1")]
@@ -84,7 +84,7 @@ namespace Perforce.P4
                 // an ambiguous match.
                 types[0] = typeof(FormSpec);
                 args[0] = (object)value;
-                m_privateObject.Invoke(@"set_Spec", (Type[])types, args);
+                m_privateObject.Invoke(@"set_Spec", types, args);
             }
         }
     }

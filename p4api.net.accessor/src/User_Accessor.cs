@@ -47,7 +47,7 @@ namespace Perforce.P4
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (UserType)m_privateObject.Invoke(@"get_Type", (Type[])types, args);
+                return (UserType)m_privateObject.Invoke(@"get_Type", types, args);
             }
 
             [ShadowingAttribute(@"set_Type@1")]
@@ -57,7 +57,7 @@ namespace Perforce.P4
                 object[] args = new object[1];
                 types[0] = typeof(UserType);
                 args[0] = (object)value;
-                m_privateObject.Invoke(@"set_Type", (Type[])types, args);
+                m_privateObject.Invoke(@"set_Type", types, args);
             }
         }
 
@@ -78,7 +78,7 @@ namespace Perforce.P4
             args[0] = (object)objectInfo;
             args[1] = (object)offset;
             args[2] = (object)dst_mismatch;
-            m_privateObject.Invoke(@"FromUserCmdTaggedOutput", (Type[])types, args);
+            m_privateObject.Invoke(@"FromUserCmdTaggedOutput", types, args);
         }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace Perforce.P4
             object[] args = new object[1];
             types[0] = typeof(string);
             args[0] = (object)spec;
-            return (bool)m_privateObject.Invoke(@"Parse", (Type[])types, args);
+            return (bool)m_privateObject.Invoke(@"Parse", types, args);
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace Perforce.P4
         {
             Type[] types = new Type[0];
             object[] args = new object[0];
-            return (string)m_privateObject.Invoke(@"ToString", (Type[])types, args);
+            return (string)m_privateObject.Invoke(@"ToString", types, args);
         }
 
 
@@ -115,7 +115,7 @@ namespace Perforce.P4
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (string)m_privateObject.Invoke(@"get_Id", (Type[])types, args);
+                return (string)m_privateObject.Invoke(@"get_Id", types, args);
             }
 
             [ShadowingAttribute(@"set_Id@1")]
@@ -125,7 +125,7 @@ namespace Perforce.P4
                 object[] args = new object[1];
                 types[0] = typeof(string);
                 args[0] = (object)value;
-                m_privateObject.Invoke(@"set_Id", (Type[])types, args);
+                m_privateObject.Invoke(@"set_Id", types, args);
             }
         }
 
@@ -137,7 +137,7 @@ namespace Perforce.P4
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (string)m_privateObject.Invoke(@"get_FullName", (Type[])types, args);
+                return (string)m_privateObject.Invoke(@"get_FullName", types, args);
             }
 
             [ShadowingAttribute(@"set_FullName@1")]
@@ -147,7 +147,7 @@ namespace Perforce.P4
                 object[] args = new object[1];
                 types[0] = typeof(string);
                 args[0] = (object)value;
-                m_privateObject.Invoke(@"set_FullName", (Type[])types, args);
+                m_privateObject.Invoke(@"set_FullName", types, args);
             }
         }
 
@@ -163,7 +163,7 @@ namespace Perforce.P4
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (string)m_privateObject.Invoke(@"get_Password", (Type[])types, args);
+                return (string)m_privateObject.Invoke(@"get_Password", types, args);
             }
 
             [ShadowingAttribute(@"set_Password@1")]
@@ -173,7 +173,7 @@ namespace Perforce.P4
                 object[] args = new object[1];
                 types[0] = typeof(string);
                 args[0] = (object)value;
-                m_privateObject.Invoke(@"set_Password", (Type[])types, args);
+                m_privateObject.Invoke(@"set_Password", types, args);
             }
         }
 
@@ -185,7 +185,7 @@ namespace Perforce.P4
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (string)m_privateObject.Invoke(@"get_EmailAddress", (Type[])types, args);
+                return (string)m_privateObject.Invoke(@"get_EmailAddress", types, args);
             }
 
             [ShadowingAttribute(@"set_EmailAddress@1")]
@@ -195,7 +195,7 @@ namespace Perforce.P4
                 object[] args = new object[1];
                 types[0] = typeof(string);
                 args[0] = (object)value;
-                m_privateObject.Invoke(@"set_EmailAddress", (Type[])types, args);
+                m_privateObject.Invoke(@"set_EmailAddress", types, args);
             }
         }
 
@@ -209,7 +209,7 @@ namespace Perforce.P4
                 object[] args = new object[0];
                 // The unboxing cast needs the getter to return a DateTime; a nullable or string
                 // return would throw InvalidCastException.
-                return (System.DateTime)m_privateObject.Invoke(@"get_Updated", (Type[])types, args);
+                return (System.DateTime)m_privateObject.Invoke(@"get_Updated", types, args);
             }
 
             [ShadowingAttribute(@"set_Updated@1")]
@@ -219,7 +219,7 @@ namespace Perforce.P4
                 object[] args = new object[1];
                 types[0] = typeof(System.DateTime);
                 args[0] = (object)value;
-                m_privateObject.Invoke(@"set_Updated", (Type[])types, args);
+                m_privateObject.Invoke(@"set_Updated", types, args);
             }
         }
 
@@ -231,7 +231,7 @@ namespace Perforce.P4
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (System.DateTime)m_privateObject.Invoke(@"get_Accessed", (Type[])types, args);
+                return (System.DateTime)m_privateObject.Invoke(@"get_Accessed", types, args);
             }
 
             [ShadowingAttribute(@"set_Accessed@1")]
@@ -241,7 +241,7 @@ namespace Perforce.P4
                 object[] args = new object[1];
                 types[0] = typeof(System.DateTime);
                 args[0] = (object)value;
-                m_privateObject.Invoke(@"set_Accessed", (Type[])types, args);
+                m_privateObject.Invoke(@"set_Accessed", types, args);
             }
         }
 
@@ -253,7 +253,7 @@ namespace Perforce.P4
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (string)m_privateObject.Invoke(@"get_JobView", (Type[])types, args);
+                return (string)m_privateObject.Invoke(@"get_JobView", types, args);
             }
 
             [ShadowingAttribute(@"set_JobView@1")]
@@ -263,7 +263,7 @@ namespace Perforce.P4
                 object[] args = new object[1];
                 types[0] = typeof(string);
                 args[0] = (object)value;
-                m_privateObject.Invoke(@"set_JobView", (Type[])types, args);
+                m_privateObject.Invoke(@"set_JobView", types, args);
             }
         }
 
@@ -277,7 +277,7 @@ namespace Perforce.P4
                 object[] args = new object[0];
                 // Returns the wrapped object's list reference itself, so changes made through it
                 // act on the user's own list.
-                return (System.Collections.Generic.IList<string>)m_privateObject.Invoke(@"get_Reviews", (Type[])types, args);
+                return (System.Collections.Generic.IList<string>)m_privateObject.Invoke(@"get_Reviews", types, args);
             }
 
             [ShadowingAttribute(@"set_Reviews@1")]
@@ -289,7 +289,7 @@ namespace Perforce.P4
                 // concrete list type is passed in.
                 types[0] = typeof(System.Collections.Generic.IList<string>);
                 args[0] = (object)value;
-                m_privateObject.Invoke(@"set_Reviews", (Type[])types, args);
+                m_privateObject.Invoke(@"set_Reviews", types, args);
             }
         }
 
@@ -302,7 +302,7 @@ namespace Perforce.P4
             {
                 Type[] types = new Type[0];
                 object[] args = new object[0];
-                return (FormSpec)m_privateObject.Invoke(@"get_Spec", (Type[])types, args);
+                return (FormSpec)m_privateObject.Invoke(@"get_Spec", types, args);
             }
 
             [ShadowingAttribute(@"set_Spec@1")]
@@ -312,7 +312,7 @@ namespace Perforce.P4
                 object[] args = new object[1];
                 types[0] = typeof(FormSpec);
                 args[0] = (object)value;
-                m_privateObject.Invoke(@"set_Spec", (Type[])types, args);
+                m_privateObject.Invoke(@"set_Spec", types, args);
             }
         }
 

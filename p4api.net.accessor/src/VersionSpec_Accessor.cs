@@ -51,7 +51,7 @@ using System;
             object[] args = new object[0];
             // The call runs on the wrapped object, so the text comes from the library type's own
             // override, not from this accessor.
-            return ((string)(m_privateObject.Invoke("ToString", ((System.Type[])(privateTypeParams)), args)));
+            return ((string)(m_privateObject.Invoke("ToString", privateTypeParams, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Head")]
@@ -143,7 +143,7 @@ using System;
         {
             System.Type[] privateTypeParams = new System.Type[0];
             object[] args = new object[0];
-            return ((string)(m_privateObject.Invoke("ToString", ((System.Type[])(privateTypeParams)), args)));
+            return ((string)(m_privateObject.Invoke("ToString", privateTypeParams, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Equals@1")]
@@ -158,7 +158,7 @@ using System;
             // comparing two accessors compares the real objects; passing the accessor as is would
             // make the wrapped Equals see a test type and return false.
             args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((object)(((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target)) : ((object)(obj)));
-            return ((bool)(m_privateObject.Invoke("Equals", ((System.Type[])(privateTypeParams)), args)));
+            return ((bool)(m_privateObject.Invoke("Equals", privateTypeParams, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Lower")]
@@ -171,7 +171,7 @@ using System;
                 object[] getterArgs = new object[0];
                 // The property is reached through its compiler-named getter method, so the cast to
                 // VersionSpec assumes the getter returns that type or a subtype.
-                return ((VersionSpec)(m_privateObject.Invoke("get_Lower", ((System.Type[])(getterParams)), getterArgs)));
+                return ((VersionSpec)(m_privateObject.Invoke("get_Lower", getterParams, getterArgs)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Lower@1")]
             set
@@ -184,7 +184,7 @@ using System;
                 setterArgs[0] = ((VersionSpec)(value));
                 // Passes the value straight through; any check on the bound is the library's, and
                 // any exception it throws reaches the test wrapped by reflection.
-                m_privateObject.Invoke("set_Lower", ((System.Type[])(setterParams)), setterArgs);
+                m_privateObject.Invoke("set_Lower", setterParams, setterArgs);
             }
         }
 
@@ -196,7 +196,7 @@ using System;
             {
                 System.Type[] getterParams = new System.Type[0];
                 object[] getterArgs = new object[0];
-                return ((VersionSpec)(m_privateObject.Invoke("get_Upper", ((System.Type[])(getterParams)), getterArgs)));
+                return ((VersionSpec)(m_privateObject.Invoke("get_Upper", getterParams, getterArgs)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Upper@1")]
             set
@@ -207,7 +207,7 @@ using System;
                 setterArgs[0] = ((VersionSpec)(value));
                 // Passes the value straight through; any check on the upper bound is done by the
                 // library's setter.
-                m_privateObject.Invoke("set_Upper", ((System.Type[])(setterParams)), setterArgs);
+                m_privateObject.Invoke("set_Upper", setterParams, setterArgs);
             }
         }
     }
@@ -246,7 +246,7 @@ using System;
         {
             System.Type[] privateTypeParams = new System.Type[0];
             object[] args = new object[0];
-            return ((string)(m_privateObject.Invoke("ToString", ((System.Type[])(privateTypeParams)), args)));
+            return ((string)(m_privateObject.Invoke("ToString", privateTypeParams, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Equals@1")]
@@ -256,7 +256,7 @@ using System;
             object[] args = new object[1];
             privateTypeParams[0] = typeof(object);
             args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((object)(((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target)) : ((object)(obj)));
-            return ((bool)(m_privateObject.Invoke("Equals", ((System.Type[])(privateTypeParams)), args)));
+            return ((bool)(m_privateObject.Invoke("Equals", privateTypeParams, args)));
         }
     }
 
@@ -291,7 +291,7 @@ using System;
         {
             System.Type[] privateTypeParams = new System.Type[0];
             object[] args = new object[0];
-            return ((string)(m_privateObject.Invoke("ToString", ((System.Type[])(privateTypeParams)), args)));
+            return ((string)(m_privateObject.Invoke("ToString", privateTypeParams, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Equals@1")]
@@ -301,7 +301,7 @@ using System;
             object[] args = new object[1];
             privateTypeParams[0] = typeof(object);
             args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((object)(((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target)) : ((object)(obj)));
-            return ((bool)(m_privateObject.Invoke("Equals", ((System.Type[])(privateTypeParams)), args)));
+            return ((bool)(m_privateObject.Invoke("Equals", privateTypeParams, args)));
         }
     }
 
@@ -336,7 +336,7 @@ using System;
         {
             System.Type[] privateTypeParams = new System.Type[0];
             object[] args = new object[0];
-            return ((string)(m_privateObject.Invoke("ToString", ((System.Type[])(privateTypeParams)), args)));
+            return ((string)(m_privateObject.Invoke("ToString", privateTypeParams, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Equals@1")]
@@ -346,7 +346,7 @@ using System;
             object[] args = new object[1];
             privateTypeParams[0] = typeof(object);
             args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((object)(((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target)) : ((object)(obj)));
-            return ((bool)(m_privateObject.Invoke("Equals", ((System.Type[])(privateTypeParams)), args)));
+            return ((bool)(m_privateObject.Invoke("Equals", privateTypeParams, args)));
         }
     }
 
@@ -384,7 +384,7 @@ using System;
         {
             System.Type[] privateTypeParams = new System.Type[0];
             object[] args = new object[0];
-            return ((string)(m_privateObject.Invoke("ToString", ((System.Type[])(privateTypeParams)), args)));
+            return ((string)(m_privateObject.Invoke("ToString", privateTypeParams, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Equals@1")]
@@ -394,7 +394,7 @@ using System;
             object[] args = new object[1];
             privateTypeParams[0] = typeof(object);
             args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((object)(((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target)) : ((object)(obj)));
-            return ((bool)(m_privateObject.Invoke("Equals", ((System.Type[])(privateTypeParams)), args)));
+            return ((bool)(m_privateObject.Invoke("Equals", privateTypeParams, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Rev")]
@@ -407,7 +407,7 @@ using System;
                 object[] getterArgs = new object[0];
                 // The boxed result is unboxed as int, so the library getter must return exactly
                 // int; another numeric type would fail the cast.
-                return ((int)(m_privateObject.Invoke("get_Rev", ((System.Type[])(getterParams)), getterArgs)));
+                return ((int)(m_privateObject.Invoke("get_Rev", getterParams, getterArgs)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Rev@1")]
             set
@@ -417,7 +417,7 @@ using System;
                 // An int is boxed here; the parameter type selects set_Rev(int) among overloads.
                 setterParams[0] = typeof(int);
                 setterArgs[0] = ((int)(value));
-                m_privateObject.Invoke("set_Rev", ((System.Type[])(setterParams)), setterArgs);
+                m_privateObject.Invoke("set_Rev", setterParams, setterArgs);
             }
         }
     }
@@ -456,7 +456,7 @@ using System;
         {
             System.Type[] privateTypeParams = new System.Type[0];
             object[] args = new object[0];
-            return ((string)(m_privateObject.Invoke("ToString", ((System.Type[])(privateTypeParams)), args)));
+            return ((string)(m_privateObject.Invoke("ToString", privateTypeParams, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Equals@1")]
@@ -466,7 +466,7 @@ using System;
             object[] args = new object[1];
             privateTypeParams[0] = typeof(object);
             args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((object)(((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target)) : ((object)(obj)));
-            return ((bool)(m_privateObject.Invoke("Equals", ((System.Type[])(privateTypeParams)), args)));
+            return ((bool)(m_privateObject.Invoke("Equals", privateTypeParams, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Version")]
@@ -479,7 +479,7 @@ using System;
                 object[] getterArgs = new object[0];
                 // Unboxed as System.DateTime, so the library getter must return that exact value
                 // type.
-                return ((System.DateTime)(m_privateObject.Invoke("get_Version", ((System.Type[])(getterParams)), getterArgs)));
+                return ((System.DateTime)(m_privateObject.Invoke("get_Version", getterParams, getterArgs)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Version@1")]
             set
@@ -490,7 +490,7 @@ using System;
                 // server's time is up to the library.
                 setterParams[0] = typeof(System.DateTime);
                 setterArgs[0] = ((System.DateTime)(value));
-                m_privateObject.Invoke("set_Version", ((System.Type[])(setterParams)), setterArgs);
+                m_privateObject.Invoke("set_Version", setterParams, setterArgs);
             }
         }
     }
@@ -529,7 +529,7 @@ using System;
         {
             System.Type[] privateTypeParams = new System.Type[0];
             object[] args = new object[0];
-            return ((string)(m_privateObject.Invoke("ToString", ((System.Type[])(privateTypeParams)), args)));
+            return ((string)(m_privateObject.Invoke("ToString", privateTypeParams, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Equals@1")]
@@ -539,7 +539,7 @@ using System;
             object[] args = new object[1];
             privateTypeParams[0] = typeof(object);
             args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((object)(((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target)) : ((object)(obj)));
-            return ((bool)(m_privateObject.Invoke("Equals", ((System.Type[])(privateTypeParams)), args)));
+            return ((bool)(m_privateObject.Invoke("Equals", privateTypeParams, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Version")]
@@ -550,7 +550,7 @@ using System;
             {
                 System.Type[] getterParams = new System.Type[0];
                 object[] getterArgs = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Version", ((System.Type[])(getterParams)), getterArgs)));
+                return ((string)(m_privateObject.Invoke("get_Version", getterParams, getterArgs)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Version@1")]
             set
@@ -561,7 +561,7 @@ using System;
                 // A null string is passed through as null, and the declared parameter type still
                 // selects set_Version(string).
                 setterArgs[0] = ((string)(value));
-                m_privateObject.Invoke("set_Version", ((System.Type[])(setterParams)), setterArgs);
+                m_privateObject.Invoke("set_Version", setterParams, setterArgs);
             }
         }
     }
@@ -600,7 +600,7 @@ using System;
         {
             System.Type[] privateTypeParams = new System.Type[0];
             object[] args = new object[0];
-            return ((string)(m_privateObject.Invoke("ToString", ((System.Type[])(privateTypeParams)), args)));
+            return ((string)(m_privateObject.Invoke("ToString", privateTypeParams, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Equals@1")]
@@ -610,7 +610,7 @@ using System;
             object[] args = new object[1];
             privateTypeParams[0] = typeof(object);
             args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((object)(((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target)) : ((object)(obj)));
-            return ((bool)(m_privateObject.Invoke("Equals", ((System.Type[])(privateTypeParams)), args)));
+            return ((bool)(m_privateObject.Invoke("Equals", privateTypeParams, args)));
         }
 
         /// <summary>
@@ -626,7 +626,7 @@ using System;
                 System.Type[] getterParams = new System.Type[0];
                 object[] getterArgs = new object[0];
                 // Unboxed as int, so the library getter must return exactly int.
-                return ((int)(m_privateObject.Invoke("get_ChanglistId", ((System.Type[])(getterParams)), getterArgs)));
+                return ((int)(m_privateObject.Invoke("get_ChanglistId", getterParams, getterArgs)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ChanglistId@1")]
             set
@@ -636,7 +636,7 @@ using System;
                 setterParams[0] = typeof(int);
                 setterArgs[0] = ((int)(value));
                 // Passes the number through with no range check here.
-                m_privateObject.Invoke("set_ChanglistId", ((System.Type[])(setterParams)), setterArgs);
+                m_privateObject.Invoke("set_ChanglistId", setterParams, setterArgs);
             }
         }
     }
@@ -675,7 +675,7 @@ using System;
         {
             System.Type[] privateTypeParams = new System.Type[0];
             object[] args = new object[0];
-            return ((string)(m_privateObject.Invoke("ToString", ((System.Type[])(privateTypeParams)), args)));
+            return ((string)(m_privateObject.Invoke("ToString", privateTypeParams, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Equals@1")]
@@ -685,7 +685,7 @@ using System;
             object[] args = new object[1];
             privateTypeParams[0] = typeof(object);
             args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((object)(((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target)) : ((object)(obj)));
-            return ((bool)(m_privateObject.Invoke("Equals", ((System.Type[])(privateTypeParams)), args)));
+            return ((bool)(m_privateObject.Invoke("Equals", privateTypeParams, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Version")]
@@ -696,7 +696,7 @@ using System;
             {
                 System.Type[] getterParams = new System.Type[0];
                 object[] getterArgs = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Version", ((System.Type[])(getterParams)), getterArgs)));
+                return ((string)(m_privateObject.Invoke("get_Version", getterParams, getterArgs)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Version@1")]
             set
@@ -707,7 +707,7 @@ using System;
                 // A null string is passed through; the parameter type keeps the setter call
                 // resolvable.
                 setterArgs[0] = ((string)(value));
-                m_privateObject.Invoke("set_Version", ((System.Type[])(setterParams)), setterArgs);
+                m_privateObject.Invoke("set_Version", setterParams, setterArgs);
             }
         }
     }
@@ -746,7 +746,7 @@ using System;
         {
             System.Type[] privateTypeParams = new System.Type[0];
             object[] args = new object[0];
-            return ((string)(m_privateObject.Invoke("ToString", ((System.Type[])(privateTypeParams)), args)));
+            return ((string)(m_privateObject.Invoke("ToString", privateTypeParams, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Equals@1")]
@@ -756,7 +756,7 @@ using System;
             object[] args = new object[1];
             privateTypeParams[0] = typeof(object);
             args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((object)(((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target)) : ((object)(obj)));
-            return ((bool)(m_privateObject.Invoke("Equals", ((System.Type[])(privateTypeParams)), args)));
+            return ((bool)(m_privateObject.Invoke("Equals", privateTypeParams, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Version")]
@@ -767,7 +767,7 @@ using System;
             {
                 System.Type[] getterParams = new System.Type[0];
                 object[] getterArgs = new object[0];
-                return ((string)(m_privateObject.Invoke("get_Version", ((System.Type[])(getterParams)), getterArgs)));
+                return ((string)(m_privateObject.Invoke("get_Version", getterParams, getterArgs)));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Version@1")]
             set
@@ -778,7 +778,7 @@ using System;
                 setterArgs[0] = ((string)(value));
                 // A null string is passed through; the parameter type keeps the setter call
                 // resolvable.
-                m_privateObject.Invoke("set_Version", ((System.Type[])(setterParams)), setterArgs);
+                m_privateObject.Invoke("set_Version", setterParams, setterArgs);
             }
         }
     }

@@ -49,7 +49,7 @@ namespace Perforce.P4
             object[] paramValues = new object[1];
             param[0] = typeof(string);
             paramValues[0] = line;
-            return ((string[])(m_privateType.InvokeStatic("SplitViewLine", ((System.Type[])(param)), paramValues)));
+            return ((string[])(m_privateType.InvokeStatic("SplitViewLine", param, paramValues)));
         }
 
         /// <summary>
@@ -63,7 +63,7 @@ namespace Perforce.P4
             object[] paramValues = new object[1];
             param[0] = typeof(string);
             paramValues[0] = line;
-            m_privateObject.Invoke("Add", ((System.Type[])(param)), paramValues);
+            m_privateObject.Invoke("Add", param, paramValues);
         }
 
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"Add@3")]
@@ -79,7 +79,7 @@ namespace Perforce.P4
             // The line type is passed as the library enum. Argument order must stay left, right,
             // type to match the declared types above.
             paramValues[2] = lineType;
-            m_privateObject.Invoke("Add", ((System.Type[])(param)), paramValues);
+            m_privateObject.Invoke("Add", param, paramValues);
         }
 
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute(@"ToString@0")]
@@ -87,7 +87,7 @@ namespace Perforce.P4
         {
             System.Type[] param = new System.Type[0];
             object[] paramValues = new object[0];
-            return (string)(m_privateObject.Invoke("ToString", ((System.Type[])(param)), paramValues));
+            return (string)(m_privateObject.Invoke("ToString", param, paramValues));
         }
     }
 }
