@@ -162,7 +162,7 @@ namespace Perforce.P4
             {
                 // An accessor value is unwrapped to its target so the private field gets the
                 // library's own type.
-                m_privateObject.SetField("_action", (value == null) ? null : ((value is BaseShadow) ? ((BaseShadow) value).Target : value));
+                m_privateObject.SetField("_action", (value == null) ? null : ((value is BaseShadow) ? value.Target : value));
             }
         }
     }

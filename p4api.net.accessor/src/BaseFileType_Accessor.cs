@@ -20,7 +20,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
         /// this instance holds the zero value.
         /// </summary>
         public BaseFileType_Accessor() : 
-                this(new PrivateObject(m_privateType.ReferencedType, ((object[])(null))))
+                this(new PrivateObject(m_privateType.ReferencedType, null))
         {
         }
         public static PrivateType ShadowedType
@@ -47,12 +47,12 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
         {
             get
             {
-    return ((int)(((int)(m_privateObject.GetField("value__")))));
+    return ((int)(m_privateObject.GetField("value__")));
             }
             set
             {
     // Any integer is accepted, even one that matches no named constant.
-    m_privateObject.SetField("value__", ((object)(value)));
+    m_privateObject.SetField("value__", value);
             }
         }
         /// <summary>
@@ -64,7 +64,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
         {
             get
             {
-                return ((BaseFileType)(((BaseFileType)(m_privateType.GetStaticField("Unspecified")))));
+                return ((BaseFileType)(m_privateType.GetStaticField("Unspecified")));
             }
         }
         [ShadowingAttribute("Text")]
@@ -72,7 +72,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
         {
             get
             {
-                return ((BaseFileType)(((BaseFileType)(m_privateType.GetStaticField("Text")))));
+                return ((BaseFileType)(m_privateType.GetStaticField("Text")));
             }
         }
         [ShadowingAttribute("Binary")]
@@ -80,7 +80,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
         {
             get
             {
-                return ((BaseFileType)(((BaseFileType)(m_privateType.GetStaticField("Binary")))));
+                return ((BaseFileType)(m_privateType.GetStaticField("Binary")));
             }
         }
         [ShadowingAttribute("Symlink")]
@@ -88,7 +88,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
         {
             get
             {
-                return ((BaseFileType)(((BaseFileType)(m_privateType.GetStaticField("Symlink")))));
+                return ((BaseFileType)(m_privateType.GetStaticField("Symlink")));
             }
         }
         [ShadowingAttribute("Apple")]
@@ -96,7 +96,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
         {
             get
             {
-                return ((BaseFileType)(((BaseFileType)(m_privateType.GetStaticField("Apple")))));
+                return ((BaseFileType)(m_privateType.GetStaticField("Apple")));
             }
         }
         [ShadowingAttribute("Resource")]
@@ -104,7 +104,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
         {
             get
             {
-                return ((BaseFileType)(((BaseFileType)(m_privateType.GetStaticField("Resource")))));
+                return ((BaseFileType)(m_privateType.GetStaticField("Resource")));
             }
         }
         [ShadowingAttribute("Unicode")]
@@ -112,7 +112,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
         {
             get
             {
-                return ((BaseFileType)(((BaseFileType)(m_privateType.GetStaticField("Unicode")))));
+                return ((BaseFileType)(m_privateType.GetStaticField("Unicode")));
             }
         }
         [ShadowingAttribute("UTF16")]
@@ -120,7 +120,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
         {
             get
             {
-                return ((BaseFileType)(((BaseFileType)(m_privateType.GetStaticField("UTF16")))));
+                return ((BaseFileType)(m_privateType.GetStaticField("UTF16")));
             }
         }
         [ShadowingAttribute("UTF8")]
@@ -128,7 +128,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
         {
             get
             {
-                return ((BaseFileType)(((BaseFileType)(m_privateType.GetStaticField("UTF8")))));
+                return ((BaseFileType)(m_privateType.GetStaticField("UTF8")));
             }
         }
     }

@@ -57,7 +57,7 @@ namespace Perforce.P4
             object[] arguments = new object[1];
             argTypes[0] = typeof(ClientOption);
             // A ClientOption is not a shadow, so it is boxed and forwarded without unwrapping.
-            arguments[0] = (object)v;
+            arguments[0] = v;
             object target = m_privateType.InvokeStatic("op_Implicit", argTypes, arguments);
             // A null result stays null instead of being wrapped, so conversions that produce no
             // object yield a null accessor rather than an empty shadow.
@@ -86,10 +86,10 @@ namespace Perforce.P4
             // on the subclass rather than the generic base.
             argTypes[0] = typeof(ClientOptionEnum);
             arguments[0] = ((object)v != null)
-                         ? ((v as BaseShadow) != null) ? ((BaseShadow)(object)v).Target : (object)v
-                         : (object)null;
+                         ? ((v as BaseShadow) != null) ? ((BaseShadow)(object)v).Target : v
+                         : null;
             object target = m_privateType.InvokeStatic("op_Implicit", argTypes, arguments);
-            return (string)(string)target;
+            return (string)target;
         }
 
         [ShadowingAttribute("op_Equality@2")]
@@ -102,13 +102,13 @@ namespace Perforce.P4
             // The (object) casts avoid calling this class's own == and != overloads while
             // null-checking the operands.
             arguments[0] = ((object)t1 != null)
-                         ? ((t1 as BaseShadow) != null) ? ((BaseShadow)(object)t1).Target : (object)t1
-                         : (object)null;
+                         ? ((t1 as BaseShadow) != null) ? ((BaseShadow)(object)t1).Target : t1
+                         : null;
             arguments[1] = ((object)t2 != null)
-                         ? ((t2 as BaseShadow) != null) ? ((BaseShadow)(object)t2).Target : (object)t2
-                         : (object)null;
+                         ? ((t2 as BaseShadow) != null) ? ((BaseShadow)(object)t2).Target : t2
+                         : null;
             object target = m_privateType.InvokeStatic("op_Equality", argTypes, arguments);
-            return (bool)(bool)target;
+            return (bool)target;
         }
 
         [ShadowingAttribute("op_Inequality@2")]
@@ -119,13 +119,13 @@ namespace Perforce.P4
             argTypes[0] = typeof(ClientOptionEnum);
             argTypes[1] = typeof(ClientOptionEnum);
             arguments[0] = ((object)t1 != null)
-                         ? ((t1 as BaseShadow) != null) ? ((BaseShadow)(object)t1).Target : (object)t1
-                         : (object)null;
+                         ? ((t1 as BaseShadow) != null) ? ((BaseShadow)(object)t1).Target : t1
+                         : null;
             arguments[1] = ((object)t2 != null)
-                         ? ((t2 as BaseShadow) != null) ? ((BaseShadow)(object)t2).Target : (object)t2
-                         : (object)null;
+                         ? ((t2 as BaseShadow) != null) ? ((BaseShadow)(object)t2).Target : t2
+                         : null;
             object target = m_privateType.InvokeStatic("op_Inequality", argTypes, arguments);
-            return (bool)(bool)target;
+            return (bool)target;
         }
 
         [ShadowingAttribute("op_Equality@2")]
@@ -137,12 +137,12 @@ namespace Perforce.P4
             // overload. Its mirror image below is a different method.
             argTypes[0] = typeof(ClientOption);
             argTypes[1] = typeof(ClientOptionEnum);
-            arguments[0] = (object)t1;
+            arguments[0] = t1;
             arguments[1] = ((object)t2 != null)
-                         ? ((t2 as BaseShadow) != null) ? ((BaseShadow)(object)t2).Target : (object)t2
-                         : (object)null;
+                         ? ((t2 as BaseShadow) != null) ? ((BaseShadow)(object)t2).Target : t2
+                         : null;
             object target = m_privateType.InvokeStatic("op_Equality", argTypes, arguments);
-            return (bool)(bool)target;
+            return (bool)target;
         }
 
         [ShadowingAttribute("op_Inequality@2")]
@@ -152,12 +152,12 @@ namespace Perforce.P4
             object[] arguments = new object[2];
             argTypes[0] = typeof(ClientOption);
             argTypes[1] = typeof(ClientOptionEnum);
-            arguments[0] = (object)t1;
+            arguments[0] = t1;
             arguments[1] = ((object)t2 != null)
-                         ? ((t2 as BaseShadow) != null) ? ((BaseShadow)(object)t2).Target : (object)t2
-                         : (object)null;
+                         ? ((t2 as BaseShadow) != null) ? ((BaseShadow)(object)t2).Target : t2
+                         : null;
             object target = m_privateType.InvokeStatic("op_Inequality", argTypes, arguments);
-            return (bool)(bool)target;
+            return (bool)target;
         }
 
         [ShadowingAttribute("op_Equality@2")]
@@ -168,11 +168,11 @@ namespace Perforce.P4
             argTypes[0] = typeof(ClientOptionEnum);
             argTypes[1] = typeof(ClientOption);
             arguments[0] = ((object)t1 != null)
-                         ? ((t1 as BaseShadow) != null) ? ((BaseShadow)(object)t1).Target : (object)t1
-                         : (object)null;
-            arguments[1] = (object)t2;
+                         ? ((t1 as BaseShadow) != null) ? ((BaseShadow)(object)t1).Target : t1
+                         : null;
+            arguments[1] = t2;
             object target = m_privateType.InvokeStatic("op_Equality", argTypes, arguments);
-            return (bool)(bool)target;
+            return (bool)target;
         }
 
         [ShadowingAttribute("op_Inequality@2")]
@@ -183,11 +183,11 @@ namespace Perforce.P4
             argTypes[0] = typeof(ClientOptionEnum);
             argTypes[1] = typeof(ClientOption);
             arguments[0] = ((object)t1 != null)
-                         ? ((t1 as BaseShadow) != null) ? ((BaseShadow)(object)t1).Target : (object)t1
-                         : (object)null;
-            arguments[1] = (object)t2;
+                         ? ((t1 as BaseShadow) != null) ? ((BaseShadow)(object)t1).Target : t1
+                         : null;
+            arguments[1] = t2;
             object target = m_privateType.InvokeStatic("op_Inequality", argTypes, arguments);
-            return (bool)(bool)target;
+            return (bool)target;
         }
 
         #endregion
@@ -203,10 +203,10 @@ namespace Perforce.P4
             // The argument is unwrapped so that equality is judged between library objects. Any
             // other object is passed through unchanged.
             arguments[0] = (obj != null)
-                         ? ((obj as BaseShadow) != null) ? ((BaseShadow)(object)obj).Target : (object)obj
-                         : (object)null;
+                         ? ((obj as BaseShadow) != null) ? ((BaseShadow)obj).Target : obj
+                         : null;
             object target = m_privateObject.Invoke("Equals", argTypes, arguments);
-            return (bool)(bool)target;
+            return (bool)target;
         }
 
         [ShadowingAttribute("ToString@0")]
@@ -217,7 +217,7 @@ namespace Perforce.P4
             // Runs the subclass's ToString on the wrapped instance. Its output is what tests
             // compare against the option spec text.
             object target = m_privateObject.Invoke("ToString", argTypes, arguments);
-            return (string)(string)target;
+            return (string)target;
         }
 
         /// <summary>

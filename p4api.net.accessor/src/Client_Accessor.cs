@@ -94,14 +94,14 @@ public class Client_Accessor : BaseShadow
             // A null field stays null instead of being wrapped. Otherwise the result would be an
             // accessor around nothing, and it would fail on first use rather than comparing equal
             // to null.
-            return ((ClientOptionEnum_Accessor)((value == null) ? null : ClientOptionEnum_Accessor.AttachShadow(value)));
+            return (value == null) ? null : ClientOptionEnum_Accessor.AttachShadow(value);
         }
         set
         {
             // The value is unwrapped to its target when it is itself an accessor. The hidden field
             // can only hold the real object, and storing the wrapper would fail the field's type
             // check. Null is passed through unchanged.
-            m_privateObject.SetField("_options", ((value != null) ? ((value is BaseShadow) ? ((BaseShadow)(value)).Target : value) : value));
+            m_privateObject.SetField("_options", ((value != null) ? ((value is BaseShadow) ? value.Target : value) : value));
         }
     }
 
@@ -328,13 +328,13 @@ public class Client_Accessor : BaseShadow
             object value = m_privateObject.GetField("_lineEnd");
             // The accessor type derives from BaseShadow, so its AttachShadow wraps the raw field
             // value before the cast.
-            return ((StringEnum_Accessor<LineEnd>)(StringEnum_Accessor<LineEnd>)(StringEnum_Accessor<LineEnd>)(typeof(StringEnum_Accessor<LineEnd>).IsSubclassOf(typeof(BaseShadow)) ? typeof(StringEnum_Accessor<LineEnd>).GetMethod("AttachShadow").Invoke(null, new object[] { value }) : value));
+            return (StringEnum_Accessor<LineEnd>)(typeof(StringEnum_Accessor<LineEnd>).IsSubclassOf(typeof(BaseShadow)) ? typeof(StringEnum_Accessor<LineEnd>).GetMethod("AttachShadow").Invoke(null, new object[] { value }) : value);
         }
         set
         {
             // The value is unwrapped to its target before storing, so the hidden field receives
             // the real object. Null is stored as null.
-            m_privateObject.SetField("_lineEnd", ((value != null) ? ((value is BaseShadow) ? ((BaseShadow)(value)).Target : value) : value));
+            m_privateObject.SetField("_lineEnd", ((value != null) ? ((value is BaseShadow) ? value.Target : value) : value));
         }
     }
 
@@ -1098,7 +1098,7 @@ public class Client_Accessor : BaseShadow
             // A shadow would be attached only if List<FileResolveRecord> derived from BaseShadow.
             // Otherwise the stored list itself is returned, so changes to it affect the hidden
             // object.
-            return ((List<FileResolveRecord>)(List<FileResolveRecord>)(List<FileResolveRecord>)(typeof(List<FileResolveRecord>).IsSubclassOf(typeof(BaseShadow)) ? typeof(List<FileResolveRecord>).GetMethod("AttachShadow").Invoke(null, new object[] { value }) : value));
+            return (List<FileResolveRecord>)(typeof(List<FileResolveRecord>).IsSubclassOf(typeof(BaseShadow)) ? typeof(List<FileResolveRecord>).GetMethod("AttachShadow").Invoke(null, new object[] { value }) : value);
         }
         set
         {

@@ -35,7 +35,7 @@ namespace Perforce.P4
         /// zero value.
         /// </summary>
         public ConnectionStatus_Accessor() : 
-                base(new PrivateObject(m_privateType.ReferencedType, ((object[])(null))))
+                base(new PrivateObject(m_privateType.ReferencedType, null))
         {
             return;
         }

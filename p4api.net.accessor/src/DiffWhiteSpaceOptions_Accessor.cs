@@ -58,13 +58,13 @@ namespace Perforce.P4
             {
                 // GetField returns the value boxed, so it is unboxed through object; the cast
                 // succeeds only if the stored field is exactly an int.
-                return (int)(object)m_privateObject.GetField("value__");
+                return (int)m_privateObject.GetField("value__");
             }
             set
             {
                 // Writing the backing field changes the wrapped instance in place, so any
                 // combination of bits can be stored, including ones with no named member.
-                m_privateObject.SetField("value__", (object)value);
+                m_privateObject.SetField("value__", value);
             }
         }
         /// <summary>
@@ -78,7 +78,7 @@ namespace Perforce.P4
             {
                 // The boxed result is cast through object to the public enum type that tests
                 // compile against.
-                return (DiffWhiteSpaceOptions)(object)m_privateType.GetStaticField("none");
+                return (DiffWhiteSpaceOptions)m_privateType.GetStaticField("none");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("IgnoreWhitespaceChanges")]
@@ -86,7 +86,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (DiffWhiteSpaceOptions)(object)m_privateType.GetStaticField("IgnoreWhitespaceChanges");
+                return (DiffWhiteSpaceOptions)m_privateType.GetStaticField("IgnoreWhitespaceChanges");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("IgnoreWhitespace")]
@@ -94,7 +94,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (DiffWhiteSpaceOptions)(object)m_privateType.GetStaticField("IgnoreWhitespace");
+                return (DiffWhiteSpaceOptions)m_privateType.GetStaticField("IgnoreWhitespace");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("IgnoreLineEndings")]
@@ -102,7 +102,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (DiffWhiteSpaceOptions)(object)m_privateType.GetStaticField("IgnoreLineEndings");
+                return (DiffWhiteSpaceOptions)m_privateType.GetStaticField("IgnoreLineEndings");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("RCS")]
@@ -110,7 +110,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (DiffWhiteSpaceOptions)(object)m_privateType.GetStaticField("RCS");
+                return (DiffWhiteSpaceOptions)m_privateType.GetStaticField("RCS");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ShowContext")]
@@ -118,7 +118,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (DiffWhiteSpaceOptions)(object)m_privateType.GetStaticField("ShowContext");
+                return (DiffWhiteSpaceOptions)m_privateType.GetStaticField("ShowContext");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ShowSummary")]
@@ -126,7 +126,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (DiffWhiteSpaceOptions)(object)m_privateType.GetStaticField("ShowSummary");
+                return (DiffWhiteSpaceOptions)m_privateType.GetStaticField("ShowSummary");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ShowUnified")]
@@ -134,7 +134,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (DiffWhiteSpaceOptions)(object)m_privateType.GetStaticField("ShowUnified");
+                return (DiffWhiteSpaceOptions)m_privateType.GetStaticField("ShowUnified");
             }
         }
     }

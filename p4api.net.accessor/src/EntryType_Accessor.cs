@@ -24,7 +24,7 @@ public class EntryType_Accessor : BaseShadow
     /// zero value.
     /// </summary>
     public EntryType_Accessor() : 
-            base(new PrivateObject(m_privateType.ReferencedType, ((object[])(null))))
+            base(new PrivateObject(m_privateType.ReferencedType, null))
     {
     }
     
@@ -40,7 +40,7 @@ public class EntryType_Accessor : BaseShadow
             return ((int)(this.m_privateObject.GetField("value__")));
         }
         set {
-            this.m_privateObject.SetField("value__", ((object)(value)));
+            this.m_privateObject.SetField("value__", value);
         }
     }
     

@@ -17,7 +17,7 @@ public class FileAction_Accessor : BaseShadow {
 	/// The null argument array selects the parameterless constructor. For an enum this yields its
 	/// default zero value.
 	/// </summary>
-	public FileAction_Accessor() : base(new PrivateObject(m_privateType.ReferencedType, (object[])null)) {
+	public FileAction_Accessor() : base(new PrivateObject(m_privateType.ReferencedType, null)) {
 	}
 	#endregion
 	#region Properties 

@@ -85,7 +85,7 @@ namespace Perforce.P4
             Type[] a = new Type[0];
             object[] b = new object[0];
             // Empty type and value arrays select the overload that takes no parameters.
-            return ((string)((string)(m_privateObject.Invoke("GetFileName", a, b))));
+            return (string)(m_privateObject.Invoke("GetFileName", a, b));
         }
 
         /// <summary>
@@ -97,7 +97,7 @@ namespace Perforce.P4
             Type[] a = new Type[0];
             object[] b = new object[0];
             // Uses the same parameterless overload selection as GetFileName.
-            return ((string)((string)(m_privateObject.Invoke("GetDirectoryName", a, b))));
+            return (string)(m_privateObject.Invoke("GetDirectoryName", a, b));
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace Perforce.P4
             b[0] = s;
             // Three conversions share the name op_Implicit. Only the parameter type array tells
             // them apart, so a[0] must stay the source type, FileMetaData.
-            return ((global::Perforce.P4.FileSpec)((global::Perforce.P4.FileSpec)(m_privateType.InvokeStatic("op_Implicit", a, b))));
+            return (global::Perforce.P4.FileSpec)(m_privateType.InvokeStatic("op_Implicit", a, b));
         }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace Perforce.P4
             b[0] = f;
             // This calls the static conversion on the type, with no instance, picked out by the
             // FileSpec parameter type.
-            return ((global::Perforce.P4.FileMetaData)((global::Perforce.P4.FileMetaData)(m_privateType.InvokeStatic("op_Implicit", a, b))));
+            return (global::Perforce.P4.FileMetaData)(m_privateType.InvokeStatic("op_Implicit", a, b));
         }
 
         /// <summary>
@@ -148,7 +148,7 @@ namespace Perforce.P4
             b[0] = f;
             // This is the static conversion from File, kept apart from the FileSpec overload by
             // a[0].
-            return ((global::Perforce.P4.FileMetaData)((global::Perforce.P4.FileMetaData)(m_privateType.InvokeStatic("op_Implicit", a, b))));
+            return (global::Perforce.P4.FileMetaData)(m_privateType.InvokeStatic("op_Implicit", a, b));
         }
 
         /// <summary>
@@ -164,7 +164,7 @@ namespace Perforce.P4
                 object[] b = new object[0];
                 // The property is reached through its compiler-generated getter name, get_IsStale,
                 // and unboxed to bool. There is no setter, so the property is read-only here.
-                return ((bool)((bool)(m_privateObject.Invoke("get_IsStale", a, b))));
+                return (bool)(m_privateObject.Invoke("get_IsStale", a, b));
             }
         }
 
@@ -180,7 +180,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Read-only. It calls the getter get_IsInDepot and unboxes the result to bool.
-                return ((bool)((bool)(m_privateObject.Invoke("get_IsInDepot", a, b))));
+                return (bool)(m_privateObject.Invoke("get_IsInDepot", a, b));
             }
         }
 
@@ -196,7 +196,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Read-only. It calls the getter get_IsInClient and unboxes the result to bool.
-                return ((bool)((bool)(m_privateObject.Invoke("get_IsInClient", a, b))));
+                return (bool)(m_privateObject.Invoke("get_IsInClient", a, b));
             }
         }
 
@@ -213,7 +213,7 @@ namespace Perforce.P4
                 object[] b = new object[0];
                 // Calls the getter by its accessor-method name. The result is unboxed to
                 // FileAction.
-                return ((global::Perforce.P4.FileAction)((global::Perforce.P4.FileAction)(m_privateObject.Invoke("get_HeadAction", a, b))));
+                return (global::Perforce.P4.FileAction)(m_privateObject.Invoke("get_HeadAction", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_HeadAction@1")]
             set
@@ -240,7 +240,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // The getter of Action is invoked by name and returns FileAction.
-                return ((global::Perforce.P4.FileAction)((global::Perforce.P4.FileAction)(m_privateObject.Invoke("get_Action", a, b))));
+                return (global::Perforce.P4.FileAction)(m_privateObject.Invoke("get_Action", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Action@1")]
             set
@@ -266,7 +266,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the DepotPath instance held by the target object.
-                return ((global::Perforce.P4.DepotPath)((global::Perforce.P4.DepotPath)(m_privateObject.Invoke("get_DepotPath", a, b))));
+                return (global::Perforce.P4.DepotPath)(m_privateObject.Invoke("get_DepotPath", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_DepotPath@1")]
             set
@@ -292,7 +292,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the LocalPath held by the target object.
-                return ((global::Perforce.P4.LocalPath)((global::Perforce.P4.LocalPath)(m_privateObject.Invoke("get_LocalPath", a, b))));
+                return (global::Perforce.P4.LocalPath)(m_privateObject.Invoke("get_LocalPath", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_LocalPath@1")]
             set
@@ -318,7 +318,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the ClientPath held by the target object.
-                return ((global::Perforce.P4.ClientPath)((global::Perforce.P4.ClientPath)(m_privateObject.Invoke("get_ClientPath", a, b))));
+                return (global::Perforce.P4.ClientPath)(m_privateObject.Invoke("get_ClientPath", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ClientPath@1")]
             set
@@ -344,7 +344,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // MovedFile is typed as DepotPath, not as a file object.
-                return ((global::Perforce.P4.DepotPath)((global::Perforce.P4.DepotPath)(m_privateObject.Invoke("get_MovedFile", a, b))));
+                return (global::Perforce.P4.DepotPath)(m_privateObject.Invoke("get_MovedFile", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_MovedFile@1")]
             set
@@ -370,7 +370,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // The boxed result is unboxed to bool. A null return would throw here.
-                return ((bool)((bool)(m_privateObject.Invoke("get_IsMapped", a, b))));
+                return (bool)(m_privateObject.Invoke("get_IsMapped", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_IsMapped@1")]
             set
@@ -396,7 +396,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to bool, so a null return would throw.
-                return ((bool)((bool)(m_privateObject.Invoke("get_Shelved", a, b))));
+                return (bool)(m_privateObject.Invoke("get_Shelved", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Shelved@1")]
             set
@@ -422,7 +422,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to int. The value is the target's change number as stored.
-                return ((int)((int)(m_privateObject.Invoke("get_HeadChange", a, b))));
+                return (int)(m_privateObject.Invoke("get_HeadChange", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_HeadChange@1")]
             set
@@ -448,7 +448,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to int.
-                return ((int)((int)(m_privateObject.Invoke("get_HeadRev", a, b))));
+                return (int)(m_privateObject.Invoke("get_HeadRev", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_HeadRev@1")]
             set
@@ -474,7 +474,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the FileType instance that the target holds.
-                return ((global::Perforce.P4.FileType)((global::Perforce.P4.FileType)(m_privateObject.Invoke("get_HeadType", a, b))));
+                return (global::Perforce.P4.FileType)(m_privateObject.Invoke("get_HeadType", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_HeadType@1")]
             set
@@ -501,7 +501,7 @@ namespace Perforce.P4
                 object[] b = new object[0];
                 // DateTime is a value type, so the result is unboxed. Its Kind is whatever the
                 // target stored.
-                return ((System.DateTime)((System.DateTime)(m_privateObject.Invoke("get_HeadTime", a, b))));
+                return (System.DateTime)(m_privateObject.Invoke("get_HeadTime", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_HeadTime@1")]
             set
@@ -527,7 +527,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to DateTime.
-                return ((System.DateTime)((System.DateTime)(m_privateObject.Invoke("get_HeadModTime", a, b))));
+                return (System.DateTime)(m_privateObject.Invoke("get_HeadModTime", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_HeadModTime@1")]
             set
@@ -553,7 +553,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to int.
-                return ((int)((int)(m_privateObject.Invoke("get_MovedRev", a, b))));
+                return (int)(m_privateObject.Invoke("get_MovedRev", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_MovedRev@1")]
             set
@@ -579,7 +579,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to int.
-                return ((int)((int)(m_privateObject.Invoke("get_HaveRev", a, b))));
+                return (int)(m_privateObject.Invoke("get_HaveRev", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_HaveRev@1")]
             set
@@ -605,7 +605,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // A string cast lets a null result through as null.
-                return ((string)((string)(m_privateObject.Invoke("get_Desc", a, b))));
+                return (string)(m_privateObject.Invoke("get_Desc", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Desc@1")]
             set
@@ -631,7 +631,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Null passes through the string cast.
-                return ((string)((string)(m_privateObject.Invoke("get_Digest", a, b))));
+                return (string)(m_privateObject.Invoke("get_Digest", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Digest@1")]
             set
@@ -657,7 +657,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to long, so the full 64-bit size is kept.
-                return ((long)((long)(m_privateObject.Invoke("get_FileSize", a, b))));
+                return (long)(m_privateObject.Invoke("get_FileSize", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_FileSize@1")]
             set
@@ -686,7 +686,7 @@ namespace Perforce.P4
                 // A property named Type hides System.Type inside this class only where the name
                 // stands alone. The Type[] arrays still bind to System.Type because they appear in
                 // a type context.
-                return ((global::Perforce.P4.FileType)((global::Perforce.P4.FileType)(m_privateObject.Invoke("get_Type", a, b))));
+                return (global::Perforce.P4.FileType)(m_privateObject.Invoke("get_Type", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Type@1")]
             set
@@ -712,7 +712,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Null passes through the string cast.
-                return ((string)((string)(m_privateObject.Invoke("get_ActionOwner", a, b))));
+                return (string)(m_privateObject.Invoke("get_ActionOwner", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ActionOwner@1")]
             set
@@ -738,7 +738,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to int.
-                return ((int)((int)(m_privateObject.Invoke("get_Change", a, b))));
+                return (int)(m_privateObject.Invoke("get_Change", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Change@1")]
             set
@@ -764,7 +764,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to bool.
-                return ((bool)((bool)(m_privateObject.Invoke("get_Resolved", a, b))));
+                return (bool)(m_privateObject.Invoke("get_Resolved", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Resolved@1")]
             set
@@ -790,7 +790,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to bool.
-                return ((bool)((bool)(m_privateObject.Invoke("get_Unresolved", a, b))));
+                return (bool)(m_privateObject.Invoke("get_Unresolved", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Unresolved@1")]
             set
@@ -816,7 +816,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to bool.
-                return ((bool)((bool)(m_privateObject.Invoke("get_Reresolvable", a, b))));
+                return (bool)(m_privateObject.Invoke("get_Reresolvable", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Reresolvable@1")]
             set
@@ -842,7 +842,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to int.
-                return ((int)((int)(m_privateObject.Invoke("get_OtherOpen", a, b))));
+                return (int)(m_privateObject.Invoke("get_OtherOpen", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OtherOpen@1")]
             set
@@ -869,7 +869,7 @@ namespace Perforce.P4
                 object[] b = new object[0];
                 // Returns the list reference, so changes to it reach the target object's list
                 // directly.
-                return ((global::System.Collections.Generic.IList<string>)((global::System.Collections.Generic.IList<string>)(m_privateObject.Invoke("get_OtherOpenUserClients", a, b))));
+                return (global::System.Collections.Generic.IList<string>)(m_privateObject.Invoke("get_OtherOpenUserClients", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OtherOpenUserClients@1")]
             set
@@ -896,7 +896,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to bool.
-                return ((bool)((bool)(m_privateObject.Invoke("get_OtherLock", a, b))));
+                return (bool)(m_privateObject.Invoke("get_OtherLock", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OtherLock@1")]
             set
@@ -922,7 +922,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the target's list reference, not a separate list.
-                return ((global::System.Collections.Generic.IList<string>)((global::System.Collections.Generic.IList<string>)(m_privateObject.Invoke("get_OtherLockUserClients", a, b))));
+                return (global::System.Collections.Generic.IList<string>)(m_privateObject.Invoke("get_OtherLockUserClients", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OtherLockUserClients@1")]
             set
@@ -948,7 +948,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the list reference held by the target.
-                return ((global::System.Collections.Generic.IList<global::Perforce.P4.FileAction>)((global::System.Collections.Generic.IList<global::Perforce.P4.FileAction>)(m_privateObject.Invoke("get_OtherActions", a, b))));
+                return (global::System.Collections.Generic.IList<global::Perforce.P4.FileAction>)(m_privateObject.Invoke("get_OtherActions", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OtherActions@1")]
             set
@@ -974,7 +974,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the list reference held by the target.
-                return ((global::System.Collections.Generic.IList<int>)((global::System.Collections.Generic.IList<int>)(m_privateObject.Invoke("get_OtherChanges", a, b))));
+                return (global::System.Collections.Generic.IList<int>)(m_privateObject.Invoke("get_OtherChanges", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OtherChanges@1")]
             set
@@ -1000,7 +1000,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to bool.
-                return ((bool)((bool)(m_privateObject.Invoke("get_OurLock", a, b))));
+                return (bool)(m_privateObject.Invoke("get_OurLock", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OurLock@1")]
             set
@@ -1026,7 +1026,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the target's list of resolve records as a reference.
-                return ((global::System.Collections.Generic.IList<global::Perforce.P4.FileResolveAction>)((global::System.Collections.Generic.IList<global::Perforce.P4.FileResolveAction>)(m_privateObject.Invoke("get_ResolveRecords", a, b))));
+                return (global::System.Collections.Generic.IList<global::Perforce.P4.FileResolveAction>)(m_privateObject.Invoke("get_ResolveRecords", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ResolveRecords@1")]
             set
@@ -1052,7 +1052,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the dictionary reference, so edits affect the target directly.
-                return ((global::System.Collections.Generic.Dictionary<string, object>)((global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_Attributes", a, b))));
+                return (global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_Attributes", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Attributes@1")]
             set
@@ -1079,7 +1079,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the dictionary reference held by the target.
-                return ((global::System.Collections.Generic.Dictionary<string, object>)((global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_AttributesProp", a, b))));
+                return (global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_AttributesProp", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_AttributesProp@1")]
             set
@@ -1105,7 +1105,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the dictionary reference held by the target.
-                return ((global::System.Collections.Generic.Dictionary<string, object>)((global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_AttributeDigests", a, b))));
+                return (global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_AttributeDigests", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_AttributeDigests@1")]
             set
@@ -1131,7 +1131,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the dictionary reference held by the target.
-                return ((global::System.Collections.Generic.Dictionary<string, object>)((global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_OpenAttributes", a, b))));
+                return (global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_OpenAttributes", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OpenAttributes@1")]
             set
@@ -1157,7 +1157,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the dictionary reference held by the target.
-                return ((global::System.Collections.Generic.Dictionary<string, object>)((global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_OpenAttributesProp", a, b))));
+                return (global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_OpenAttributesProp", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OpenAttributesProp@1")]
             set
@@ -1183,7 +1183,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Unboxed to long.
-                return ((long)((long)(m_privateObject.Invoke("get_TotalFileCount", a, b))));
+                return (long)(m_privateObject.Invoke("get_TotalFileCount", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_TotalFileCount@1")]
             set
@@ -1209,7 +1209,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Returns the OtherUsers instance that the target holds.
-                return ((global::Perforce.P4.OtherUsers)((global::Perforce.P4.OtherUsers)(m_privateObject.Invoke("get_OtherUsers", a, b))));
+                return (global::Perforce.P4.OtherUsers)(m_privateObject.Invoke("get_OtherUsers", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OtherUsers@1")]
             set
@@ -1235,7 +1235,7 @@ namespace Perforce.P4
                 Type[] a = new Type[0];
                 object[] b = new object[0];
                 // Null passes through the string cast.
-                return ((string)((string)(m_privateObject.Invoke("get_Directory", a, b))));
+                return (string)(m_privateObject.Invoke("get_Directory", a, b));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Directory@1")]
             set

@@ -20,7 +20,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
         /// the zero value.
         /// </summary>
         public FileTypeModifier_Accessor() : 
-                this(new PrivateObject(m_privateType.ReferencedType, ((object[])(null))))
+                this(new PrivateObject(m_privateType.ReferencedType, null))
         {
         }
         public static PrivateType ShadowedType
@@ -46,11 +46,11 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
         {
             get
             {
-    return ((int)(((int)(m_privateObject.GetField("value__")))));
+    return ((int)(m_privateObject.GetField("value__")));
             }
             set
             {
-    m_privateObject.SetField("value__", ((object)(value)));
+    m_privateObject.SetField("value__", value);
             }
         }
         /// <summary>
@@ -65,7 +65,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
             {
                 // Unboxes the fetched field straight to the enum. A field of any other type raises
                 // an invalid cast here.
-                return ((FileTypeModifier)(((FileTypeModifier)(m_privateType.GetStaticField("None")))));
+                return ((FileTypeModifier)(m_privateType.GetStaticField("None")));
             }
         }
         [ShadowingAttribute("ModTime")]
@@ -73,7 +73,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
         {
             get
             {
-                return ((FileTypeModifier)(((FileTypeModifier)(m_privateType.GetStaticField("ModTime")))));
+                return ((FileTypeModifier)(m_privateType.GetStaticField("ModTime")));
             }
         }
         [ShadowingAttribute("Writable")]
@@ -81,7 +81,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
         {
             get
             {
-                return ((FileTypeModifier)(((FileTypeModifier)(m_privateType.GetStaticField("Writable")))));
+                return ((FileTypeModifier)(m_privateType.GetStaticField("Writable")));
             }
         }
         [ShadowingAttribute("Exec")]
@@ -89,7 +89,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
         {
             get
             {
-                return ((FileTypeModifier)(((FileTypeModifier)(m_privateType.GetStaticField("Exec")))));
+                return ((FileTypeModifier)(m_privateType.GetStaticField("Exec")));
             }
         }
         [ShadowingAttribute("KeywordsAll")]
@@ -97,7 +97,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
         {
             get
             {
-                return ((FileTypeModifier)(((FileTypeModifier)(m_privateType.GetStaticField("KeywordsAll")))));
+                return ((FileTypeModifier)(m_privateType.GetStaticField("KeywordsAll")));
             }
         }
         [ShadowingAttribute("KeywordsLimited")]
@@ -105,7 +105,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
         {
             get
             {
-                return ((FileTypeModifier)(((FileTypeModifier)(m_privateType.GetStaticField("KeywordsLimited")))));
+                return ((FileTypeModifier)(m_privateType.GetStaticField("KeywordsLimited")));
             }
         }
         [ShadowingAttribute("ExclusiveOpen")]
@@ -113,7 +113,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
         {
             get
             {
-                return ((FileTypeModifier)(((FileTypeModifier)(m_privateType.GetStaticField("ExclusiveOpen")))));
+                return ((FileTypeModifier)(m_privateType.GetStaticField("ExclusiveOpen")));
             }
         }
         [ShadowingAttribute("CompressedFiles")]
@@ -121,7 +121,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
         {
             get
             {
-                return ((FileTypeModifier)(((FileTypeModifier)(m_privateType.GetStaticField("CompressedFiles")))));
+                return ((FileTypeModifier)(m_privateType.GetStaticField("CompressedFiles")));
             }
         }
         [ShadowingAttribute("RCSDeltaFiles")]
@@ -129,7 +129,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
         {
             get
             {
-                return ((FileTypeModifier)(((FileTypeModifier)(m_privateType.GetStaticField("RCSDeltaFiles")))));
+                return ((FileTypeModifier)(m_privateType.GetStaticField("RCSDeltaFiles")));
             }
         }
         [ShadowingAttribute("FullRevisions")]
@@ -137,7 +137,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
         {
             get
             {
-                return ((FileTypeModifier)(((FileTypeModifier)(m_privateType.GetStaticField("FullRevisions")))));
+                return ((FileTypeModifier)(m_privateType.GetStaticField("FullRevisions")));
             }
         }
         [ShadowingAttribute("HeadrevOnly")]
@@ -145,7 +145,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
         {
             get
             {
-                return ((FileTypeModifier)(((FileTypeModifier)(m_privateType.GetStaticField("HeadrevOnly")))));
+                return ((FileTypeModifier)(m_privateType.GetStaticField("HeadrevOnly")));
             }
         }
         [ShadowingAttribute("NRevsOnly")]
@@ -153,7 +153,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
         {
             get
             {
-                return ((FileTypeModifier)(((FileTypeModifier)(m_privateType.GetStaticField("NRevsOnly")))));
+                return ((FileTypeModifier)(m_privateType.GetStaticField("NRevsOnly")));
             }
         }
         [ShadowingAttribute("ArchiveTrigger")]
@@ -161,7 +161,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
         {
             get
             {
-                return ((FileTypeModifier)(((FileTypeModifier)(m_privateType.GetStaticField("ArchiveTrigger")))));
+                return ((FileTypeModifier)(m_privateType.GetStaticField("ArchiveTrigger")));
             }
         }
     }

@@ -40,7 +40,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
                 // by both the name and these types.
                 System.Type[] types = new System.Type[0];
                 object[] args = new object[0];
-                return ((BaseFileType)(((BaseFileType)(m_privateObject.Invoke("get_BaseType", types, args)))));
+                return ((BaseFileType)(m_privateObject.Invoke("get_BaseType", types, args)));
             }
             [ShadowingAttribute("set_BaseType@1")]
             set
@@ -50,7 +50,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
                 // The setter's parameter type is named explicitly so the call resolves to it even
                 // though the value is passed boxed as an object.
                 types[0] = typeof(BaseFileType);
-                args[0] = ((object)(value));
+                args[0] = value;
                 m_privateObject.Invoke("set_BaseType", types, args);
             }
         }
@@ -72,7 +72,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
         {
             System.Type[] types = new System.Type[0];
             object[] args = new object[0];
-            return ((string)(((string)(m_privateObject.Invoke("ToString", types, args)))));
+            return ((string)(m_privateObject.Invoke("ToString", types, args)));
         }
         [ShadowingAttribute("Equals@1")]
         public override bool Equals(object obj)
@@ -102,7 +102,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
                 }
             }
             argArray[index] = argument;
-            return ((bool)(((bool)(m_privateObject.Invoke("Equals", types, args)))));
+            return ((bool)(m_privateObject.Invoke("Equals", types, args)));
         }
         [ShadowingAttribute("Modifiers")]
         public FileTypeModifier Modifiers
@@ -112,7 +112,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
             {
                 System.Type[] types = new System.Type[0];
                 object[] args = new object[0];
-                return ((FileTypeModifier)(((FileTypeModifier)(m_privateObject.Invoke("get_Modifiers", types, args)))));
+                return ((FileTypeModifier)(m_privateObject.Invoke("get_Modifiers", types, args)));
             }
             [ShadowingAttribute("set_Modifiers@1")]
             set
@@ -120,7 +120,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
                 System.Type[] types = new System.Type[1];
                 object[] args = new object[1];
                 types[0] = typeof(FileTypeModifier);
-                args[0] = ((object)(value));
+                args[0] = value;
                 m_privateObject.Invoke("set_Modifiers", types, args);
             }
         }
@@ -134,7 +134,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
                 object[] args = new object[0];
                 // Unboxes the returned value directly. A return of any type other than int raises
                 // an invalid cast.
-                return ((int)(((int)(m_privateObject.Invoke("get_StoredRevs", types, args)))));
+                return ((int)(m_privateObject.Invoke("get_StoredRevs", types, args)));
             }
             [ShadowingAttribute("set_StoredRevs@1")]
             set
@@ -142,7 +142,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
                 System.Type[] types = new System.Type[1];
                 object[] args = new object[1];
                 types[0] = typeof(int);
-                args[0] = ((object)(value));
+                args[0] = value;
                 m_privateObject.Invoke("set_StoredRevs", types, args);
             }
         }
@@ -164,7 +164,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
                     args[0] = field;
                     field = attachShadow.Invoke(null, args);
                 }
-                return ((StringEnum_Accessor<BaseFileType>)(((StringEnum_Accessor<BaseFileType>)(field))));
+                return ((StringEnum_Accessor<BaseFileType>)(field));
             }
             set
             {

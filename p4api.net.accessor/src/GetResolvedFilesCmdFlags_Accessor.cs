@@ -49,11 +49,11 @@ namespace Perforce.P4
             get
             {
                 // GetField hands back a boxed value, which must be unboxed as int.
-                return (int)(object)m_privateObject.GetField("value__");
+                return (int)m_privateObject.GetField("value__");
             }
             set
             {
-                m_privateObject.SetField("value__", (object)value);
+                m_privateObject.SetField("value__", value);
             }
         }
         /// <summary>
@@ -65,7 +65,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (GetResolvedFilesCmdFlags)(object)m_privateType.GetStaticField("None");
+                return (GetResolvedFilesCmdFlags)m_privateType.GetStaticField("None");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("IncludeBaseRevision")]
@@ -73,7 +73,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (GetResolvedFilesCmdFlags)(object)m_privateType.GetStaticField("IncludeBaseRevision");
+                return (GetResolvedFilesCmdFlags)m_privateType.GetStaticField("IncludeBaseRevision");
             }
         }
     }

@@ -36,7 +36,7 @@ namespace Perforce.P4
         ///初始化LineEnd_Accessor实例
         ///</summary>
         public LineEnd_Accessor()
-            : base(new PrivateObject(m_privateType.ReferencedType, (object[])null))
+            : base(new PrivateObject(m_privateType.ReferencedType, null))
         {
         }
 

@@ -30,7 +30,7 @@ namespace Perforce.P4
         /// starts as the enum's default. Set value__ to move it to another member.
         /// </summary>
         public MapType_Accessor() : 
-                base(new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(m_privateType.ReferencedType, (object[])null))
+                base(new global::Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(m_privateType.ReferencedType, null))
         {
         }
 

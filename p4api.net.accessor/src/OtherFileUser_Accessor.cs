@@ -91,7 +91,7 @@ public class OtherFileUser_Accessor : BaseShadow {
 				t[0] = typeof(FileAction);
 				// The value is passed through unchanged. The reflected setter receives exactly
 				// this enum member.
-				o[0] = (FileAction)value;
+				o[0] = value;
 				m_privateObject.Invoke("set_Action", t, o);			}
 		}
 		///<summary>This is a Shadow Property for hasLock.</summary>
@@ -111,7 +111,7 @@ public class OtherFileUser_Accessor : BaseShadow {
 				Object[] o = new Object[1];
 				t[0] = typeof(System.Boolean);
 				// Boxed as Boolean to match the declared parameter type given to Invoke.
-				o[0] = (System.Boolean)value;
+				o[0] = value;
 				m_privateObject.Invoke("set_hasLock", t, o);			}
 		}
 		///<summary>This is a Shadow Property for ClientName.</summary>
@@ -151,7 +151,7 @@ public class OtherFileUser_Accessor : BaseShadow {
 				t[0] = typeof(System.Int32);
 				// Any Int32, including zero or negative, is passed through. No range is checked
 				// here.
-				o[0] = (System.Int32)value;
+				o[0] = value;
 				m_privateObject.Invoke("set_ChangelistId", t, o);			}
 		}
 			///<summary>	This is a Shadow Property for _client.</summary>

@@ -35,7 +35,7 @@ public class OtherUsers_Accessor : BaseShadow {
 				Type[] t = new Type[1];
 				Object[] o = new Object[1];
 				t[0] = typeof(System.String);
-				o[0] = (System.String)key;
+				o[0] = key;
 				// Any exception from the indexer itself, such as a missing key, arrives wrapped by
 				// reflection.
 				return (OtherFileUser)m_privateObject.Invoke("get_Item", t, o );
@@ -49,8 +49,8 @@ public class OtherUsers_Accessor : BaseShadow {
 				Object[] o = new Object[2];
 				t[0] = typeof(System.String);
 				t[1] = typeof(OtherFileUser);
-				o[0] = (System.String)key;
-				o[1] = (OtherFileUser)value;
+				o[0] = key;
+				o[1] = value;
 				m_privateObject.Invoke("set_Item", t, o);			}
 		}
 	#endregion

@@ -29,7 +29,7 @@ namespace Perforce.P4
                 // holds for every later caller in the same AppDomain, other tests included. A test
                 // that sets it should restore the value it read before, or test order will change
                 // results.
-                m_privateType.SetStaticField("MsgServer_GotUnresolved", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_GotUnresolved", value);
             }
         }
 
@@ -51,7 +51,7 @@ namespace Perforce.P4
             {
                 // The change is process-wide for the static field, not local to one test instance;
                 // save and restore it around the test.
-                m_privateType.SetStaticField("MsgServer_CantOpen", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_CantOpen", value);
             }
         }
 
@@ -69,7 +69,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_NoDumpName", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_NoDumpName", value);
             }
         }
 
@@ -87,7 +87,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_DumpNameIsADbName", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_DumpNameIsADbName", value);
             }
         }
 
@@ -105,7 +105,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_NoCkptName", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_NoCkptName", value);
             }
         }
 
@@ -123,7 +123,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_BadJnlFlag", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_BadJnlFlag", value);
             }
         }
 
@@ -137,7 +137,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_BadExtraFlag", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_BadExtraFlag", value);
             }
         }
 
@@ -151,7 +151,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_ExtraIDUsage", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_ExtraIDUsage", value);
             }
         }
 
@@ -169,7 +169,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_ServerIDAlreadySet", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_ServerIDAlreadySet", value);
             }
         }
 
@@ -183,7 +183,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_NoServerID", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_NoServerID", value);
             }
         }
 
@@ -197,7 +197,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_ServerID", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_ServerID", value);
             }
         }
 
@@ -211,7 +211,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_MetaDumpFailed", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_MetaDumpFailed", value);
             }
         }
 
@@ -225,7 +225,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_SkippedJnls", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_SkippedJnls", value);
             }
         }
 
@@ -243,7 +243,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_Password982", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_Password982", value);
             }
         }
 
@@ -261,7 +261,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_BadPassword", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_BadPassword", value);
             }
         }
 
@@ -275,7 +275,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_MustSetPassword", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_MustSetPassword", value);
             }
         }
 
@@ -289,7 +289,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_WeakPassword", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_WeakPassword", value);
             }
         }
 
@@ -303,7 +303,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_TicketOnly", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_TicketOnly", value);
             }
         }
 
@@ -321,7 +321,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_Unicode", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_Unicode", value);
             }
         }
 
@@ -335,7 +335,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_Unicode2", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_Unicode2", value);
             }
         }
 
@@ -349,7 +349,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_OperationFailed", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_OperationFailed", value);
             }
         }
 
@@ -363,7 +363,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_OperationDate", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_OperationDate", value);
             }
         }
 
@@ -381,7 +381,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_BadCommand", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_BadCommand", value);
             }
         }
 
@@ -395,7 +395,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_IllegalCommand", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_IllegalCommand", value);
             }
         }
 
@@ -409,7 +409,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_HandshakeFailed", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_HandshakeFailed", value);
             }
         }
 
@@ -423,7 +423,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_ConnectBroken", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_ConnectBroken", value);
             }
         }
 
@@ -437,7 +437,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_ClientOpFailed", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_ClientOpFailed", value);
             }
         }
 
@@ -451,7 +451,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_Usage", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_Usage", value);
             }
         }
 
@@ -465,7 +465,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_OldDiffClient", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_OldDiffClient", value);
             }
         }
 
@@ -479,7 +479,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_OldReconcileClient", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_OldReconcileClient", value);
             }
         }
 
@@ -497,7 +497,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_Jobs982Win", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_Jobs982Win", value);
             }
         }
 
@@ -511,7 +511,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_No973Wingui", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_No973Wingui", value);
             }
         }
 
@@ -525,7 +525,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_JobsDashS", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_JobsDashS", value);
             }
         }
 
@@ -539,7 +539,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_AddDelete", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_AddDelete", value);
             }
         }
 
@@ -553,7 +553,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_ZFlagsConflict", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_ZFlagsConflict", value);
             }
         }
 
@@ -571,7 +571,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_Password991", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_Password991", value);
             }
         }
 
@@ -585,7 +585,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_Password032", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_Password032", value);
             }
         }
 
@@ -599,7 +599,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_NoClearText", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_NoClearText", value);
             }
         }
 
@@ -613,7 +613,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_LoginExpired", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_LoginExpired", value);
             }
         }
 
@@ -627,7 +627,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_PasswordExpired", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_PasswordExpired", value);
             }
         }
 
@@ -641,7 +641,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_LoginNotRequired", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_LoginNotRequired", value);
             }
         }
 
@@ -655,7 +655,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_LoginPrintTicket", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_LoginPrintTicket", value);
             }
         }
 
@@ -669,7 +669,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_LoginUser", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_LoginUser", value);
             }
         }
 
@@ -683,7 +683,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_LoginGoodTill", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_LoginGoodTill", value);
             }
         }
 
@@ -697,7 +697,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_LoginNoTicket", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_LoginNoTicket", value);
             }
         }
 
@@ -711,7 +711,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_LogoutUser", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_LogoutUser", value);
             }
         }
 
@@ -725,7 +725,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_LoggedOut", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_LoggedOut", value);
             }
         }
 
@@ -743,7 +743,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_Login032", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_Login032", value);
             }
         }
 
@@ -757,7 +757,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_Login042", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_Login042", value);
             }
         }
 
@@ -771,7 +771,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_Login072", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_Login072", value);
             }
         }
 
@@ -785,7 +785,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_SSOfailed", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_SSOfailed", value);
             }
         }
 
@@ -799,7 +799,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_SSONoEnv", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_SSONoEnv", value);
             }
         }
 
@@ -813,7 +813,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_SSOInvalid", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_SSOInvalid", value);
             }
         }
 
@@ -827,7 +827,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_CantAuthenticate", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_CantAuthenticate", value);
             }
         }
 
@@ -841,7 +841,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_CantChangeOther", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_CantChangeOther", value);
             }
         }
 
@@ -855,7 +855,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_NoSuchUser", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_NoSuchUser", value);
             }
         }
 
@@ -873,7 +873,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_BadPassword0", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_BadPassword0", value);
             }
         }
 
@@ -887,7 +887,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_BadPassword1", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_BadPassword1", value);
             }
         }
 
@@ -901,7 +901,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_PasswordTooShort2", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_PasswordTooShort2", value);
             }
         }
 
@@ -915,7 +915,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_PasswordTooLong", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_PasswordTooLong", value);
             }
         }
 
@@ -929,7 +929,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_PasswordTooSimple", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_PasswordTooSimple", value);
             }
         }
 
@@ -943,7 +943,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_NoProxyAuth", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_NoProxyAuth", value);
             }
         }
 
@@ -957,7 +957,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_MimAttack", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_MimAttack", value);
             }
         }
 
@@ -971,7 +971,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_NoSuppASflag", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_NoSuppASflag", value);
             }
         }
 
@@ -985,7 +985,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_NoSuppVflag", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_NoSuppVflag", value);
             }
         }
 
@@ -1003,7 +1003,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_SubmitFailed", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_SubmitFailed", value);
             }
         }
 
@@ -1017,7 +1017,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_SubmitShelvedFailed", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_SubmitShelvedFailed", value);
             }
         }
 
@@ -1031,7 +1031,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_CounterWarning", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_CounterWarning", value);
             }
         }
 
@@ -1045,7 +1045,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_SubmitIsShelved", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_SubmitIsShelved", value);
             }
         }
 
@@ -1059,7 +1059,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_SubmitNeedsShelved", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_SubmitNeedsShelved", value);
             }
         }
 
@@ -1073,7 +1073,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_CouldntLock", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_CouldntLock", value);
             }
         }
 
@@ -1087,7 +1087,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_MergesPending", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_MergesPending", value);
             }
         }
 
@@ -1101,7 +1101,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_ResolveOrRevert", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_ResolveOrRevert", value);
             }
         }
 
@@ -1115,7 +1115,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_CantRevertToPurged", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_CantRevertToPurged", value);
             }
         }
 
@@ -1129,7 +1129,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_RetypeInvalidTempobj", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_RetypeInvalidTempobj", value);
             }
         }
 
@@ -1143,7 +1143,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_NoSubmit", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_NoSubmit", value);
             }
         }
 
@@ -1161,7 +1161,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_TriggerFailed", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_TriggerFailed", value);
             }
         }
 
@@ -1175,7 +1175,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_TriggerOutput", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_TriggerOutput", value);
             }
         }
 
@@ -1189,7 +1189,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_TriggersFailed", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_TriggersFailed", value);
             }
         }
 
@@ -1203,7 +1203,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_SubmitAborted", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_SubmitAborted", value);
             }
         }
 
@@ -1217,7 +1217,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_SubmitShelvedAborted", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_SubmitShelvedAborted", value);
             }
         }
 
@@ -1235,7 +1235,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_PopulateAborted", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_PopulateAborted", value);
             }
         }
 
@@ -1253,7 +1253,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateType.SetStaticField("MsgServer_PopulateIsVirtual", ((int)(value)));
+                m_privateType.SetStaticField("MsgServer_PopulateIsVirtual", value);
             }
         }
     }

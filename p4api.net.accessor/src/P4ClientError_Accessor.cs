@@ -138,7 +138,7 @@ namespace Perforce.P4 {
             // The Type array is what picks the overload. It must list int even though args[0] is
             // already an int, because a boxed argument alone does not select a signature.
             types[0] = typeof(int);
-            args[0] = ((int)(ErrorCode));
+            args[0] = ErrorCode;
             // InvokeStatic searches static members only. An instance member with the same name
             // would not be found here.
             return ((int)(m_privateType.InvokeStatic("eErrorSubcode", types, args)));
@@ -153,7 +153,7 @@ namespace Perforce.P4 {
             System.Type[] types = new System.Type[1];
             object[] args = new object[1];
             types[0] = typeof(int);
-            args[0] = ((int)(ErrorCode));
+            args[0] = ErrorCode;
             return ((Perforce.P4.ErrorSubsystem)(m_privateType.InvokeStatic("eErrorSubsystem", types, args)));
         }
         
@@ -166,7 +166,7 @@ namespace Perforce.P4 {
             System.Type[] types = new System.Type[1];
             object[] args = new object[1];
             types[0] = typeof(int);
-            args[0] = ((int)(ErrorCode));
+            args[0] = ErrorCode;
             return ((Perforce.P4.ErrorGeneric)(m_privateType.InvokeStatic("eErrorGeneric", types, args)));
         }
         
@@ -178,7 +178,7 @@ namespace Perforce.P4 {
             System.Type[] types = new System.Type[1];
             object[] args = new object[1];
             types[0] = typeof(int);
-            args[0] = ((int)(ErrorCode));
+            args[0] = ErrorCode;
             return ((int)(m_privateType.InvokeStatic("eArgCount", types, args)));
         }
         
@@ -191,7 +191,7 @@ namespace Perforce.P4 {
             System.Type[] types = new System.Type[1];
             object[] args = new object[1];
             types[0] = typeof(int);
-            args[0] = ((int)(ErrorCode));
+            args[0] = ErrorCode;
             return ((Perforce.P4.ErrorSeverity)(m_privateType.InvokeStatic("eErrorSeverity", types, args)));
         }
         
@@ -203,7 +203,7 @@ namespace Perforce.P4 {
             System.Type[] types = new System.Type[1];
             object[] args = new object[1];
             types[0] = typeof(int);
-            args[0] = ((int)(ErrorCode));
+            args[0] = ErrorCode;
             return ((int)(m_privateType.InvokeStatic("eUniqueCode", types, args)));
         }
         
@@ -236,11 +236,11 @@ namespace Perforce.P4 {
             types[4] = typeof(int);
             // The args order must mirror the types array above. A mismatch is not caught at
             // compile time; it surfaces only as a wrong result or a binding failure at run time.
-            args[0] = ((Perforce.P4.ErrorSubsystem)(sub));
-            args[1] = ((int)(cod));
-            args[2] = ((Perforce.P4.ErrorSeverity)(sev));
-            args[3] = ((Perforce.P4.ErrorGeneric)(gen));
-            args[4] = ((int)(arg));
+            args[0] = sub;
+            args[1] = cod;
+            args[2] = sev;
+            args[3] = gen;
+            args[4] = arg;
             return ((int)(m_privateType.InvokeStatic("ErrorOf", types, args)));
         }
         
@@ -253,7 +253,7 @@ namespace Perforce.P4 {
             System.Type[] types = new System.Type[1];
             object[] args = new object[1];
             types[0] = typeof(int);
-            args[0] = ((int)(errorNum));
+            args[0] = errorNum;
             return ((bool)(m_privateType.InvokeStatic("IsLoginError", types, args)));
         }
         
@@ -265,7 +265,7 @@ namespace Perforce.P4 {
             System.Type[] types = new System.Type[1];
             object[] args = new object[1];
             types[0] = typeof(int);
-            args[0] = ((int)(errorNum));
+            args[0] = errorNum;
             return ((bool)(m_privateType.InvokeStatic("IsBadPasswdError", types, args)));
         }
         
@@ -277,7 +277,7 @@ namespace Perforce.P4 {
             System.Type[] types = new System.Type[1];
             object[] args = new object[1];
             types[0] = typeof(int);
-            args[0] = ((int)(errorNum));
+            args[0] = errorNum;
             return ((bool)(m_privateType.InvokeStatic("IsTCPError", types, args)));
         }
         
@@ -289,7 +289,7 @@ namespace Perforce.P4 {
             System.Type[] types = new System.Type[1];
             object[] args = new object[1];
             types[0] = typeof(int);
-            args[0] = ((int)(errorNum));
+            args[0] = errorNum;
             return ((bool)(m_privateType.InvokeStatic("IsSSLError", types, args)));
         }
         

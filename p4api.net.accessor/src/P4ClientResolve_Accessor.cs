@@ -448,7 +448,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateObject.SetField("p4Server", ((P4Server)(value)));
+                m_privateObject.SetField("p4Server", value);
 
             }
         }
@@ -464,7 +464,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateObject.SetField("pObj", ((System.IntPtr)(value)));
+                m_privateObject.SetField("pObj", value);
 
             }
         }
@@ -480,7 +480,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateObject.SetField("_resolveType", ((string)(value)));
+                m_privateObject.SetField("_resolveType", value);
 
             }
         }
@@ -496,7 +496,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateObject.SetField("_mergeAction", ((string)(value)));
+                m_privateObject.SetField("_mergeAction", value);
 
             }
         }
@@ -512,7 +512,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateObject.SetField("_yoursAction", ((string)(value)));
+                m_privateObject.SetField("_yoursAction", value);
 
             }
         }
@@ -528,7 +528,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateObject.SetField("_theirAction", ((string)(value)));
+                m_privateObject.SetField("_theirAction", value);
 
             }
         }
@@ -544,7 +544,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateObject.SetField("_mergePrompt", ((string)(value)));
+                m_privateObject.SetField("_mergePrompt", value);
 
             }
         }
@@ -560,7 +560,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateObject.SetField("_yoursPrompt", ((string)(value)));
+                m_privateObject.SetField("_yoursPrompt", value);
 
             }
         }
@@ -576,7 +576,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateObject.SetField("_theirPrompt", ((string)(value)));
+                m_privateObject.SetField("_theirPrompt", value);
 
             }
         }
@@ -592,7 +592,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateObject.SetField("_mergeOpt", ((string)(value)));
+                m_privateObject.SetField("_mergeOpt", value);
 
             }
         }
@@ -608,7 +608,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateObject.SetField("_yoursOpt", ((string)(value)));
+                m_privateObject.SetField("_yoursOpt", value);
 
             }
         }
@@ -624,7 +624,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateObject.SetField("_theirOpt", ((string)(value)));
+                m_privateObject.SetField("_theirOpt", value);
 
             }
         }
@@ -640,7 +640,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateObject.SetField("_skipOpt", ((string)(value)));
+                m_privateObject.SetField("_skipOpt", value);
 
             }
         }
@@ -656,7 +656,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateObject.SetField("_helpOpt", ((string)(value)));
+                m_privateObject.SetField("_helpOpt", value);
 
             }
         }
@@ -672,7 +672,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateObject.SetField("_autoOpt", ((string)(value)));
+                m_privateObject.SetField("_autoOpt", value);
 
             }
         }
@@ -688,7 +688,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateObject.SetField("_prompt", ((string)(value)));
+                m_privateObject.SetField("_prompt", value);
 
             }
         }
@@ -704,7 +704,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateObject.SetField("_typePrompt", ((string)(value)));
+                m_privateObject.SetField("_typePrompt", value);
 
             }
         }
@@ -720,7 +720,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateObject.SetField("_usageError", ((string)(value)));
+                m_privateObject.SetField("_usageError", value);
 
             }
         }
@@ -736,7 +736,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateObject.SetField("_help", ((string)(value)));
+                m_privateObject.SetField("_help", value);
 
             }
         }
@@ -774,7 +774,7 @@ namespace Perforce.P4
             Type[] types = new Type[1];
             object[] values = new object[1];
             types[0] = typeof(PinnedByteArrays);
-            values[0] = ((p == null) ? null : ((PinnedByteArrays_Accessor)(p)).Target);
+            values[0] = ((p == null) ? null : p.Target);
 
             return (System.IntPtr[])(m_privateType.InvokeStatic("op_Explicit", types, values));
         }
@@ -791,7 +791,7 @@ namespace Perforce.P4
                 values[0] = idx;
 
                 object item = m_privateObject.Invoke("get_Item", types, values);
-                return (item == null) ? null : (PinnedByteArray_Accessor)(PinnedByteArray_Accessor.AttachShadow(item));
+                return (item == null) ? null : PinnedByteArray_Accessor.AttachShadow(item);
             }
         }
 
@@ -858,7 +858,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateObject.SetField("pValues", ((System.Array)(value)));
+                m_privateObject.SetField("pValues", value);
 
             }
         }

@@ -278,7 +278,7 @@ namespace Perforce.P4
         {
             get
             {
-                return ((string[])(((string[])(m_privateObject.GetField("_args")))));
+                return ((string[])(m_privateObject.GetField("_args")));
             }
             set
             {
@@ -361,7 +361,7 @@ namespace Perforce.P4
         {
             get
             {
-                return ((byte[])(((byte[])(m_privateObject.GetField("binaryOutput")))));
+                return ((byte[])(m_privateObject.GetField("binaryOutput")));
             }
             set
             {

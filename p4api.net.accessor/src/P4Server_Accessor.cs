@@ -239,7 +239,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("Charset", ((object)(value)));
+                this.m_privateObject.SetField("Charset", value);
             }
         }
 
@@ -262,7 +262,7 @@ namespace Perforce.P4
                 // A shadow is unwrapped to its Target before storing, because the field must hold
                 // the real nested type, not the test wrapper. Null and non-shadow values pass
                 // through unchanged.
-                this.m_privateObject.SetField("CurrentEncodeing", ((object)(((value == null) ? value : ((value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(value)).Target : value)))));
+                this.m_privateObject.SetField("CurrentEncodeing", ((value == null) ? value : ((value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? value.Target : value)));
             }
         }
 
@@ -1200,7 +1200,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("isUnicode", ((object)(value)));
+                this.m_privateObject.SetField("isUnicode", value);
             }
         }
 
@@ -1213,7 +1213,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("apiLevel", ((object)(value)));
+                this.m_privateObject.SetField("apiLevel", value);
             }
         }
 
@@ -1226,7 +1226,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("requiresLogin", ((object)(value)));
+                this.m_privateObject.SetField("requiresLogin", value);
             }
         }
 
@@ -1242,7 +1242,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("pServer", ((object)(value)));
+                this.m_privateObject.SetField("pServer", value);
             }
         }
 
@@ -1259,7 +1259,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("TaggedOutputCallbackFn_Int", ((object)(value)));
+                this.m_privateObject.SetField("TaggedOutputCallbackFn_Int", value);
             }
         }
 
@@ -1272,7 +1272,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("pTaggedOutputCallbackFn", ((object)(value)));
+                this.m_privateObject.SetField("pTaggedOutputCallbackFn", value);
             }
         }
 
@@ -1285,7 +1285,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("CurrentObject", ((object)(value)));
+                this.m_privateObject.SetField("CurrentObject", value);
             }
         }
 
@@ -1299,7 +1299,7 @@ namespace Perforce.P4
             set
             {
                 // Shadows are unwrapped before storing, so the field always holds a real object.
-                this.m_privateObject.SetField("TaggedOutputCallback_Int_Sync", ((object)(((value == null) ? value : ((value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(value)).Target : value)))));
+                this.m_privateObject.SetField("TaggedOutputCallback_Int_Sync", ((value == null) ? value : ((value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(value)).Target : value)));
             }
         }
 
@@ -1312,7 +1312,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("pErrorCallbackFn", ((object)(value)));
+                this.m_privateObject.SetField("pErrorCallbackFn", value);
             }
         }
 
@@ -1321,7 +1321,7 @@ namespace Perforce.P4
         {
             set
             {
-                this.m_privateObject.SetField("ErrorCallback_Int_Sync", ((object)(((value == null) ? value : ((value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(value)).Target : value)))));
+                this.m_privateObject.SetField("ErrorCallback_Int_Sync", ((value == null) ? value : ((value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(value)).Target : value)));
             }
         }
 
@@ -1334,7 +1334,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("InfoResultsCallbackFn_Int", ((object)(value)));
+                this.m_privateObject.SetField("InfoResultsCallbackFn_Int", value);
             }
         }
 
@@ -1347,7 +1347,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("pInfoResultsCallbackFn", ((object)(value)));
+                this.m_privateObject.SetField("pInfoResultsCallbackFn", value);
             }
         }
 
@@ -1356,7 +1356,7 @@ namespace Perforce.P4
         {
             set
             {
-                this.m_privateObject.SetField("InfoResultsCallback_Sync", ((object)(((value == null) ? value : ((value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(value)).Target : value)))));
+                this.m_privateObject.SetField("InfoResultsCallback_Sync", ((value == null) ? value : ((value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(value)).Target : value)));
             }
         }
 
@@ -1369,7 +1369,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("TextResultsCallbackFn_Int", ((object)(value)));
+                this.m_privateObject.SetField("TextResultsCallbackFn_Int", value);
             }
         }
 
@@ -1382,7 +1382,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("pTextResultsCallbackFn", ((object)(value)));
+                this.m_privateObject.SetField("pTextResultsCallbackFn", value);
             }
         }
 
@@ -1391,7 +1391,7 @@ namespace Perforce.P4
         {
             set
             {
-                this.m_privateObject.SetField("TextResultsCallback_Int_Sync", ((object)(((value == null) ? value : ((value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(value)).Target : value)))));
+                this.m_privateObject.SetField("TextResultsCallback_Int_Sync", ((value == null) ? value : ((value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(value)).Target : value)));
             }
         }
 
@@ -1404,7 +1404,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("BinaryResultsCallbackFn_Int", ((object)(value)));
+                this.m_privateObject.SetField("BinaryResultsCallbackFn_Int", value);
             }
         }
 
@@ -1417,7 +1417,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("pBinaryResultsCallbackFn", ((object)(value)));
+                this.m_privateObject.SetField("pBinaryResultsCallbackFn", value);
             }
         }
 
@@ -1426,7 +1426,7 @@ namespace Perforce.P4
         {
             set
             {
-                this.m_privateObject.SetField("BinaryResultsCallback_Int_Sync", ((object)(((value == null) ? value : ((value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(value)).Target : value)))));
+                this.m_privateObject.SetField("BinaryResultsCallback_Int_Sync", ((value == null) ? value : ((value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(value)).Target : value)));
             }
         }
 
@@ -1439,7 +1439,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("PromptCallbackFn_Int", ((object)(value)));
+                this.m_privateObject.SetField("PromptCallbackFn_Int", value);
             }
         }
 
@@ -1452,7 +1452,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("pPromptCallbackFn", ((object)(value)));
+                this.m_privateObject.SetField("pPromptCallbackFn", value);
             }
         }
 
@@ -1461,7 +1461,7 @@ namespace Perforce.P4
         {
             set
             {
-                this.m_privateObject.SetField("PromptCallback_Int_Sync", ((object)(((value == null) ? value : ((value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(value)).Target : value)))));
+                this.m_privateObject.SetField("PromptCallback_Int_Sync", ((value == null) ? value : ((value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(value)).Target : value)));
             }
         }
 
@@ -1474,7 +1474,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("ResolveCallbackFn_Int", ((object)(value)));
+                this.m_privateObject.SetField("ResolveCallbackFn_Int", value);
             }
         }
 
@@ -1487,7 +1487,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("ResolveCallbackFn", ((object)(value)));
+                this.m_privateObject.SetField("ResolveCallbackFn", value);
             }
         }
 
@@ -1496,7 +1496,7 @@ namespace Perforce.P4
         {
             set
             {
-                this.m_privateObject.SetField("ResolveCallback_Int_Sync", ((object)(((value == null) ? value : ((value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(value)).Target : value)))));
+                this.m_privateObject.SetField("ResolveCallback_Int_Sync", ((value == null) ? value : ((value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(value)).Target : value)));
             }
         }
 
@@ -1509,7 +1509,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("ResolveACallbackFn_Int", ((object)(value)));
+                this.m_privateObject.SetField("ResolveACallbackFn_Int", value);
             }
         }
 
@@ -1522,7 +1522,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("ResolveACallbackFn", ((object)(value)));
+                this.m_privateObject.SetField("ResolveACallbackFn", value);
             }
         }
 
@@ -1531,7 +1531,7 @@ namespace Perforce.P4
         {
             set
             {
-                this.m_privateObject.SetField("ResolveACallback_Int_Sync", ((object)(((value == null) ? value : ((value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(value)).Target : value)))));
+                this.m_privateObject.SetField("ResolveACallback_Int_Sync", ((value == null) ? value : ((value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(value)).Target : value)));
             }
         }
 
@@ -1543,7 +1543,7 @@ namespace Perforce.P4
         {
             set
             {
-                this.m_privateObject.SetField("Sync", ((object)(((value == null) ? value : ((value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(value)).Target : value)))));
+                this.m_privateObject.SetField("Sync", ((value == null) ? value : ((value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(value)).Target : value)));
             }
         }
 
@@ -1569,7 +1569,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("_lastResultsCache", ((object)(value)));
+                this.m_privateObject.SetField("_lastResultsCache", value);
             }
         }
 
@@ -1586,7 +1586,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("_server", ((object)(value)));
+                this.m_privateObject.SetField("_server", value);
             }
         }
 
@@ -1599,7 +1599,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("_user", ((object)(value)));
+                this.m_privateObject.SetField("_user", value);
             }
         }
 
@@ -1612,7 +1612,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("_pass", ((object)(value)));
+                this.m_privateObject.SetField("_pass", value);
             }
         }
 
@@ -1625,7 +1625,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("_ws_client", ((object)(value)));
+                this.m_privateObject.SetField("_ws_client", value);
             }
         }
 
@@ -1638,7 +1638,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("_prog_name", ((object)(value)));
+                this.m_privateObject.SetField("_prog_name", value);
             }
         }
 
@@ -1651,7 +1651,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("_prog_ver", ((object)(value)));
+                this.m_privateObject.SetField("_prog_ver", value);
             }
         }
 
@@ -1664,7 +1664,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("_cwd", ((object)(value)));
+                this.m_privateObject.SetField("_cwd", value);
             }
         }
 
@@ -1677,7 +1677,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("logfn", ((object)(value)));
+                this.m_privateObject.SetField("logfn", value);
             }
         }
 
@@ -1690,7 +1690,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("_disposed", ((object)(value)));
+                this.m_privateObject.SetField("_disposed", value);
             }
         }
 
@@ -1703,7 +1703,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("DisconnectTimer", ((object)(value)));
+                this.m_privateObject.SetField("DisconnectTimer", value);
             }
         }
 
@@ -1716,7 +1716,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("KeepAliveDelay", ((object)(value)));
+                this.m_privateObject.SetField("KeepAliveDelay", value);
             }
         }
 
@@ -1729,7 +1729,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("RunCmdTimeout", ((object)(value)));
+                this.m_privateObject.SetField("RunCmdTimeout", value);
             }
         }
 
@@ -1745,7 +1745,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("IdleDisconnectWaitTime", ((object)(value)));
+                this.m_privateObject.SetField("IdleDisconnectWaitTime", value);
             }
         }
 
@@ -1770,7 +1770,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("RunCmdLastContactMap", ((object)(value)));
+                this.m_privateObject.SetField("RunCmdLastContactMap", value);
             }
         }
 
@@ -1787,7 +1787,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("next_cmdId", ((object)(value)));
+                this.m_privateObject.SetField("next_cmdId", value);
             }
         }
 
@@ -1800,7 +1800,7 @@ namespace Perforce.P4
         {
             set
             {
-                this.m_privateObject.SetField("cmdIdSyncObj", ((object)(((value == null) ? value : ((value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(value)).Target : value)))));
+                this.m_privateObject.SetField("cmdIdSyncObj", ((value == null) ? value : ((value is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(value)).Target : value)));
             }
         }
 
@@ -1819,7 +1819,7 @@ namespace Perforce.P4
             set
             {
                 // On set, each shadow item is unwrapped to its Target before the list is stored.
-                this.m_privateObject.SetField("runningCommands", ((object)((value == null) ? null : value.ConvertAll(item => (Perforce.P4.P4Server.RunCommandThreadParam)(item.Target)))));
+                this.m_privateObject.SetField("runningCommands", (value == null) ? null : value.ConvertAll(item => (Perforce.P4.P4Server.RunCommandThreadParam)(item.Target)));
             }
         }
 
@@ -1832,7 +1832,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("ErrorCallbackFn_Int", ((object)(value)));
+                this.m_privateObject.SetField("ErrorCallbackFn_Int", value);
             }
         }
 
@@ -1845,7 +1845,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("PromptHandler", ((object)(value)));
+                this.m_privateObject.SetField("PromptHandler", value);
             }
         }
 
@@ -1858,7 +1858,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("ResolveHandler", ((object)(value)));
+                this.m_privateObject.SetField("ResolveHandler", value);
             }
         }
 
@@ -1871,7 +1871,7 @@ namespace Perforce.P4
             }
             set
             {
-                this.m_privateObject.SetField("ResolveAHandler", ((object)(value)));
+                this.m_privateObject.SetField("ResolveAHandler", value);
             }
         }
 
@@ -1897,7 +1897,7 @@ namespace Perforce.P4
             /// Creates a fresh target instance through PrivateObject with no constructor arguments.
             /// </summary>
             public P4Encoding() : 
-                    base(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(m_privateType.ReferencedType, ((object[])(null))))
+                    base(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(m_privateType.ReferencedType, null))
             {
             }
 
@@ -1930,7 +1930,7 @@ namespace Perforce.P4
                 }
                 set
                 {
-                    this.m_privateObject.SetField("value__", ((object)(value)));
+                    this.m_privateObject.SetField("value__", value);
                 }
             }
 
@@ -2020,7 +2020,7 @@ namespace Perforce.P4
                 }
                 set
                 {
-                    this.m_privateObject.SetField("cmd", ((object)(value)));
+                    this.m_privateObject.SetField("cmd", value);
                 }
             }
 
@@ -2033,7 +2033,7 @@ namespace Perforce.P4
                 }
                 set
                 {
-                    this.m_privateObject.SetField("tagged", ((object)(value)));
+                    this.m_privateObject.SetField("tagged", value);
                 }
             }
 
@@ -2054,7 +2054,7 @@ namespace Perforce.P4
                 }
                 set
                 {
-                    this.m_privateObject.SetField("args", ((object)(value)));
+                    this.m_privateObject.SetField("args", value);
                 }
             }
 
@@ -2067,7 +2067,7 @@ namespace Perforce.P4
                 }
                 set
                 {
-                    this.m_privateObject.SetField("argc", ((object)(value)));
+                    this.m_privateObject.SetField("argc", value);
                 }
             }
 
@@ -2080,7 +2080,7 @@ namespace Perforce.P4
                 }
                 set
                 {
-                    this.m_privateObject.SetField("Results", ((object)(value)));
+                    this.m_privateObject.SetField("Results", value);
                 }
             }
 
@@ -2093,7 +2093,7 @@ namespace Perforce.P4
                 }
                 set
                 {
-                    this.m_privateObject.SetField("cmdId", ((object)(value)));
+                    this.m_privateObject.SetField("cmdId", value);
                 }
             }
 
@@ -2110,7 +2110,7 @@ namespace Perforce.P4
                 }
                 set
                 {
-                    this.m_privateObject.SetField("RunCmdException", ((object)(value)));
+                    this.m_privateObject.SetField("RunCmdException", value);
                 }
             }
         }
@@ -2205,7 +2205,7 @@ namespace Perforce.P4
                 }
                 set
                 {
-                    this.m_privateObject.SetField("cmdId", ((object)(value)));
+                    this.m_privateObject.SetField("cmdId", value);
                 }
             }
 
@@ -2218,7 +2218,7 @@ namespace Perforce.P4
                 }
                 set
                 {
-                    this.m_privateObject.SetField("CallbackCnt", ((object)(value)));
+                    this.m_privateObject.SetField("CallbackCnt", value);
                 }
             }
 
@@ -2244,7 +2244,7 @@ namespace Perforce.P4
                 }
                 set
                 {
-                    this.m_privateObject.SetField("RunCmdLastContactMap", ((object)(value)));
+                    this.m_privateObject.SetField("RunCmdLastContactMap", value);
                 }
             }
 
@@ -2257,7 +2257,7 @@ namespace Perforce.P4
                 }
                 set
                 {
-                    this.m_privateObject.SetField("LastContact", ((object)(value)));
+                    this.m_privateObject.SetField("LastContact", value);
                 }
             }
         }

@@ -346,7 +346,7 @@ namespace Perforce.P4
                 types[0] = typeof(SpecFieldDataType);
                 // The enum is boxed explicitly because args holds objects. The types entry keeps
                 // the enum type, so the setter overload is matched exactly.
-                args[0] = ((object)(value));
+                args[0] = value;
                 m_privateObject.Invoke("set_DataType", types, args);
             }
         }
@@ -369,7 +369,7 @@ namespace Perforce.P4
                 Type[] types = new Type[1];
                 object[] args = new object[1];
                 types[0] = typeof(SpecFieldFieldType);
-                args[0] = ((object)(value));
+                args[0] = value;
                 m_privateObject.Invoke("set_FieldType", types, args);
             }
         }
@@ -408,7 +408,7 @@ namespace Perforce.P4
                 types[0] = typeof(int);
                 // The int is boxed explicitly for the object array. The matching is still done by
                 // typeof(int) in types.
-                args[0] = ((object)(value));
+                args[0] = value;
                 m_privateObject.Invoke("set_Code", types, args);
             }
         }
@@ -454,7 +454,7 @@ namespace Perforce.P4
                 Type[] types = new Type[1];
                 object[] args = new object[1];
                 types[0] = typeof(int);
-                args[0] = ((object)(value));
+                args[0] = value;
                 m_privateObject.Invoke("set_Length", types, args);
             }
         }

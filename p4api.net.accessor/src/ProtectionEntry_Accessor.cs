@@ -49,7 +49,7 @@ public class ProtectionEntry_Accessor : BaseShadow
             // The declared parameter type, not the runtime type of value, picks the setter; enum
             // and other value types are boxed into args before the call.
             parameterTypes[0] = typeof(Perforce.P4.ProtectionMode);
-            args[0] = ((object)(value));
+            args[0] = value;
             this.m_privateObject.Invoke("set_Mode", parameterTypes, args);
         }
     }
@@ -71,7 +71,7 @@ public class ProtectionEntry_Accessor : BaseShadow
             Type[] parameterTypes = new Type[1];
             object[] args = new object[1];
             parameterTypes[0] = typeof(Perforce.P4.EntryType);
-            args[0] = ((object)(value));
+            args[0] = value;
             this.m_privateObject.Invoke("set_Type", parameterTypes, args);
         }
     }

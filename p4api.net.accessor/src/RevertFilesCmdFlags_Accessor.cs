@@ -50,11 +50,11 @@ namespace Perforce.P4
             get
             {
                 // Unbox through object; this only works if the stored value is an int.
-                return (int)(object)m_privateObject.GetField("value__");
+                return (int)m_privateObject.GetField("value__");
             }
             set
             {
-                m_privateObject.SetField("value__", (object)value);
+                m_privateObject.SetField("value__", value);
             }
         }
         /// <summary>
@@ -66,7 +66,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (RevertFilesCmdFlags)(object)m_privateType.GetStaticField("None");
+                return (RevertFilesCmdFlags)m_privateType.GetStaticField("None");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("UnchangedOnly")]
@@ -74,7 +74,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (RevertFilesCmdFlags)(object)m_privateType.GetStaticField("UnchangedOnly");
+                return (RevertFilesCmdFlags)m_privateType.GetStaticField("UnchangedOnly");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Preview")]
@@ -82,7 +82,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (RevertFilesCmdFlags)(object)m_privateType.GetStaticField("Preview");
+                return (RevertFilesCmdFlags)m_privateType.GetStaticField("Preview");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ServerOnly")]
@@ -90,7 +90,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (RevertFilesCmdFlags)(object)m_privateType.GetStaticField("ServerOnly");
+                return (RevertFilesCmdFlags)m_privateType.GetStaticField("ServerOnly");
             }
         }
     }

@@ -47,7 +47,7 @@ public class ServerLicense_Accessor : BaseShadow
             Type[] parameterTypes = new Type[1];
             object[] args = new object[1];
             parameterTypes[0] = typeof(int);
-            args[0] = ((object)(value));
+            args[0] = value;
             this.m_privateObject.Invoke("set_Users", parameterTypes, args);
         }
     }
@@ -69,7 +69,7 @@ public class ServerLicense_Accessor : BaseShadow
             Type[] parameterTypes = new Type[1];
             object[] args = new object[1];
             parameterTypes[0] = typeof(System.DateTime);
-            args[0] = ((object)(value));
+            args[0] = value;
             this.m_privateObject.Invoke("set_Expires", parameterTypes, args);
         }
     }

@@ -22,7 +22,7 @@ public class ServerState_Accessor : Microsoft.VisualStudio.TestTools.UnitTesting
     /// this gives its zero value.
     /// </summary>
     public ServerState_Accessor() : 
-            base(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(m_privateType.ReferencedType, ((object[])(null))))
+            base(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(m_privateType.ReferencedType, null))
     {
     }
 

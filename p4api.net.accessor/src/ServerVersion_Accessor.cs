@@ -132,7 +132,7 @@ public class ServerVersion_Accessor : BaseShadow
             Type[] parameterTypes = new Type[1];
             object[] args = new object[1];
             parameterTypes[0] = typeof(System.DateTime);
-            args[0] = ((object)(value));
+            args[0] = value;
             this.m_privateObject.Invoke("set_Date", parameterTypes, args);
         }
     }

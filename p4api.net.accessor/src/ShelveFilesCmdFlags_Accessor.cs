@@ -50,11 +50,11 @@ namespace Perforce.P4
             get
             {
                 // The boxed field value must be an int to unbox.
-                return (int)(object)m_privateObject.GetField("value__");
+                return (int)m_privateObject.GetField("value__");
             }
             set
             {
-                m_privateObject.SetField("value__", (object)value);
+                m_privateObject.SetField("value__", value);
             }
         }
         /// <summary>
@@ -66,7 +66,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (ShelveFilesCmdFlags)(object)m_privateType.GetStaticField("None");
+                return (ShelveFilesCmdFlags)m_privateType.GetStaticField("None");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Force")]
@@ -74,7 +74,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (ShelveFilesCmdFlags)(object)m_privateType.GetStaticField("Force");
+                return (ShelveFilesCmdFlags)m_privateType.GetStaticField("Force");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Replace")]
@@ -82,7 +82,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (ShelveFilesCmdFlags)(object)m_privateType.GetStaticField("Replace");
+                return (ShelveFilesCmdFlags)m_privateType.GetStaticField("Replace");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Delete")]
@@ -90,7 +90,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (ShelveFilesCmdFlags)(object)m_privateType.GetStaticField("Delete");
+                return (ShelveFilesCmdFlags)m_privateType.GetStaticField("Delete");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ShelveUnchanged")]
@@ -98,7 +98,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (ShelveFilesCmdFlags)(object)m_privateType.GetStaticField("ShelveUnchanged");
+                return (ShelveFilesCmdFlags)m_privateType.GetStaticField("ShelveUnchanged");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("LeaveUnchanged")]
@@ -106,7 +106,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (ShelveFilesCmdFlags)(object)m_privateType.GetStaticField("LeaveUnchanged");
+                return (ShelveFilesCmdFlags)m_privateType.GetStaticField("LeaveUnchanged");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Promote")]
@@ -114,7 +114,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (ShelveFilesCmdFlags)(object)m_privateType.GetStaticField("Promote");
+                return (ShelveFilesCmdFlags)m_privateType.GetStaticField("Promote");
             }
         }
     }

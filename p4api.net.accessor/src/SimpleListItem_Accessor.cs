@@ -47,12 +47,12 @@ public class SimpleListItem_Accessor<T> : Microsoft.VisualStudio.TestTools.UnitT
             // GetTargetType maps a shadow type to the library type it stands for. This lets the
             // setter accept either a real T or a shadow of one.
             argumentTypes[0] = Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow.GetTargetType(typeof(T));
-            arguments[0] = ((object)(value));
+            arguments[0] = value;
             // A null value skips unwrapping and is passed as null. The argument type above still
             // selects the setter.
-            if (((object)(value)) != null)
+            if (value != null)
             {
-                if ((((object)(value)).GetType().IsSubclassOf(typeof(Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)) == true))
+                if ((value.GetType().IsSubclassOf(typeof(Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)) == true))
                 {
                     Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow shadow = ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(((object)(value))));
                     // Shadows must be unwrapped to their Target. Passing the shadow itself would
@@ -61,7 +61,7 @@ public class SimpleListItem_Accessor<T> : Microsoft.VisualStudio.TestTools.UnitT
                 }
                 else
                 {
-                    arguments[0] = ((object)(value));
+                    arguments[0] = value;
                 }
             }
             this.m_privateObject.Invoke("set_Item", argumentTypes, arguments);
@@ -95,10 +95,10 @@ public class SimpleListItem_Accessor<T> : Microsoft.VisualStudio.TestTools.UnitT
             // matches the library's own generic instance.
             argumentTypes[0] = Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow.GetTargetType(typeof(SimpleListItem<>).MakeGenericType(new System.Type[] {
                             typeof(T)}));
-            arguments[0] = ((object)(value));
-            if (((object)(value)) != null)
+            arguments[0] = value;
+            if (value != null)
             {
-                if ((((object)(value)).GetType().IsSubclassOf(typeof(Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)) == true))
+                if ((value.GetType().IsSubclassOf(typeof(Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)) == true))
                 {
                     Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow shadow = ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(((object)(value))));
                     // Same unwrapping as for Item, so a shadowed list item can be linked in as the
@@ -107,7 +107,7 @@ public class SimpleListItem_Accessor<T> : Microsoft.VisualStudio.TestTools.UnitT
                 }
                 else
                 {
-                    arguments[0] = ((object)(value));
+                    arguments[0] = value;
                 }
             }
             this.m_privateObject.Invoke("set_Next", argumentTypes, arguments);

@@ -56,8 +56,8 @@ namespace Perforce.P4
         {
             // A shadow argument is unwrapped to the object it wraps, because the hidden method
             // expects the real instance, not the accessor. Any other value is passed as it is.
-            object[] args = new object[] { 
-					((object)(item is BaseShadow ? (item as BaseShadow).Target : item))};
+            object[] args = new object[] {
+                    item is BaseShadow ? (item as BaseShadow).Target : item};
             // The parameter type is mapped back to the target type so Invoke selects the overload
             // declared on the hidden list. Looking it up with the accessor type would find no
             // match.
@@ -95,8 +95,8 @@ namespace Perforce.P4
         {
             // The list is cast to object first so the shadow test compiles for any SimpleList<T>.
             // A shadow is unwrapped to its target before the call.
-            object[] args = new object[] { 
-					((object)((object)l is BaseShadow ? ((object)l as BaseShadow).Target : l))};
+            object[] args = new object[] {
+                    (object)l is BaseShadow ? ((object)l as BaseShadow).Target : l};
             Type[] types = new Type[] { 
 					BaseShadow.GetTargetType(typeof(SimpleList<T>))};
             var r = m_privateType.InvokeStatic(@"op_Explicit", types, args);
@@ -110,8 +110,8 @@ namespace Perforce.P4
         [ShadowingAttribute(@"op_Explicit@1")]
         public static List<T> op_ExplicitToList(SimpleList<T> l)
         {
-            object[] args = new object[] { 
-					((object)((object)l is BaseShadow ? ((object)l as BaseShadow).Target : l))};
+            object[] args = new object[] {
+                    (object)l is BaseShadow ? ((object)l as BaseShadow).Target : l};
             Type[] types = new Type[] { 
 					BaseShadow.GetTargetType(typeof(SimpleList<T>))};
             // The result is attached to a shadow only when List<T> derives from BaseShadow.
@@ -702,7 +702,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateObject.SetField(@"_type", ((object)(value is BaseShadow ? (value as BaseShadow).Target : value)));
+                m_privateObject.SetField(@"_type", value is BaseShadow ? value.Target : value);
             }
         }
 
@@ -714,12 +714,12 @@ namespace Perforce.P4
                 var r = m_privateObject.GetField(@"_options");
                 // A null field stays null. Any other value is wrapped in a new accessor on each
                 // read, so two reads return different wrappers over the same object.
-                return (StreamOptionEnum_Accessor)(r!=null?(StreamOptionEnum_Accessor.AttachShadow(r)):((StreamOptionEnum_Accessor)r));
+                return r != null ? (StreamOptionEnum_Accessor.AttachShadow(r)) : ((StreamOptionEnum_Accessor)r);
             }
             set
             {
                 // The accessor is unwrapped so the private field keeps its declared type.
-                m_privateObject.SetField(@"_options", ((object)(value is BaseShadow ? (value as BaseShadow).Target : value)));
+                m_privateObject.SetField(@"_options", value is BaseShadow ? value.Target : value);
             }
         }
 

@@ -83,7 +83,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateObject.SetField("value__", ((Int32)(value)));
+                m_privateObject.SetField("value__", value);
             }
         }
 
@@ -220,7 +220,7 @@ namespace Perforce.P4
             }
             set
             {
-                m_privateObject.SetField("value__", ((Int32)(value)));
+                m_privateObject.SetField("value__", value);
             }
         }
 
@@ -357,10 +357,10 @@ namespace Perforce.P4
             // The parameter type array selects which op_Implicit overload is invoked; the String
             // and StreamOption conversions share the name, so the type here must match the
             // argument's declared type.
-            Object tmp_returnValue = m_privateType.InvokeStatic("op_Implicit", tmp_type_array, ((Object[])(tmp_object_array)));
+            Object tmp_returnValue = m_privateType.InvokeStatic("op_Implicit", tmp_type_array, tmp_object_array);
             // A null result from the conversion stays null instead of being wrapped, so callers
             // can test the accessor against null directly.
-            return ((StreamOptionEnum_Accessor)((tmp_returnValue == null) ? null : AttachShadow(tmp_returnValue)));
+            return (tmp_returnValue == null) ? null : AttachShadow(tmp_returnValue);
         }
 
         [ShadowingAttribute("op_Implicit@1")]
@@ -370,8 +370,8 @@ namespace Perforce.P4
             Object[] tmp_object_array = new Object[1];
             tmp_type_array[0] = typeof(String);
             tmp_object_array[0] = s;
-            Object tmp_returnValue = m_privateType.InvokeStatic("op_Implicit", tmp_type_array, ((Object[])(tmp_object_array)));
-            return ((StreamOptionEnum_Accessor)((tmp_returnValue == null) ? null : AttachShadow(tmp_returnValue)));
+            Object tmp_returnValue = m_privateType.InvokeStatic("op_Implicit", tmp_type_array, tmp_object_array);
+            return (tmp_returnValue == null) ? null : AttachShadow(tmp_returnValue);
         }
 
         /// <summary>
@@ -386,8 +386,8 @@ namespace Perforce.P4
             // A null accessor is passed through as null rather than dereferenced; otherwise the
             // wrapped instance (Target) is unwrapped so the reflected operator receives the real
             // StreamOptionEnum, not the accessor.
-            tmp_object_array[0] = (((((Object)(v)) == null)) ? (((Object)(v))) : (((BaseShadow)(((Object)(v)))).Target));
-            String tmp_returnValue = ((String)(m_privateType.InvokeStatic("op_Implicit", tmp_type_array, ((Object[])(tmp_object_array)))));
+            tmp_object_array[0] = (((((Object)(v)) == null)) ? v : (((BaseShadow)(((Object)(v)))).Target));
+            String tmp_returnValue = ((String)(m_privateType.InvokeStatic("op_Implicit", tmp_type_array, tmp_object_array)));
             return tmp_returnValue;
         }
 
@@ -404,8 +404,8 @@ namespace Perforce.P4
             // Only BaseShadow arguments are unwrapped; any other object, including a raw
             // StreamOption or string, goes to the target's Equals unchanged, so comparing against
             // another accessor compares the wrapped instances.
-            tmp_object_array[0] = (((obj == null) || !(obj is BaseShadow)) ? (((Object)(obj))) : (((BaseShadow)(((Object)(obj)))).Target));
-            bool tmp_returnValue = ((bool)(m_privateObject.Invoke("Equals", tmp_type_array, ((Object[])(tmp_object_array)))));
+            tmp_object_array[0] = (((obj == null) || !(obj is BaseShadow)) ? obj : (((BaseShadow)obj).Target));
+            bool tmp_returnValue = ((bool)(m_privateObject.Invoke("Equals", tmp_type_array, tmp_object_array)));
             return tmp_returnValue;
         }
 
@@ -418,9 +418,9 @@ namespace Perforce.P4
             tmp_type_array[1] = typeof(StreamOptionEnum);
             // Both operands are unwrapped independently, so either side may be null and the
             // decision about nulls is left to the target's op_Equality.
-            tmp_object_array[0] = (((((Object)(t1)) == null)) ? (((Object)(t1))) : (((BaseShadow)(((Object)(t1)))).Target));
-            tmp_object_array[1] = (((((Object)(t2)) == null)) ? (((Object)(t2))) : (((BaseShadow)(((Object)(t2)))).Target));
-            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Equality", tmp_type_array, ((Object[])(tmp_object_array)))));
+            tmp_object_array[0] = (((((Object)(t1)) == null)) ? t1 : (((BaseShadow)(((Object)(t1)))).Target));
+            tmp_object_array[1] = (((((Object)(t2)) == null)) ? t2 : (((BaseShadow)(((Object)(t2)))).Target));
+            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Equality", tmp_type_array, tmp_object_array)));
             return tmp_returnValue;
         }
 
@@ -435,9 +435,9 @@ namespace Perforce.P4
             Object[] tmp_object_array = new Object[2];
             tmp_type_array[0] = typeof(StreamOptionEnum);
             tmp_type_array[1] = typeof(StreamOptionEnum);
-            tmp_object_array[0] = (((((Object)(t1)) == null)) ? (((Object)(t1))) : (((BaseShadow)(((Object)(t1)))).Target));
-            tmp_object_array[1] = (((((Object)(t2)) == null)) ? (((Object)(t2))) : (((BaseShadow)(((Object)(t2)))).Target));
-            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Inequality", tmp_type_array, ((Object[])(tmp_object_array)))));
+            tmp_object_array[0] = (((((Object)(t1)) == null)) ? t1 : (((BaseShadow)(((Object)(t1)))).Target));
+            tmp_object_array[1] = (((((Object)(t2)) == null)) ? t2 : (((BaseShadow)(((Object)(t2)))).Target));
+            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Inequality", tmp_type_array, tmp_object_array)));
             return tmp_returnValue;
         }
 
@@ -451,8 +451,8 @@ namespace Perforce.P4
             // A StreamOption is a value type and is boxed as is; only the accessor side needs
             // unwrapping.
             tmp_object_array[0] = t1;
-            tmp_object_array[1] = (((((Object)(t2)) == null)) ? (((Object)(t2))) : (((BaseShadow)(((Object)(t2)))).Target));
-            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Equality", tmp_type_array, ((Object[])(tmp_object_array)))));
+            tmp_object_array[1] = (((((Object)(t2)) == null)) ? t2 : (((BaseShadow)(((Object)(t2)))).Target));
+            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Equality", tmp_type_array, tmp_object_array)));
             return tmp_returnValue;
         }
 
@@ -464,8 +464,8 @@ namespace Perforce.P4
             tmp_type_array[0] = typeof(StreamOption);
             tmp_type_array[1] = typeof(StreamOptionEnum);
             tmp_object_array[0] = t1;
-            tmp_object_array[1] = (((((Object)(t2)) == null)) ? (((Object)(t2))) : (((BaseShadow)(((Object)(t2)))).Target));
-            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Inequality", tmp_type_array, ((Object[])(tmp_object_array)))));
+            tmp_object_array[1] = (((((Object)(t2)) == null)) ? t2 : (((BaseShadow)(((Object)(t2)))).Target));
+            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Inequality", tmp_type_array, tmp_object_array)));
             return tmp_returnValue;
         }
 
@@ -476,9 +476,9 @@ namespace Perforce.P4
             Object[] tmp_object_array = new Object[2];
             tmp_type_array[0] = typeof(StreamOptionEnum);
             tmp_type_array[1] = typeof(StreamOption);
-            tmp_object_array[0] = (((((Object)(t1)) == null)) ? (((Object)(t1))) : (((BaseShadow)(((Object)(t1)))).Target));
+            tmp_object_array[0] = (((((Object)(t1)) == null)) ? t1 : (((BaseShadow)(((Object)(t1)))).Target));
             tmp_object_array[1] = t2;
-            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Equality", tmp_type_array, ((Object[])(tmp_object_array)))));
+            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Equality", tmp_type_array, tmp_object_array)));
             return tmp_returnValue;
         }
 
@@ -489,9 +489,9 @@ namespace Perforce.P4
             Object[] tmp_object_array = new Object[2];
             tmp_type_array[0] = typeof(StreamOptionEnum);
             tmp_type_array[1] = typeof(StreamOption);
-            tmp_object_array[0] = (((((Object)(t1)) == null)) ? (((Object)(t1))) : (((BaseShadow)(((Object)(t1)))).Target));
+            tmp_object_array[0] = (((((Object)(t1)) == null)) ? t1 : (((BaseShadow)(((Object)(t1)))).Target));
             tmp_object_array[1] = t2;
-            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Inequality", tmp_type_array, ((Object[])(tmp_object_array)))));
+            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Inequality", tmp_type_array, tmp_object_array)));
             return tmp_returnValue;
         }
 
@@ -502,7 +502,7 @@ namespace Perforce.P4
             Object[] tmp_object_array = new Object[0];
             // Empty type and argument arrays select the parameterless ToString overload on the
             // target.
-            String tmp_returnValue = ((String)(m_privateObject.Invoke("ToString", tmp_type_array, ((Object[])(tmp_object_array)))));
+            String tmp_returnValue = ((String)(m_privateObject.Invoke("ToString", tmp_type_array, tmp_object_array)));
             return tmp_returnValue;
         }
 
@@ -518,7 +518,7 @@ namespace Perforce.P4
             Object[] tmp_object_array = new Object[1];
             tmp_type_array[0] = typeof(String);
             tmp_object_array[0] = spec;
-            m_privateObject.Invoke("Parse", tmp_type_array, ((Object[])(tmp_object_array)));
+            m_privateObject.Invoke("Parse", tmp_type_array, tmp_object_array);
             return ;
         }
 

@@ -32,7 +32,7 @@ namespace Perforce.P4
         /// Initializes a new <see cref="StringEnumCase_Accessor"/> object that can be used to access the type <b>Perforce.P4.StringEnumCase</b>.
         /// </summary>
         public StringEnumCase_Accessor() : 
-                base(new PrivateObject(m_privateType.ReferencedType, ((object[])(null))))
+                base(new PrivateObject(m_privateType.ReferencedType, null))
         {
         }
 

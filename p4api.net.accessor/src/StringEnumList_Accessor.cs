@@ -103,7 +103,7 @@ namespace Perforce.P4
                 {
                     // The copy is a separate array, so elements the library writes into it do not
                     // appear in the caller's array.
-                    target = TransferArray((Array) array, arrayType, new ElementConverter(GetTargetObject));
+                    target = TransferArray(array, arrayType, new ElementConverter(GetTargetObject));
                 }
             }
             // The parameter types are always the target array type, so the overload resolves even

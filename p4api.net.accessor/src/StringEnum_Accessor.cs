@@ -66,13 +66,13 @@ namespace Perforce.P4
             // A shadow argument is swapped for the object it wraps, because the hidden operator
             // expects the real type. Null is passed through as null.
             arguments[0] = (t != null)
-                         ? ((t as BaseShadow) != null) ? ((BaseShadow)(object)t).Target : (object)t
-                         : (object)null;
+                         ? ((t as BaseShadow) != null) ? ((BaseShadow)(object)t).Target : t
+                         : null;
             object target = m_privateType.InvokeStatic("op_Implicit", argTypes, arguments);
             // The reflective result is the library object itself; this line only wraps it when the
             // condition holds.
             if (typeof(StringEnum_Accessor<T>).IsSubclassOf(typeof(BaseShadow))) { target = typeof(StringEnum_Accessor<T>).GetMethod("AttachShadow").Invoke(null, new Object[] { target }); }
-            return (StringEnum_Accessor<T>)(StringEnum_Accessor<T>)target;
+            return (StringEnum_Accessor<T>)target;
         }
 
         [ShadowingAttribute("op_Implicit@1")]
@@ -86,7 +86,7 @@ namespace Perforce.P4
             arguments[0] = s;
             object target = m_privateType.InvokeStatic("op_Implicit", argTypes, arguments);
             if (typeof(StringEnum_Accessor<T>).IsSubclassOf(typeof(BaseShadow))) { target = typeof(StringEnum_Accessor<T>).GetMethod("AttachShadow").Invoke(null, new Object[] { target }); }
-            return (StringEnum_Accessor<T>)(StringEnum_Accessor<T>)target;
+            return (StringEnum_Accessor<T>)target;
         }
 
         [ShadowingAttribute("op_Implicit@1")]
@@ -98,12 +98,12 @@ namespace Perforce.P4
             // The (object) cast compares the reference directly. Without it, != would call this
             // type's own overloaded operator and recurse into reflection.
             arguments[0] = ((object)v != null)
-                         ? ((v as BaseShadow) != null) ? ((BaseShadow)(object)v).Target : (object)v
-                         : (object)null;
+                         ? ((v as BaseShadow) != null) ? ((BaseShadow)(object)v).Target : v
+                         : null;
             // The hidden operator decides what a null enum converts to; this wrapper adds no null
             // handling of its own.
             object target = m_privateType.InvokeStatic("op_Implicit", argTypes, arguments);
-            return (string)(string)target;
+            return (string)target;
         }
 
         [ShadowingAttribute("op_Equality@2")]
@@ -118,13 +118,13 @@ namespace Perforce.P4
             // Null operands are forwarded unchanged, so comparing against null follows the
             // library's own equality rules.
             arguments[0] = ((object)t1 != null)
-                         ? ((t1 as BaseShadow) != null) ? ((BaseShadow)(object)t1).Target : (object)t1
-                         : (object)null;
+                         ? ((t1 as BaseShadow) != null) ? ((BaseShadow)(object)t1).Target : t1
+                         : null;
             arguments[1] = ((object)t2 != null)
-                         ? ((t2 as BaseShadow) != null) ? ((BaseShadow)(object)t2).Target : (object)t2
-                         : (object)null;
+                         ? ((t2 as BaseShadow) != null) ? ((BaseShadow)(object)t2).Target : t2
+                         : null;
             object target = m_privateType.InvokeStatic("op_Equality", argTypes, arguments);
-            return (bool)(bool)target;
+            return (bool)target;
         }
 
         [ShadowingAttribute("op_Inequality@2")]
@@ -135,13 +135,13 @@ namespace Perforce.P4
             argTypes[0] = BaseShadow.GetTargetType(typeof(StringEnum<>).MakeGenericType(new Type[]{ typeof(T) }));
             argTypes[1] = BaseShadow.GetTargetType(typeof(StringEnum<>).MakeGenericType(new Type[]{ typeof(T) }));
             arguments[0] = ((object)t1 != null)
-                         ? ((t1 as BaseShadow) != null) ? ((BaseShadow)(object)t1).Target : (object)t1
-                         : (object)null;
+                         ? ((t1 as BaseShadow) != null) ? ((BaseShadow)(object)t1).Target : t1
+                         : null;
             arguments[1] = ((object)t2 != null)
-                         ? ((t2 as BaseShadow) != null) ? ((BaseShadow)(object)t2).Target : (object)t2
-                         : (object)null;
+                         ? ((t2 as BaseShadow) != null) ? ((BaseShadow)(object)t2).Target : t2
+                         : null;
             object target = m_privateType.InvokeStatic("op_Inequality", argTypes, arguments);
-            return (bool)(bool)target;
+            return (bool)target;
         }
 
         [ShadowingAttribute("op_Equality@2")]
@@ -155,13 +155,13 @@ namespace Perforce.P4
             argTypes[1] = BaseShadow.GetTargetType(typeof(StringEnum<>).MakeGenericType(new Type[]{ typeof(T) }));
             // When T is a value type, t1 != null is always true and the value is passed boxed.
             arguments[0] = (t1 != null)
-                         ? ((t1 as BaseShadow) != null) ? ((BaseShadow)(object)t1).Target : (object)t1
-                         : (object)null;
+                         ? ((t1 as BaseShadow) != null) ? ((BaseShadow)(object)t1).Target : t1
+                         : null;
             arguments[1] = ((object)t2 != null)
-                         ? ((t2 as BaseShadow) != null) ? ((BaseShadow)(object)t2).Target : (object)t2
-                         : (object)null;
+                         ? ((t2 as BaseShadow) != null) ? ((BaseShadow)(object)t2).Target : t2
+                         : null;
             object target = m_privateType.InvokeStatic("op_Equality", argTypes, arguments);
-            return (bool)(bool)target;
+            return (bool)target;
         }
 
         [ShadowingAttribute("op_Inequality@2")]
@@ -172,13 +172,13 @@ namespace Perforce.P4
             argTypes[0] = BaseShadow.GetTargetType(typeof(T));
             argTypes[1] = BaseShadow.GetTargetType(typeof(StringEnum<>).MakeGenericType(new Type[]{ typeof(T) }));
             arguments[0] = (t1 != null)
-                         ? ((t1 as BaseShadow) != null) ? ((BaseShadow)(object)t1).Target : (object)t1
-                         : (object)null;
+                         ? ((t1 as BaseShadow) != null) ? ((BaseShadow)(object)t1).Target : t1
+                         : null;
             arguments[1] = ((object)t2 != null)
-                         ? ((t2 as BaseShadow) != null) ? ((BaseShadow)(object)t2).Target : (object)t2
-                         : (object)null;
+                         ? ((t2 as BaseShadow) != null) ? ((BaseShadow)(object)t2).Target : t2
+                         : null;
             object target = m_privateType.InvokeStatic("op_Inequality", argTypes, arguments);
-            return (bool)(bool)target;
+            return (bool)target;
         }
 
         [ShadowingAttribute("op_Equality@2")]
@@ -189,13 +189,13 @@ namespace Perforce.P4
             argTypes[0] = BaseShadow.GetTargetType(typeof(StringEnum<>).MakeGenericType(new Type[]{ typeof(T) }));
             argTypes[1] = BaseShadow.GetTargetType(typeof(T));
             arguments[0] = ((object)t1 != null)
-                         ? ((t1 as BaseShadow) != null) ? ((BaseShadow)(object)t1).Target : (object)t1
-                         : (object)null;
+                         ? ((t1 as BaseShadow) != null) ? ((BaseShadow)(object)t1).Target : t1
+                         : null;
             arguments[1] = (t2 != null)
-                         ? ((t2 as BaseShadow) != null) ? ((BaseShadow)(object)t2).Target : (object)t2
-                         : (object)null;
+                         ? ((t2 as BaseShadow) != null) ? ((BaseShadow)(object)t2).Target : t2
+                         : null;
             object target = m_privateType.InvokeStatic("op_Equality", argTypes, arguments);
-            return (bool)(bool)target;
+            return (bool)target;
         }
 
         [ShadowingAttribute("op_Inequality@2")]
@@ -206,13 +206,13 @@ namespace Perforce.P4
             argTypes[0] = BaseShadow.GetTargetType(typeof(StringEnum<>).MakeGenericType(new Type[]{ typeof(T) }));
             argTypes[1] = BaseShadow.GetTargetType(typeof(T));
             arguments[0] = ((object)t1 != null)
-                         ? ((t1 as BaseShadow) != null) ? ((BaseShadow)(object)t1).Target : (object)t1
-                         : (object)null;
+                         ? ((t1 as BaseShadow) != null) ? ((BaseShadow)(object)t1).Target : t1
+                         : null;
             arguments[1] = (t2 != null)
-                         ? ((t2 as BaseShadow) != null) ? ((BaseShadow)(object)t2).Target : (object)t2
-                         : (object)null;
+                         ? ((t2 as BaseShadow) != null) ? ((BaseShadow)(object)t2).Target : t2
+                         : null;
             object target = m_privateType.InvokeStatic("op_Inequality", argTypes, arguments);
-            return (bool)(bool)target;
+            return (bool)target;
         }
 
         #endregion
@@ -228,12 +228,12 @@ namespace Perforce.P4
             // The argument is unwrapped, so comparing two shadows compares the underlying library
             // objects rather than the wrapper instances.
             arguments[0] = (obj != null)
-                         ? ((obj as BaseShadow) != null) ? ((BaseShadow)(object)obj).Target : (object)obj
-                         : (object)null;
+                         ? ((obj as BaseShadow) != null) ? ((BaseShadow)obj).Target : obj
+                         : null;
             // This runs on the wrapped instance, so the shadow must have been built with
             // AttachShadow or a PrivateObject.
             object target = m_privateObject.Invoke("Equals", argTypes, arguments);
-            return (bool)(bool)target;
+            return (bool)target;
         }
 
         [ShadowingAttribute("ToString@0")]
@@ -244,7 +244,7 @@ namespace Perforce.P4
             Type[] argTypes = new Type[0];
             object[] arguments = new object[0];
             object target = m_privateObject.Invoke("ToString", argTypes, arguments);
-            return (string)(string)target;
+            return (string)target;
         }
 
         [ShadowingAttribute("ToString@1")]
@@ -257,7 +257,7 @@ namespace Perforce.P4
             argTypes[0] = typeof(StringEnumCase);
             arguments[0] = c;
             object target = m_privateObject.Invoke("ToString", argTypes, arguments);
-            return (string)(string)target;
+            return (string)target;
         }
 
         #endregion
@@ -273,8 +273,8 @@ namespace Perforce.P4
                 // This writes the field directly without going through any property, so whatever
                 // checks the library runs on assignment are not run here.
                 m_privateObject.SetField("value", (value != null)
-                    ? ((value as BaseShadow) != null) ? ((BaseShadow)(object)value).Target : (object)value
-                    : (object)null);
+                    ? ((value as BaseShadow) != null) ? ((BaseShadow)(object)value).Target : value
+                    : null);
             }
         }
         #endregion

@@ -53,11 +53,11 @@ namespace Perforce.P4
             get
             {
                 // Unboxing through object requires the field's runtime type to be int.
-                return (int)(object)m_privateObject.GetField("value__");
+                return (int)m_privateObject.GetField("value__");
             }
             set
             {
-                m_privateObject.SetField("value__", (object)value);
+                m_privateObject.SetField("value__", value);
             }
         }
         /// <summary>
@@ -69,7 +69,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (SubmitFilesCmdFlags)(object)m_privateType.GetStaticField("None");
+                return (SubmitFilesCmdFlags)m_privateType.GetStaticField("None");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ReopenFiles")]
@@ -77,7 +77,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (SubmitFilesCmdFlags)(object)m_privateType.GetStaticField("ReopenFiles");
+                return (SubmitFilesCmdFlags)m_privateType.GetStaticField("ReopenFiles");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("IncludeJobs")]
@@ -85,7 +85,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (SubmitFilesCmdFlags)(object)m_privateType.GetStaticField("IncludeJobs");
+                return (SubmitFilesCmdFlags)m_privateType.GetStaticField("IncludeJobs");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("SubmitShelved")]
@@ -93,7 +93,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (SubmitFilesCmdFlags)(object)m_privateType.GetStaticField("SubmitShelved");
+                return (SubmitFilesCmdFlags)m_privateType.GetStaticField("SubmitShelved");
             }
         }
     }

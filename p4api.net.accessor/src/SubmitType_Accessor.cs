@@ -41,7 +41,7 @@ namespace Perforce.P4
         ///初始化SubmitType_Accessor实例
         ///</summary>
         public SubmitType_Accessor()
-            : base(new PrivateObject(m_privateType.ReferencedType, (object[])null))
+            : base(new PrivateObject(m_privateType.ReferencedType, null))
         {
         }
 

@@ -50,11 +50,11 @@ namespace Perforce.P4
             get
             {
                 // Unboxes the field through object, which requires the stored type to be int.
-                return (int)(object)m_privateObject.GetField("value__");
+                return (int)m_privateObject.GetField("value__");
             }
             set
             {
-                m_privateObject.SetField("value__", (object)value);
+                m_privateObject.SetField("value__", value);
             }
         }
         /// <summary>
@@ -66,7 +66,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (SyncFilesCmdFlags)(object)m_privateType.GetStaticField("None");
+                return (SyncFilesCmdFlags)m_privateType.GetStaticField("None");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Force")]
@@ -74,7 +74,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (SyncFilesCmdFlags)(object)m_privateType.GetStaticField("Force");
+                return (SyncFilesCmdFlags)m_privateType.GetStaticField("Force");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ProcessLikeLabel")]
@@ -82,7 +82,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (SyncFilesCmdFlags)(object)m_privateType.GetStaticField("ProcessLikeLabel");
+                return (SyncFilesCmdFlags)m_privateType.GetStaticField("ProcessLikeLabel");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Preview")]
@@ -90,7 +90,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (SyncFilesCmdFlags)(object)m_privateType.GetStaticField("Preview");
+                return (SyncFilesCmdFlags)m_privateType.GetStaticField("Preview");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("ServerOnly")]
@@ -98,7 +98,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (SyncFilesCmdFlags)(object)m_privateType.GetStaticField("ServerOnly");
+                return (SyncFilesCmdFlags)m_privateType.GetStaticField("ServerOnly");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("PopulateClient")]
@@ -106,7 +106,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (SyncFilesCmdFlags)(object)m_privateType.GetStaticField("PopulateClient");
+                return (SyncFilesCmdFlags)m_privateType.GetStaticField("PopulateClient");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Quiet")]
@@ -114,7 +114,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (SyncFilesCmdFlags)(object)m_privateType.GetStaticField("Quiet");
+                return (SyncFilesCmdFlags)m_privateType.GetStaticField("Quiet");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("SafeMode")]
@@ -122,7 +122,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (SyncFilesCmdFlags)(object)m_privateType.GetStaticField("SafeMode");
+                return (SyncFilesCmdFlags)m_privateType.GetStaticField("SafeMode");
             }
         }
     }

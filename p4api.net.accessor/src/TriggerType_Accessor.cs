@@ -29,7 +29,7 @@ namespace Perforce.P4
         /// value zero.
         /// </summary>
         public TriggerType_Accessor() :
-                base(new PrivateObject(m_privateType.ReferencedType, (object[])null))
+                base(new PrivateObject(m_privateType.ReferencedType, null))
         {
         }
 
@@ -63,7 +63,7 @@ namespace Perforce.P4
 
             set
             {
-                m_privateObject.SetField(@"value__", (object)value);
+                m_privateObject.SetField(@"value__", value);
             }
         }
 

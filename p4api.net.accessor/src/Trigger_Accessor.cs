@@ -66,7 +66,7 @@ namespace Perforce.P4
                 Type[] types = new Type[1];
                 object[] args = new object[1];
                 types[0] = typeof(string);
-                args[0] = (object)value;
+                args[0] = value;
                 m_privateObject.Invoke(@"set_Name", types, args);
             }
         }
@@ -92,7 +92,7 @@ namespace Perforce.P4
                 // Declared as int so a boxed value binds to set_Order(int) and not to some other
                 // overload.
                 types[0] = typeof(int);
-                args[0] = (object)value;
+                args[0] = value;
                 m_privateObject.Invoke(@"set_Order", types, args);
             }
         }
@@ -116,7 +116,7 @@ namespace Perforce.P4
                 // The parameter type is the enum itself, so binding does not depend on the boxed
                 // runtime type of value.
                 types[0] = typeof(TriggerType);
-                args[0] = (object)value;
+                args[0] = value;
                 m_privateObject.Invoke(@"set_Type", types, args);
             }
         }
@@ -138,7 +138,7 @@ namespace Perforce.P4
                 Type[] types = new Type[1];
                 object[] args = new object[1];
                 types[0] = typeof(string);
-                args[0] = (object)value;
+                args[0] = value;
                 m_privateObject.Invoke(@"set_Path", types, args);
             }
         }
@@ -160,7 +160,7 @@ namespace Perforce.P4
                 Type[] types = new Type[1];
                 object[] args = new object[1];
                 types[0] = typeof(string);
-                args[0] = (object)value;
+                args[0] = value;
                 m_privateObject.Invoke(@"set_Command", types, args);
             }
         }

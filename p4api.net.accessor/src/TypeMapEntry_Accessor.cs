@@ -49,7 +49,7 @@ namespace Perforce.P4
             object[] args = new object[1];
             // Declaring typeof(string) keeps overload resolution working when spec is null.
             types[0] = typeof(string);
-            args[0] = (object)spec;
+            args[0] = spec;
             m_privateObject.Invoke(@"Parse", types, args);
         }
 
@@ -85,7 +85,7 @@ namespace Perforce.P4
                 // The declared type binds the setter regardless of the runtime type of the boxed
                 // value.
                 types[0] = typeof(FileType);
-                args[0] = (object)value;
+                args[0] = value;
                 m_privateObject.Invoke(@"set_FileType", types, args);
             }
         }
@@ -107,7 +107,7 @@ namespace Perforce.P4
                 Type[] types = new Type[1];
                 object[] args = new object[1];
                 types[0] = typeof(string);
-                args[0] = (object)value;
+                args[0] = value;
                 m_privateObject.Invoke(@"set_Path", types, args);
             }
         }

@@ -59,7 +59,7 @@ namespace Perforce.P4
                 // The declared type selects the overload, so a null value still binds to
                 // set_Mapping.
                 types[0] = typeof(TypeMapEntry);
-                args[0] = (object)value;
+                args[0] = value;
                 m_privateObject.Invoke(@"set_Mapping", types, args);
             }
         }
@@ -83,7 +83,7 @@ namespace Perforce.P4
                 // Passing the parameter type explicitly lets a null FormSpec be assigned without
                 // an ambiguous match.
                 types[0] = typeof(FormSpec);
-                args[0] = (object)value;
+                args[0] = value;
                 m_privateObject.Invoke(@"set_Spec", types, args);
             }
         }

@@ -49,11 +49,11 @@ namespace Perforce.P4
             get
             {
                 // Unboxing requires the field's runtime type to be int.
-                return (int)(object)m_privateObject.GetField("value__");
+                return (int)m_privateObject.GetField("value__");
             }
             set
             {
-                m_privateObject.SetField("value__", (object)value);
+                m_privateObject.SetField("value__", value);
             }
         }
         /// <summary>
@@ -65,7 +65,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (UnlockFilesCmdFlags)(object)m_privateType.GetStaticField("None");
+                return (UnlockFilesCmdFlags)m_privateType.GetStaticField("None");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Force")]
@@ -73,7 +73,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (UnlockFilesCmdFlags)(object)m_privateType.GetStaticField("Force");
+                return (UnlockFilesCmdFlags)m_privateType.GetStaticField("Force");
             }
         }
     }

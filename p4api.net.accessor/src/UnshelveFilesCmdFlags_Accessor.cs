@@ -51,11 +51,11 @@ namespace Perforce.P4
             get
             {
                 // GetField returns a boxed value, which must be unboxed as int.
-                return (int)(object)m_privateObject.GetField("value__");
+                return (int)m_privateObject.GetField("value__");
             }
             set
             {
-                m_privateObject.SetField("value__", (object)value);
+                m_privateObject.SetField("value__", value);
             }
         }
         /// <summary>
@@ -66,7 +66,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (UnshelveFilesCmdFlags)(object)m_privateType.GetStaticField("None");
+                return (UnshelveFilesCmdFlags)m_privateType.GetStaticField("None");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Force")]
@@ -74,7 +74,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (UnshelveFilesCmdFlags)(object)m_privateType.GetStaticField("Force");
+                return (UnshelveFilesCmdFlags)m_privateType.GetStaticField("Force");
             }
         }
         [global::Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Preview")]
@@ -82,7 +82,7 @@ namespace Perforce.P4
         {
             get
             {
-                return (UnshelveFilesCmdFlags)(object)m_privateType.GetStaticField("Preview");
+                return (UnshelveFilesCmdFlags)m_privateType.GetStaticField("Preview");
             }
         }
     }

@@ -28,7 +28,7 @@ namespace Perforce.P4
         /// Creates a default boxed enum instance, whose underlying value is zero.
         /// </summary>
         public UserType_Accessor() :
-                base(new PrivateObject(m_privateType.ReferencedType, (object[])null))
+                base(new PrivateObject(m_privateType.ReferencedType, null))
         {
         }
 
@@ -59,7 +59,7 @@ namespace Perforce.P4
 
             set
             {
-                m_privateObject.SetField(@"value__", (object)value);
+                m_privateObject.SetField(@"value__", value);
             }
         }
 

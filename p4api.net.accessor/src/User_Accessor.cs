@@ -56,7 +56,7 @@ namespace Perforce.P4
                 Type[] types = new Type[1];
                 object[] args = new object[1];
                 types[0] = typeof(UserType);
-                args[0] = (object)value;
+                args[0] = value;
                 m_privateObject.Invoke(@"set_Type", types, args);
             }
         }
@@ -75,9 +75,9 @@ namespace Perforce.P4
             types[2] = typeof(bool);
             // The argument order must match the types array slot for slot, or binding fails or
             // picks the wrong parameters.
-            args[0] = (object)objectInfo;
-            args[1] = (object)offset;
-            args[2] = (object)dst_mismatch;
+            args[0] = objectInfo;
+            args[1] = offset;
+            args[2] = dst_mismatch;
             m_privateObject.Invoke(@"FromUserCmdTaggedOutput", types, args);
         }
 
@@ -91,7 +91,7 @@ namespace Perforce.P4
             Type[] types = new Type[1];
             object[] args = new object[1];
             types[0] = typeof(string);
-            args[0] = (object)spec;
+            args[0] = spec;
             return (bool)m_privateObject.Invoke(@"Parse", types, args);
         }
 
@@ -124,7 +124,7 @@ namespace Perforce.P4
                 Type[] types = new Type[1];
                 object[] args = new object[1];
                 types[0] = typeof(string);
-                args[0] = (object)value;
+                args[0] = value;
                 m_privateObject.Invoke(@"set_Id", types, args);
             }
         }
@@ -146,7 +146,7 @@ namespace Perforce.P4
                 Type[] types = new Type[1];
                 object[] args = new object[1];
                 types[0] = typeof(string);
-                args[0] = (object)value;
+                args[0] = value;
                 m_privateObject.Invoke(@"set_FullName", types, args);
             }
         }
@@ -172,7 +172,7 @@ namespace Perforce.P4
                 Type[] types = new Type[1];
                 object[] args = new object[1];
                 types[0] = typeof(string);
-                args[0] = (object)value;
+                args[0] = value;
                 m_privateObject.Invoke(@"set_Password", types, args);
             }
         }
@@ -194,7 +194,7 @@ namespace Perforce.P4
                 Type[] types = new Type[1];
                 object[] args = new object[1];
                 types[0] = typeof(string);
-                args[0] = (object)value;
+                args[0] = value;
                 m_privateObject.Invoke(@"set_EmailAddress", types, args);
             }
         }
@@ -218,7 +218,7 @@ namespace Perforce.P4
                 Type[] types = new Type[1];
                 object[] args = new object[1];
                 types[0] = typeof(System.DateTime);
-                args[0] = (object)value;
+                args[0] = value;
                 m_privateObject.Invoke(@"set_Updated", types, args);
             }
         }
@@ -240,7 +240,7 @@ namespace Perforce.P4
                 Type[] types = new Type[1];
                 object[] args = new object[1];
                 types[0] = typeof(System.DateTime);
-                args[0] = (object)value;
+                args[0] = value;
                 m_privateObject.Invoke(@"set_Accessed", types, args);
             }
         }
@@ -262,7 +262,7 @@ namespace Perforce.P4
                 Type[] types = new Type[1];
                 object[] args = new object[1];
                 types[0] = typeof(string);
-                args[0] = (object)value;
+                args[0] = value;
                 m_privateObject.Invoke(@"set_JobView", types, args);
             }
         }
@@ -288,7 +288,7 @@ namespace Perforce.P4
                 // The parameter is declared as the interface type, so the setter binds even when a
                 // concrete list type is passed in.
                 types[0] = typeof(System.Collections.Generic.IList<string>);
-                args[0] = (object)value;
+                args[0] = value;
                 m_privateObject.Invoke(@"set_Reviews", types, args);
             }
         }
@@ -311,7 +311,7 @@ namespace Perforce.P4
                 Type[] types = new Type[1];
                 object[] args = new object[1];
                 types[0] = typeof(FormSpec);
-                args[0] = (object)value;
+                args[0] = value;
                 m_privateObject.Invoke(@"set_Spec", types, args);
             }
         }
@@ -332,7 +332,7 @@ namespace Perforce.P4
 
             set
             {
-                m_privateObject.SetField(@"_initialized", (object)value);
+                m_privateObject.SetField(@"_initialized", value);
             }
         }
 
@@ -346,7 +346,7 @@ namespace Perforce.P4
 
             set
             {
-                m_privateObject.SetField(@"_baseForm", (object)value);
+                m_privateObject.SetField(@"_baseForm", value);
             }
         }
 
@@ -376,9 +376,9 @@ namespace Perforce.P4
             {
                 // When an accessor is assigned, its wrapped Target is stored, so the field never
                 // holds the shadow object itself.
-                m_privateObject.SetField(@"_type", ((object)((value is BaseShadow)
-                                ? ((BaseShadow)value).Target
-                                : value)));
+                m_privateObject.SetField(@"_type", (value is BaseShadow)
+                                ? value.Target
+                                : value);
             }
         }
 
@@ -396,7 +396,7 @@ namespace Perforce.P4
 
             set
             {
-                m_privateType.SetStaticField(@"UserSpecFormat", (object)value);
+                m_privateType.SetStaticField(@"UserSpecFormat", value);
             }
         }
     }

@@ -67,7 +67,7 @@ using System;
             {
                 // Writing this static field changes the shared value seen by all later code in the
                 // same test run, so a test that sets it should put the old value back.
-                m_privateType.SetStaticField("Head", ((object)(value)));
+                m_privateType.SetStaticField("Head", value);
             }
         }
 
@@ -83,7 +83,7 @@ using System;
             set
             {
                 // Replaces the shared instance for the whole test run, like the Head setter.
-                m_privateType.SetStaticField("Have", ((object)(value)));
+                m_privateType.SetStaticField("Have", value);
             }
         }
 
@@ -99,7 +99,7 @@ using System;
             set
             {
                 // Replaces the shared instance for the whole test run, like the Head setter.
-                m_privateType.SetStaticField("None", ((object)(value)));
+                m_privateType.SetStaticField("None", value);
             }
         }
     }
@@ -157,7 +157,7 @@ using System;
             // If the argument is itself an accessor, its wrapped target is passed instead, so
             // comparing two accessors compares the real objects; passing the accessor as is would
             // make the wrapped Equals see a test type and return false.
-            args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((object)(((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target)) : ((object)(obj)));
+            args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target : obj);
             return ((bool)(m_privateObject.Invoke("Equals", privateTypeParams, args)));
         }
 
@@ -181,7 +181,7 @@ using System;
                 // The declared parameter type selects the setter overload, so a null value still
                 // resolves to set_Lower(VersionSpec).
                 setterParams[0] = typeof(VersionSpec);
-                setterArgs[0] = ((VersionSpec)(value));
+                setterArgs[0] = value;
                 // Passes the value straight through; any check on the bound is the library's, and
                 // any exception it throws reaches the test wrapped by reflection.
                 m_privateObject.Invoke("set_Lower", setterParams, setterArgs);
@@ -204,7 +204,7 @@ using System;
                 System.Type[] setterParams = new System.Type[1];
                 object[] setterArgs = new object[1];
                 setterParams[0] = typeof(VersionSpec);
-                setterArgs[0] = ((VersionSpec)(value));
+                setterArgs[0] = value;
                 // Passes the value straight through; any check on the upper bound is done by the
                 // library's setter.
                 m_privateObject.Invoke("set_Upper", setterParams, setterArgs);
@@ -255,7 +255,7 @@ using System;
             System.Type[] privateTypeParams = new System.Type[1];
             object[] args = new object[1];
             privateTypeParams[0] = typeof(object);
-            args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((object)(((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target)) : ((object)(obj)));
+            args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target : obj);
             return ((bool)(m_privateObject.Invoke("Equals", privateTypeParams, args)));
         }
     }
@@ -300,7 +300,7 @@ using System;
             System.Type[] privateTypeParams = new System.Type[1];
             object[] args = new object[1];
             privateTypeParams[0] = typeof(object);
-            args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((object)(((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target)) : ((object)(obj)));
+            args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target : obj);
             return ((bool)(m_privateObject.Invoke("Equals", privateTypeParams, args)));
         }
     }
@@ -345,7 +345,7 @@ using System;
             System.Type[] privateTypeParams = new System.Type[1];
             object[] args = new object[1];
             privateTypeParams[0] = typeof(object);
-            args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((object)(((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target)) : ((object)(obj)));
+            args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target : obj);
             return ((bool)(m_privateObject.Invoke("Equals", privateTypeParams, args)));
         }
     }
@@ -393,7 +393,7 @@ using System;
             System.Type[] privateTypeParams = new System.Type[1];
             object[] args = new object[1];
             privateTypeParams[0] = typeof(object);
-            args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((object)(((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target)) : ((object)(obj)));
+            args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target : obj);
             return ((bool)(m_privateObject.Invoke("Equals", privateTypeParams, args)));
         }
 
@@ -416,7 +416,7 @@ using System;
                 object[] setterArgs = new object[1];
                 // An int is boxed here; the parameter type selects set_Rev(int) among overloads.
                 setterParams[0] = typeof(int);
-                setterArgs[0] = ((int)(value));
+                setterArgs[0] = value;
                 m_privateObject.Invoke("set_Rev", setterParams, setterArgs);
             }
         }
@@ -465,7 +465,7 @@ using System;
             System.Type[] privateTypeParams = new System.Type[1];
             object[] args = new object[1];
             privateTypeParams[0] = typeof(object);
-            args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((object)(((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target)) : ((object)(obj)));
+            args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target : obj);
             return ((bool)(m_privateObject.Invoke("Equals", privateTypeParams, args)));
         }
 
@@ -489,7 +489,7 @@ using System;
                 // The DateTime is passed as given, with its Kind unchanged; any conversion to the
                 // server's time is up to the library.
                 setterParams[0] = typeof(System.DateTime);
-                setterArgs[0] = ((System.DateTime)(value));
+                setterArgs[0] = value;
                 m_privateObject.Invoke("set_Version", setterParams, setterArgs);
             }
         }
@@ -538,7 +538,7 @@ using System;
             System.Type[] privateTypeParams = new System.Type[1];
             object[] args = new object[1];
             privateTypeParams[0] = typeof(object);
-            args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((object)(((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target)) : ((object)(obj)));
+            args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target : obj);
             return ((bool)(m_privateObject.Invoke("Equals", privateTypeParams, args)));
         }
 
@@ -560,7 +560,7 @@ using System;
                 setterParams[0] = typeof(string);
                 // A null string is passed through as null, and the declared parameter type still
                 // selects set_Version(string).
-                setterArgs[0] = ((string)(value));
+                setterArgs[0] = value;
                 m_privateObject.Invoke("set_Version", setterParams, setterArgs);
             }
         }
@@ -609,7 +609,7 @@ using System;
             System.Type[] privateTypeParams = new System.Type[1];
             object[] args = new object[1];
             privateTypeParams[0] = typeof(object);
-            args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((object)(((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target)) : ((object)(obj)));
+            args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target : obj);
             return ((bool)(m_privateObject.Invoke("Equals", privateTypeParams, args)));
         }
 
@@ -634,7 +634,7 @@ using System;
                 System.Type[] setterParams = new System.Type[1];
                 object[] setterArgs = new object[1];
                 setterParams[0] = typeof(int);
-                setterArgs[0] = ((int)(value));
+                setterArgs[0] = value;
                 // Passes the number through with no range check here.
                 m_privateObject.Invoke("set_ChanglistId", setterParams, setterArgs);
             }
@@ -684,7 +684,7 @@ using System;
             System.Type[] privateTypeParams = new System.Type[1];
             object[] args = new object[1];
             privateTypeParams[0] = typeof(object);
-            args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((object)(((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target)) : ((object)(obj)));
+            args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target : obj);
             return ((bool)(m_privateObject.Invoke("Equals", privateTypeParams, args)));
         }
 
@@ -706,7 +706,7 @@ using System;
                 setterParams[0] = typeof(string);
                 // A null string is passed through; the parameter type keeps the setter call
                 // resolvable.
-                setterArgs[0] = ((string)(value));
+                setterArgs[0] = value;
                 m_privateObject.Invoke("set_Version", setterParams, setterArgs);
             }
         }
@@ -755,7 +755,7 @@ using System;
             System.Type[] privateTypeParams = new System.Type[1];
             object[] args = new object[1];
             privateTypeParams[0] = typeof(object);
-            args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((object)(((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target)) : ((object)(obj)));
+            args[0] = ((obj is Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow) ? ((Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)(obj)).Target : obj);
             return ((bool)(m_privateObject.Invoke("Equals", privateTypeParams, args)));
         }
 
@@ -775,7 +775,7 @@ using System;
                 System.Type[] setterParams = new System.Type[1];
                 object[] setterArgs = new object[1];
                 setterParams[0] = typeof(string);
-                setterArgs[0] = ((string)(value));
+                setterArgs[0] = value;
                 // A null string is passed through; the parameter type keeps the setter call
                 // resolvable.
                 m_privateObject.Invoke("set_Version", setterParams, setterArgs);

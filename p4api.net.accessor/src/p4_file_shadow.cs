@@ -45,7 +45,7 @@ namespace Perforce.P4
 		}
 
 		public GetFileMetadataCmdFlags_Accessor() :
-			base(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(m_privateType.ReferencedType, (object[])null))
+			base(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(m_privateType.ReferencedType, null))
 		{
 		}
 
@@ -420,7 +420,7 @@ namespace Perforce.P4
 		}
 
 		public GetDepotFilesCmdFlags_Accessor() :
-			base(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(m_privateType.ReferencedType, (object[])null))
+			base(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(m_privateType.ReferencedType, null))
 		{
 		}
 
@@ -592,7 +592,7 @@ namespace Perforce.P4
 		/// Creates the zero value of the directory flags enum through reflection.
 		/// </summary>
 		public GetDepotDirsCmdFlags_Accessor() :
-			base(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(m_privateType.ReferencedType, (object[])null))
+			base(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(m_privateType.ReferencedType, null))
 		{
 		}
 
@@ -749,7 +749,7 @@ namespace Perforce.P4
 		}
 
 		public GetFileContentsCmdFlags_Accessor() :
-			base(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(m_privateType.ReferencedType, (object[])null))
+			base(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(m_privateType.ReferencedType, null))
 		{
 		}
 
@@ -897,7 +897,7 @@ namespace Perforce.P4
 		}
 
 		public GetFileHistoryCmdFlags_Accessor() :
-			base(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(m_privateType.ReferencedType, (object[])null))
+			base(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(m_privateType.ReferencedType, null))
 		{
 		}
 
@@ -1082,7 +1082,7 @@ namespace Perforce.P4
 		}
 
 		public GetFileAnnotationsCmdFlags_Accessor() :
-			base(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(m_privateType.ReferencedType, (object[])null))
+			base(new Microsoft.VisualStudio.TestTools.UnitTesting.PrivateObject(m_privateType.ReferencedType, null))
 		{
 		}
 

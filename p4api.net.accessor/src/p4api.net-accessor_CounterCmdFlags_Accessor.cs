@@ -31,7 +31,7 @@ namespace Perforce.P4 {
         /// zero backing value.
         /// </summary>
         public CounterCmdFlags_Accessor() : 
-                base(new PrivateObject(m_privateType.ReferencedType, ((object[])(null)))) {
+                base(new PrivateObject(m_privateType.ReferencedType, null)) {
         }
         
         #endregion

@@ -30,7 +30,7 @@ namespace Perforce.P4 {
         /// Makes a default enum instance through reflection. Its backing value is zero.
         /// </summary>
         public InfoCmdFlags_Accessor() : 
-                base(new PrivateObject(m_privateType.ReferencedType, ((object[])(null)))) {
+                base(new PrivateObject(m_privateType.ReferencedType, null)) {
         }
         #endregion
         

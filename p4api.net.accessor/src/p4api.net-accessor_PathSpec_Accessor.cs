@@ -96,7 +96,7 @@ namespace Perforce.P4 {
             Type[] argumentTypes = new Type[1];
             object[] argumentValues = new object[1];
             argumentTypes[0] = typeof(string);
-            argumentValues[0] = ((string)(path));
+            argumentValues[0] = path;
             return ((string)(m_privateObject.Invoke("NormalizeDepot", argumentTypes, argumentValues)));
         }
         
@@ -105,7 +105,7 @@ namespace Perforce.P4 {
             Type[] argumentTypes = new Type[1];
             object[] argumentValues = new object[1];
             argumentTypes[0] = typeof(string);
-            argumentValues[0] = ((string)(path));
+            argumentValues[0] = path;
             return ((string)(m_privateObject.Invoke("NormalizeLocal", argumentTypes, argumentValues)));
         }
         
@@ -118,7 +118,7 @@ namespace Perforce.P4 {
             Type[] argumentTypes = new Type[1];
             object[] argumentValues = new object[1];
             argumentTypes[0] = typeof(string);
-            argumentValues[0] = ((string)(path));
+            argumentValues[0] = path;
             return ((string)(m_privateType.InvokeStatic("GetFileName", argumentTypes, argumentValues)));
         }
         
@@ -127,7 +127,7 @@ namespace Perforce.P4 {
             Type[] argumentTypes = new Type[1];
             object[] argumentValues = new object[1];
             argumentTypes[0] = typeof(string);
-            argumentValues[0] = ((string)(path));
+            argumentValues[0] = path;
             return ((string)(m_privateType.InvokeStatic("GetDirectoryName", argumentTypes, argumentValues)));
         }
         
@@ -160,7 +160,7 @@ namespace Perforce.P4 {
             argumentTypes[0] = typeof(PathSpec);
             // Takes a real PathSpec, not a shadow. A caller holding an accessor must pass its
             // Target.
-            argumentValues[0] = ((Perforce.P4.PathSpec)(s));
+            argumentValues[0] = s;
             return ((FileSpec)(m_privateType.InvokeStatic("op_Implicit", argumentTypes, argumentValues)));
         }
         
@@ -169,7 +169,7 @@ namespace Perforce.P4 {
             Type[] argumentTypes = new Type[1];
             object[] argumentValues = new object[1];
             argumentTypes[0] = typeof(string);
-            argumentValues[0] = ((string)(p));
+            argumentValues[0] = p;
             return ((string)(m_privateType.InvokeStatic("UnescapePath", argumentTypes, argumentValues)));
         }
         
@@ -178,7 +178,7 @@ namespace Perforce.P4 {
             Type[] argumentTypes = new Type[1];
             object[] argumentValues = new object[1];
             argumentTypes[0] = typeof(string);
-            argumentValues[0] = ((string)(p));
+            argumentValues[0] = p;
             return ((string)(m_privateType.InvokeStatic("EscapePath", argumentTypes, argumentValues)));
         }
         
@@ -191,7 +191,7 @@ namespace Perforce.P4 {
             Type[] argumentTypes = new Type[1];
             object[] argumentValues = new object[1];
             argumentTypes[0] = typeof(System.Collections.Generic.IList<string>);
-            argumentValues[0] = ((System.Collections.Generic.IList<string>)(Paths));
+            argumentValues[0] = Paths;
             // The result is cast to IList of string. If the library returns some other type, the
             // cast throws.
             return ((System.Collections.Generic.IList<string>)(m_privateType.InvokeStatic("EscapePaths", argumentTypes, argumentValues)));
@@ -206,7 +206,7 @@ namespace Perforce.P4 {
             Type[] argumentTypes = new Type[1];
             object[] argumentValues = new object[1];
             argumentTypes[0] = typeof(string[]);
-            argumentValues[0] = ((string[])(Paths));
+            argumentValues[0] = Paths;
             return ((string[])(m_privateType.InvokeStatic("EscapePaths", argumentTypes, argumentValues)));
         }
         
@@ -219,7 +219,7 @@ namespace Perforce.P4 {
             Type[] argumentTypes = new Type[1];
             object[] argumentValues = new object[1];
             argumentTypes[0] = typeof(System.Collections.Generic.IList<string>);
-            argumentValues[0] = ((System.Collections.Generic.IList<string>)(Paths));
+            argumentValues[0] = Paths;
             return ((System.Collections.Generic.IList<string>)(m_privateType.InvokeStatic("UnescapePaths", argumentTypes, argumentValues)));
         }
         
@@ -228,7 +228,7 @@ namespace Perforce.P4 {
             Type[] argumentTypes = new Type[1];
             object[] argumentValues = new object[1];
             argumentTypes[0] = typeof(string[]);
-            argumentValues[0] = ((string[])(Paths));
+            argumentValues[0] = Paths;
             return ((string[])(m_privateType.InvokeStatic("UnescapePaths", argumentTypes, argumentValues)));
         }
         #endregion
@@ -254,7 +254,7 @@ namespace Perforce.P4 {
                 Type[] argumentTypes = new Type[1];
                 object[] argumentValues = new object[1];
                 argumentTypes[0] = typeof(string);
-                argumentValues[0] = ((string)(value));
+                argumentValues[0] = value;
                 m_privateObject.Invoke("set_Path", argumentTypes, argumentValues);
             }
         }

@@ -31,7 +31,7 @@ namespace Perforce.P4 {
         /// Creates a default enum instance through reflection. Its backing value is zero.
         /// </summary>
         public TrustCmdFlags_Accessor() : 
-                base(new PrivateObject(m_privateType.ReferencedType, ((object[])(null)))) {
+                base(new PrivateObject(m_privateType.ReferencedType, null)) {
         }
         #endregion
         
