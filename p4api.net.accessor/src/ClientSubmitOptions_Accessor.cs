@@ -67,8 +67,7 @@ namespace Perforce.P4
             param_Types[0] = typeof(string);
             param_Value[0] = s;
             // Invokes the conversion from a spec string to the options object.
-            ClientSubmitOptions result = ((ClientSubmitOptions)(m_privateType.InvokeStatic(@"op_Implicit" ,param_Types, param_Value )));
-            return result;
+            return ((ClientSubmitOptions)(m_privateType.InvokeStatic(@"op_Implicit" ,param_Types, param_Value )));
         }
 
         /// <summary>
@@ -84,8 +83,7 @@ namespace Perforce.P4
             // string-to-options overload above.
             param_Types[0] = typeof(ClientSubmitOptions);
             param_Value[0] = v;
-            string result = ((string)(m_privateType.InvokeStatic(@"op_Implicit" ,param_Types, param_Value )));
-            return result;
+            return ((string)(m_privateType.InvokeStatic(@"op_Implicit" ,param_Types, param_Value )));
         }
 
         /// <summary>
@@ -100,8 +98,7 @@ namespace Perforce.P4
             // A shadow passed in is unwrapped to its target first, so comparing two accessors
             // compares the real objects rather than the wrappers.
             param_Value[0] = ((obj is BaseShadow) ? ((BaseShadow)(obj)).Target : obj);
-            bool result = ((bool)(m_privateObject.Invoke(@"Equals" ,param_Types, param_Value )));
-            return result;
+            return ((bool)(m_privateObject.Invoke(@"Equals" ,param_Types, param_Value )));
         }
 
         /// <summary>
@@ -110,8 +107,7 @@ namespace Perforce.P4
         [ShadowingAttribute(@"ToString@0")]
         public override string ToString()
         {
-            string result = ((string)(m_privateObject.Invoke(@"ToString" )));
-            return result;
+            return ((string)(m_privateObject.Invoke(@"ToString" )));
         }
 
         /// <summary>
@@ -142,8 +138,7 @@ namespace Perforce.P4
                 Type[] param_Types = new Type[0];
                 object[] param_Value = new object[0];
 
-                SubmitType result = ((SubmitType)(m_privateObject.Invoke(@"get_SubmitType" ,param_Types, param_Value )));
-                return result;
+                return ((SubmitType)(m_privateObject.Invoke(@"get_SubmitType" ,param_Types, param_Value )));
             }
             [ShadowingAttribute(@"set_SubmitType@1")]
             set
@@ -169,8 +164,7 @@ namespace Perforce.P4
 
                 // The reflected result is unboxed straight to bool, so the cast throws if the
                 // member ever returns anything else.
-                bool result = ((bool)(m_privateObject.Invoke(@"get_Reopen" ,param_Types, param_Value )));
-                return result;
+                return ((bool)(m_privateObject.Invoke(@"get_Reopen" ,param_Types, param_Value )));
             }
             [ShadowingAttribute(@"set_Reopen@1")]
             set

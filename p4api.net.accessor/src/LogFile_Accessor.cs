@@ -98,8 +98,7 @@ public class LogFile_Accessor : BaseShadow
             // values pass through unchanged.
             object[] args = new object[] {log_level, source, message, callback, (((@object) != (null))
                             && (@object is BaseShadow)) ? ((@object as BaseShadow)).Target : (@object)};
-            System.IAsyncResult result = ((System.IAsyncResult)(this.m_privateObject.Invoke("BeginInvoke", argTypes, args)));
-            return result;
+            return ((System.IAsyncResult)(this.m_privateObject.Invoke("BeginInvoke", argTypes, args)));
         }
 
         /// <summary>
@@ -305,8 +304,7 @@ public class IKeepAlive_Impl : BaseShadow, IKeepAlive_Accessor
         object[] args = new object[] {server, cmdId, cmdRunThread, cmdLine};
         // The unboxing cast assumes StartQueryCancel returns a bool; a null or other return type
         // throws InvalidCastException or NullReferenceException here.
-        bool result = ((bool)(this.m_privateObject.Invoke("StartQueryCancel", argTypes, args)));
-        return result;
+        return ((bool)(this.m_privateObject.Invoke("StartQueryCancel", argTypes, args)));
     }
 
     /// <summary>

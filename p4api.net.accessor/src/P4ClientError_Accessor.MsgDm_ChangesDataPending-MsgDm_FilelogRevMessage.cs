@@ -13,8 +13,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_ChangesDataPending")]
         public static int MsgDm_ChangesDataPending {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_ChangesDataPending")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_ChangesDataPending")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_ChangesDataPending", value);
@@ -27,8 +26,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_ConfigData")]
         public static int MsgDm_ConfigData {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_ConfigData")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_ConfigData")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_ConfigData", value);
@@ -41,8 +39,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_NoSuchConfig")]
         public static int MsgDm_NoSuchConfig {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_NoSuchConfig")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_NoSuchConfig")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_NoSuchConfig", value);
@@ -55,8 +52,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_ConfigWasNotSet")]
         public static int MsgDm_ConfigWasNotSet {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_ConfigWasNotSet")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_ConfigWasNotSet")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_ConfigWasNotSet", value);
@@ -69,8 +65,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_UseConfigure")]
         public static int MsgDm_UseConfigure {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_UseConfigure")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_UseConfigure")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_UseConfigure", value);
@@ -83,8 +78,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_CopyOpenTarget")]
         public static int MsgDm_CopyOpenTarget {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_CopyOpenTarget")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_CopyOpenTarget")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_CopyOpenTarget", value);
@@ -97,8 +91,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_CopyMoveMapFrom")]
         public static int MsgDm_CopyMoveMapFrom {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_CopyMoveMapFrom")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_CopyMoveMapFrom")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_CopyMoveMapFrom", value);
@@ -111,8 +104,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_CopyMoveNoFrom")]
         public static int MsgDm_CopyMoveNoFrom {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_CopyMoveNoFrom")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_CopyMoveNoFrom")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_CopyMoveNoFrom", value);
@@ -125,8 +117,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_CopyMoveExTo")]
         public static int MsgDm_CopyMoveExTo {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_CopyMoveExTo")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_CopyMoveExTo")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_CopyMoveExTo", value);
@@ -139,8 +130,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_CopyMapSummary")]
         public static int MsgDm_CopyMapSummary {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_CopyMapSummary")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_CopyMapSummary")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_CopyMapSummary", value);
@@ -153,8 +143,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_CopyChangeSummary")]
         public static int MsgDm_CopyChangeSummary {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_CopyChangeSummary")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_CopyChangeSummary")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_CopyChangeSummary", value);
@@ -167,8 +156,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_CountersData")]
         public static int MsgDm_CountersData {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_CountersData")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_CountersData")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_CountersData", value);
@@ -181,8 +169,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DeleteMoved")]
         public static int MsgDm_DeleteMoved {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DeleteMoved")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DeleteMoved")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DeleteMoved", value);
@@ -195,8 +182,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DirsData")]
         public static int MsgDm_DirsData {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DirsData")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DirsData")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DirsData", value);
@@ -209,8 +195,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DepotSave")]
         public static int MsgDm_DepotSave {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DepotSave")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DepotSave")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DepotSave", value);
@@ -223,8 +208,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DepotNoChange")]
         public static int MsgDm_DepotNoChange {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DepotNoChange")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DepotNoChange")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DepotNoChange", value);
@@ -237,8 +221,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DepotDelete")]
         public static int MsgDm_DepotDelete {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DepotDelete")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DepotDelete")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DepotDelete", value);
@@ -251,8 +234,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DepotSpecDup")]
         public static int MsgDm_DepotSpecDup {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DepotSpecDup")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DepotSpecDup")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DepotSpecDup", value);
@@ -265,8 +247,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DepotUnloadDup")]
         public static int MsgDm_DepotUnloadDup {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DepotUnloadDup")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DepotUnloadDup")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DepotUnloadDup", value);
@@ -279,8 +260,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_NoDepotTypeChange")]
         public static int MsgDm_NoDepotTypeChange {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_NoDepotTypeChange")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_NoDepotTypeChange")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_NoDepotTypeChange", value);
@@ -293,8 +273,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DepotMapInvalid")]
         public static int MsgDm_DepotMapInvalid {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DepotMapInvalid")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DepotMapInvalid")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DepotMapInvalid", value);
@@ -307,8 +286,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DepotNotStream")]
         public static int MsgDm_DepotNotStream {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DepotNotStream")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DepotNotStream")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DepotNotStream", value);
@@ -321,8 +299,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DepotNotSpec")]
         public static int MsgDm_DepotNotSpec {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DepotNotSpec")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DepotNotSpec")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DepotNotSpec", value);
@@ -335,8 +312,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_ImportNotUnder")]
         public static int MsgDm_ImportNotUnder {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_ImportNotUnder")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_ImportNotUnder")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_ImportNotUnder", value);
@@ -349,8 +325,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_InvalidParent")]
         public static int MsgDm_InvalidParent {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_InvalidParent")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_InvalidParent")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_InvalidParent", value);
@@ -363,8 +338,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_StreamOverflow")]
         public static int MsgDm_StreamOverflow {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamOverflow")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamOverflow")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_StreamOverflow", value);
@@ -377,8 +351,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_NoStreamAtChange")]
         public static int MsgDm_NoStreamAtChange {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_NoStreamAtChange")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_NoStreamAtChange")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_NoStreamAtChange", value);
@@ -391,8 +364,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_NotStreamReady")]
         public static int MsgDm_NotStreamReady {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_NotStreamReady")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_NotStreamReady")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_NotStreamReady", value);
@@ -405,8 +377,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_MissingStream")]
         public static int MsgDm_MissingStream {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_MissingStream")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_MissingStream")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_MissingStream", value);
@@ -419,8 +390,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_InvalidStreamFmt")]
         public static int MsgDm_InvalidStreamFmt {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_InvalidStreamFmt")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_InvalidStreamFmt")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_InvalidStreamFmt", value);
@@ -433,8 +403,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_StreamPathRooted")]
         public static int MsgDm_StreamPathRooted {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamPathRooted")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamPathRooted")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_StreamPathRooted", value);
@@ -447,8 +416,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_StreamPathSlash")]
         public static int MsgDm_StreamPathSlash {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamPathSlash")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamPathSlash")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_StreamPathSlash", value);
@@ -461,8 +429,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_StreamHasChildren")]
         public static int MsgDm_StreamHasChildren {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamHasChildren")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamHasChildren")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_StreamHasChildren", value);
@@ -475,8 +442,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_StreamHasClients")]
         public static int MsgDm_StreamHasClients {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamHasClients")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamHasClients")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_StreamHasClients", value);
@@ -489,8 +455,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_StreamIncompatibleP")]
         public static int MsgDm_StreamIncompatibleP {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamIncompatibleP")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamIncompatibleP")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_StreamIncompatibleP", value);
@@ -503,8 +468,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_StreamIncompatibleC")]
         public static int MsgDm_StreamIncompatibleC {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamIncompatibleC")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamIncompatibleC")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_StreamIncompatibleC", value);
@@ -517,8 +481,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_StreamOwnerUpdate")]
         public static int MsgDm_StreamOwnerUpdate {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamOwnerUpdate")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamOwnerUpdate")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_StreamOwnerUpdate", value);
@@ -531,8 +494,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_StreamIsMainline")]
         public static int MsgDm_StreamIsMainline {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamIsMainline")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamIsMainline")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_StreamIsMainline", value);
@@ -545,8 +507,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_StreamNoFlow")]
         public static int MsgDm_StreamNoFlow {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamNoFlow")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamNoFlow")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_StreamNoFlow", value);
@@ -559,8 +520,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_StreamIsVirtual")]
         public static int MsgDm_StreamIsVirtual {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamIsVirtual")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamIsVirtual")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_StreamIsVirtual", value);
@@ -573,8 +533,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_StreamNoReparent")]
         public static int MsgDm_StreamNoReparent {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamNoReparent")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamNoReparent")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_StreamNoReparent", value);
@@ -587,8 +546,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_StreamNoConvert")]
         public static int MsgDm_StreamNoConvert {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamNoConvert")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamNoConvert")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_StreamNoConvert", value);
@@ -601,8 +559,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_StreamConverted")]
         public static int MsgDm_StreamConverted {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamConverted")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamConverted")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_StreamConverted", value);
@@ -615,8 +572,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_StreamParentIsTask")]
         public static int MsgDm_StreamParentIsTask {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamParentIsTask")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamParentIsTask")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_StreamParentIsTask", value);
@@ -629,8 +585,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_StreamBadConvert")]
         public static int MsgDm_StreamBadConvert {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamBadConvert")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_StreamBadConvert")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_StreamBadConvert", value);
@@ -643,8 +598,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DepotsData")]
         public static int MsgDm_DepotsData {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DepotsData")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DepotsData")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DepotsData", value);
@@ -657,8 +611,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DepotsDataExtra")]
         public static int MsgDm_DepotsDataExtra {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DepotsDataExtra")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DepotsDataExtra")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DepotsDataExtra", value);
@@ -671,8 +624,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_ServerSave")]
         public static int MsgDm_ServerSave {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_ServerSave")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_ServerSave")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_ServerSave", value);
@@ -685,8 +637,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_ServerNoChange")]
         public static int MsgDm_ServerNoChange {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_ServerNoChange")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_ServerNoChange")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_ServerNoChange", value);
@@ -699,8 +650,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_ServerDelete")]
         public static int MsgDm_ServerDelete {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_ServerDelete")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_ServerDelete")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_ServerDelete", value);
@@ -713,8 +663,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_NoSuchServer")]
         public static int MsgDm_NoSuchServer {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_NoSuchServer")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_NoSuchServer")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_NoSuchServer", value);
@@ -727,8 +676,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_ServersData")]
         public static int MsgDm_ServersData {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_ServersData")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_ServersData")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_ServersData", value);
@@ -741,8 +689,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_ServerTypeMismatch")]
         public static int MsgDm_ServerTypeMismatch {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_ServerTypeMismatch")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_ServerTypeMismatch")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_ServerTypeMismatch", value);
@@ -755,8 +702,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_ServerViewMap")]
         public static int MsgDm_ServerViewMap {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_ServerViewMap")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_ServerViewMap")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_ServerViewMap", value);
@@ -769,8 +715,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_FiltersReplicaOnly")]
         public static int MsgDm_FiltersReplicaOnly {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_FiltersReplicaOnly")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_FiltersReplicaOnly")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_FiltersReplicaOnly", value);
@@ -783,8 +728,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DescribeChange")]
         public static int MsgDm_DescribeChange {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DescribeChange")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DescribeChange")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DescribeChange", value);
@@ -797,8 +741,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DescribeChangePending")]
         public static int MsgDm_DescribeChangePending {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DescribeChangePending")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DescribeChangePending")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DescribeChangePending", value);
@@ -811,8 +754,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DescribeData")]
         public static int MsgDm_DescribeData {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DescribeData")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DescribeData")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DescribeData", value);
@@ -825,8 +767,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DescribeMove")]
         public static int MsgDm_DescribeMove {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DescribeMove")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DescribeMove")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DescribeMove", value);
@@ -839,8 +780,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DescribeDiff")]
         public static int MsgDm_DescribeDiff {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DescribeDiff")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DescribeDiff")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DescribeDiff", value);
@@ -853,8 +793,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DiffData")]
         public static int MsgDm_DiffData {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DiffData")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DiffData")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DiffData", value);
@@ -867,8 +806,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_Diff2DataLeft")]
         public static int MsgDm_Diff2DataLeft {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_Diff2DataLeft")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_Diff2DataLeft")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_Diff2DataLeft", value);
@@ -881,8 +819,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_Diff2DataRight")]
         public static int MsgDm_Diff2DataRight {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_Diff2DataRight")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_Diff2DataRight")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_Diff2DataRight", value);
@@ -895,8 +832,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_Diff2DataRightPre041")]
         public static int MsgDm_Diff2DataRightPre041 {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_Diff2DataRightPre041")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_Diff2DataRightPre041")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_Diff2DataRightPre041", value);
@@ -909,8 +845,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_Diff2DataContent")]
         public static int MsgDm_Diff2DataContent {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_Diff2DataContent")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_Diff2DataContent")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_Diff2DataContent", value);
@@ -923,8 +858,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_Diff2DataTypes")]
         public static int MsgDm_Diff2DataTypes {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_Diff2DataTypes")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_Diff2DataTypes")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_Diff2DataTypes", value);
@@ -937,8 +871,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_Diff2DataIdentical")]
         public static int MsgDm_Diff2DataIdentical {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_Diff2DataIdentical")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_Diff2DataIdentical")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_Diff2DataIdentical", value);
@@ -951,8 +884,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_Diff2DataUnified")]
         public static int MsgDm_Diff2DataUnified {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_Diff2DataUnified")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_Diff2DataUnified")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_Diff2DataUnified", value);
@@ -965,8 +897,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_Diff2DataUnifiedDiffer")]
         public static int MsgDm_Diff2DataUnifiedDiffer {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_Diff2DataUnifiedDiffer")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_Diff2DataUnifiedDiffer")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_Diff2DataUnifiedDiffer", value);
@@ -979,8 +910,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DomainSave")]
         public static int MsgDm_DomainSave {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DomainSave")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DomainSave")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DomainSave", value);
@@ -993,8 +923,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DomainNoChange")]
         public static int MsgDm_DomainNoChange {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DomainNoChange")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DomainNoChange")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DomainNoChange", value);
@@ -1007,8 +936,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DomainDelete")]
         public static int MsgDm_DomainDelete {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DomainDelete")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DomainDelete")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DomainDelete", value);
@@ -1021,8 +949,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DomainSwitch")]
         public static int MsgDm_DomainSwitch {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DomainSwitch")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DomainSwitch")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DomainSwitch", value);
@@ -1035,8 +962,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DomainsDataClient")]
         public static int MsgDm_DomainsDataClient {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DomainsDataClient")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DomainsDataClient")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DomainsDataClient", value);
@@ -1049,8 +975,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DomainsData")]
         public static int MsgDm_DomainsData {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DomainsData")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DomainsData")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DomainsData", value);
@@ -1063,8 +988,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DupOK")]
         public static int MsgDm_DupOK {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DupOK")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DupOK")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DupOK", value);
@@ -1077,8 +1001,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DupExists")]
         public static int MsgDm_DupExists {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DupExists")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DupExists")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DupExists", value);
@@ -1091,8 +1014,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_DupLocked")]
         public static int MsgDm_DupLocked {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DupLocked")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_DupLocked")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_DupLocked", value);
@@ -1105,8 +1027,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_FilelogData")]
         public static int MsgDm_FilelogData {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_FilelogData")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_FilelogData")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_FilelogData", value);
@@ -1119,8 +1040,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_FilelogRevDefault")]
         public static int MsgDm_FilelogRevDefault {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_FilelogRevDefault")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_FilelogRevDefault")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_FilelogRevDefault", value);
@@ -1133,8 +1053,7 @@ namespace Perforce.P4 {
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("MsgDm_FilelogRevMessage")]
         public static int MsgDm_FilelogRevMessage {
             get {
-                int ret = ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_FilelogRevMessage")));
-                return ret;
+                return ((int)(P4ClientError_Accessor.m_privateType.GetStaticField("MsgDm_FilelogRevMessage")));
             }
             set {
                 P4ClientError_Accessor.m_privateType.SetStaticField("MsgDm_FilelogRevMessage", value);

@@ -20,8 +20,7 @@ namespace Perforce.P4
                 // GetStaticField returns object, and the cast to int unboxes it. If the target
                 // field is not declared as int, this cast throws InvalidCastException rather than
                 // converting the value.
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_GotUnresolved")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_GotUnresolved")));
             }
             set
             {
@@ -44,8 +43,7 @@ namespace Perforce.P4
             {
                 // The unbox to int only succeeds when the stored object is a boxed int, so the
                 // target field's type must stay int.
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_CantOpen")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_CantOpen")));
             }
             set
             {
@@ -64,8 +62,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_NoDumpName")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_NoDumpName")));
             }
             set
             {
@@ -82,8 +79,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_DumpNameIsADbName")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_DumpNameIsADbName")));
             }
             set
             {
@@ -100,8 +96,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_NoCkptName")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_NoCkptName")));
             }
             set
             {
@@ -118,8 +113,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_BadJnlFlag")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_BadJnlFlag")));
             }
             set
             {
@@ -132,8 +126,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_BadExtraFlag")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_BadExtraFlag")));
             }
             set
             {
@@ -146,8 +139,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_ExtraIDUsage")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_ExtraIDUsage")));
             }
             set
             {
@@ -164,8 +156,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_ServerIDAlreadySet")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_ServerIDAlreadySet")));
             }
             set
             {
@@ -178,8 +169,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_NoServerID")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_NoServerID")));
             }
             set
             {
@@ -192,8 +182,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_ServerID")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_ServerID")));
             }
             set
             {
@@ -206,8 +195,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_MetaDumpFailed")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_MetaDumpFailed")));
             }
             set
             {
@@ -220,8 +208,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_SkippedJnls")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_SkippedJnls")));
             }
             set
             {
@@ -238,8 +225,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_Password982")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_Password982")));
             }
             set
             {
@@ -256,8 +242,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_BadPassword")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_BadPassword")));
             }
             set
             {
@@ -270,8 +255,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_MustSetPassword")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_MustSetPassword")));
             }
             set
             {
@@ -284,8 +268,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_WeakPassword")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_WeakPassword")));
             }
             set
             {
@@ -298,8 +281,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_TicketOnly")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_TicketOnly")));
             }
             set
             {
@@ -316,8 +298,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_Unicode")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_Unicode")));
             }
             set
             {
@@ -330,8 +311,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_Unicode2")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_Unicode2")));
             }
             set
             {
@@ -344,8 +324,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_OperationFailed")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_OperationFailed")));
             }
             set
             {
@@ -358,8 +337,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_OperationDate")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_OperationDate")));
             }
             set
             {
@@ -376,8 +354,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_BadCommand")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_BadCommand")));
             }
             set
             {
@@ -390,8 +367,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_IllegalCommand")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_IllegalCommand")));
             }
             set
             {
@@ -404,8 +380,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_HandshakeFailed")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_HandshakeFailed")));
             }
             set
             {
@@ -418,8 +393,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_ConnectBroken")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_ConnectBroken")));
             }
             set
             {
@@ -432,8 +406,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_ClientOpFailed")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_ClientOpFailed")));
             }
             set
             {
@@ -446,8 +419,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_Usage")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_Usage")));
             }
             set
             {
@@ -460,8 +432,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_OldDiffClient")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_OldDiffClient")));
             }
             set
             {
@@ -474,8 +445,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_OldReconcileClient")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_OldReconcileClient")));
             }
             set
             {
@@ -492,8 +462,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_Jobs982Win")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_Jobs982Win")));
             }
             set
             {
@@ -506,8 +475,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_No973Wingui")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_No973Wingui")));
             }
             set
             {
@@ -520,8 +488,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_JobsDashS")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_JobsDashS")));
             }
             set
             {
@@ -534,8 +501,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_AddDelete")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_AddDelete")));
             }
             set
             {
@@ -548,8 +514,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_ZFlagsConflict")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_ZFlagsConflict")));
             }
             set
             {
@@ -566,8 +531,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_Password991")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_Password991")));
             }
             set
             {
@@ -580,8 +544,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_Password032")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_Password032")));
             }
             set
             {
@@ -594,8 +557,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_NoClearText")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_NoClearText")));
             }
             set
             {
@@ -608,8 +570,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_LoginExpired")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_LoginExpired")));
             }
             set
             {
@@ -622,8 +583,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_PasswordExpired")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_PasswordExpired")));
             }
             set
             {
@@ -636,8 +596,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_LoginNotRequired")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_LoginNotRequired")));
             }
             set
             {
@@ -650,8 +609,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_LoginPrintTicket")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_LoginPrintTicket")));
             }
             set
             {
@@ -664,8 +622,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_LoginUser")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_LoginUser")));
             }
             set
             {
@@ -678,8 +635,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_LoginGoodTill")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_LoginGoodTill")));
             }
             set
             {
@@ -692,8 +648,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_LoginNoTicket")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_LoginNoTicket")));
             }
             set
             {
@@ -706,8 +661,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_LogoutUser")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_LogoutUser")));
             }
             set
             {
@@ -720,8 +674,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_LoggedOut")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_LoggedOut")));
             }
             set
             {
@@ -738,8 +691,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_Login032")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_Login032")));
             }
             set
             {
@@ -752,8 +704,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_Login042")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_Login042")));
             }
             set
             {
@@ -766,8 +717,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_Login072")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_Login072")));
             }
             set
             {
@@ -780,8 +730,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_SSOfailed")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_SSOfailed")));
             }
             set
             {
@@ -794,8 +743,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_SSONoEnv")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_SSONoEnv")));
             }
             set
             {
@@ -808,8 +756,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_SSOInvalid")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_SSOInvalid")));
             }
             set
             {
@@ -822,8 +769,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_CantAuthenticate")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_CantAuthenticate")));
             }
             set
             {
@@ -836,8 +782,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_CantChangeOther")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_CantChangeOther")));
             }
             set
             {
@@ -850,8 +795,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_NoSuchUser")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_NoSuchUser")));
             }
             set
             {
@@ -868,8 +812,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_BadPassword0")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_BadPassword0")));
             }
             set
             {
@@ -882,8 +825,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_BadPassword1")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_BadPassword1")));
             }
             set
             {
@@ -896,8 +838,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_PasswordTooShort2")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_PasswordTooShort2")));
             }
             set
             {
@@ -910,8 +851,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_PasswordTooLong")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_PasswordTooLong")));
             }
             set
             {
@@ -924,8 +864,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_PasswordTooSimple")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_PasswordTooSimple")));
             }
             set
             {
@@ -938,8 +877,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_NoProxyAuth")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_NoProxyAuth")));
             }
             set
             {
@@ -952,8 +890,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_MimAttack")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_MimAttack")));
             }
             set
             {
@@ -966,8 +903,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_NoSuppASflag")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_NoSuppASflag")));
             }
             set
             {
@@ -980,8 +916,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_NoSuppVflag")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_NoSuppVflag")));
             }
             set
             {
@@ -998,8 +933,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_SubmitFailed")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_SubmitFailed")));
             }
             set
             {
@@ -1012,8 +946,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_SubmitShelvedFailed")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_SubmitShelvedFailed")));
             }
             set
             {
@@ -1026,8 +959,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_CounterWarning")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_CounterWarning")));
             }
             set
             {
@@ -1040,8 +972,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_SubmitIsShelved")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_SubmitIsShelved")));
             }
             set
             {
@@ -1054,8 +985,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_SubmitNeedsShelved")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_SubmitNeedsShelved")));
             }
             set
             {
@@ -1068,8 +998,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_CouldntLock")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_CouldntLock")));
             }
             set
             {
@@ -1082,8 +1011,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_MergesPending")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_MergesPending")));
             }
             set
             {
@@ -1096,8 +1024,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_ResolveOrRevert")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_ResolveOrRevert")));
             }
             set
             {
@@ -1110,8 +1037,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_CantRevertToPurged")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_CantRevertToPurged")));
             }
             set
             {
@@ -1124,8 +1050,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_RetypeInvalidTempobj")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_RetypeInvalidTempobj")));
             }
             set
             {
@@ -1138,8 +1063,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_NoSubmit")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_NoSubmit")));
             }
             set
             {
@@ -1156,8 +1080,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_TriggerFailed")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_TriggerFailed")));
             }
             set
             {
@@ -1170,8 +1093,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_TriggerOutput")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_TriggerOutput")));
             }
             set
             {
@@ -1184,8 +1106,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_TriggersFailed")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_TriggersFailed")));
             }
             set
             {
@@ -1198,8 +1119,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_SubmitAborted")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_SubmitAborted")));
             }
             set
             {
@@ -1212,8 +1132,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_SubmitShelvedAborted")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_SubmitShelvedAborted")));
             }
             set
             {
@@ -1230,8 +1149,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_PopulateAborted")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_PopulateAborted")));
             }
             set
             {
@@ -1248,8 +1166,7 @@ namespace Perforce.P4
         {
             get
             {
-                int ret = ((int)(m_privateType.GetStaticField("MsgServer_PopulateIsVirtual")));
-                return ret;
+                return ((int)(m_privateType.GetStaticField("MsgServer_PopulateIsVirtual")));
             }
             set
             {

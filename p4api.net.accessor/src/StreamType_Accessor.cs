@@ -387,8 +387,7 @@ namespace Perforce.P4
             // wrapped instance (Target) is unwrapped so the reflected operator receives the real
             // StreamOptionEnum, not the accessor.
             tmp_object_array[0] = (((((Object)(v)) == null)) ? v : (((BaseShadow)(((Object)(v)))).Target));
-            String tmp_returnValue = ((String)(m_privateType.InvokeStatic("op_Implicit", tmp_type_array, tmp_object_array)));
-            return tmp_returnValue;
+            return ((String)(m_privateType.InvokeStatic("op_Implicit", tmp_type_array, tmp_object_array)));
         }
 
         #endregion
@@ -405,8 +404,7 @@ namespace Perforce.P4
             // StreamOption or string, goes to the target's Equals unchanged, so comparing against
             // another accessor compares the wrapped instances.
             tmp_object_array[0] = (((obj == null) || !(obj is BaseShadow)) ? obj : (((BaseShadow)obj).Target));
-            bool tmp_returnValue = ((bool)(m_privateObject.Invoke("Equals", tmp_type_array, tmp_object_array)));
-            return tmp_returnValue;
+            return ((bool)(m_privateObject.Invoke("Equals", tmp_type_array, tmp_object_array)));
         }
 
         [ShadowingAttribute("op_Equality@2")]
@@ -420,8 +418,7 @@ namespace Perforce.P4
             // decision about nulls is left to the target's op_Equality.
             tmp_object_array[0] = (((((Object)(t1)) == null)) ? t1 : (((BaseShadow)(((Object)(t1)))).Target));
             tmp_object_array[1] = (((((Object)(t2)) == null)) ? t2 : (((BaseShadow)(((Object)(t2)))).Target));
-            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Equality", tmp_type_array, tmp_object_array)));
-            return tmp_returnValue;
+            return ((bool)(m_privateType.InvokeStatic("op_Equality", tmp_type_array, tmp_object_array)));
         }
 
         /// <summary>
@@ -437,8 +434,7 @@ namespace Perforce.P4
             tmp_type_array[1] = typeof(StreamOptionEnum);
             tmp_object_array[0] = (((((Object)(t1)) == null)) ? t1 : (((BaseShadow)(((Object)(t1)))).Target));
             tmp_object_array[1] = (((((Object)(t2)) == null)) ? t2 : (((BaseShadow)(((Object)(t2)))).Target));
-            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Inequality", tmp_type_array, tmp_object_array)));
-            return tmp_returnValue;
+            return ((bool)(m_privateType.InvokeStatic("op_Inequality", tmp_type_array, tmp_object_array)));
         }
 
         [ShadowingAttribute("op_Equality@2")]
@@ -452,8 +448,7 @@ namespace Perforce.P4
             // unwrapping.
             tmp_object_array[0] = t1;
             tmp_object_array[1] = (((((Object)(t2)) == null)) ? t2 : (((BaseShadow)(((Object)(t2)))).Target));
-            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Equality", tmp_type_array, tmp_object_array)));
-            return tmp_returnValue;
+            return ((bool)(m_privateType.InvokeStatic("op_Equality", tmp_type_array, tmp_object_array)));
         }
 
         [ShadowingAttribute("op_Inequality@2")]
@@ -465,8 +460,7 @@ namespace Perforce.P4
             tmp_type_array[1] = typeof(StreamOptionEnum);
             tmp_object_array[0] = t1;
             tmp_object_array[1] = (((((Object)(t2)) == null)) ? t2 : (((BaseShadow)(((Object)(t2)))).Target));
-            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Inequality", tmp_type_array, tmp_object_array)));
-            return tmp_returnValue;
+            return ((bool)(m_privateType.InvokeStatic("op_Inequality", tmp_type_array, tmp_object_array)));
         }
 
         [ShadowingAttribute("op_Equality@2")]
@@ -478,8 +472,7 @@ namespace Perforce.P4
             tmp_type_array[1] = typeof(StreamOption);
             tmp_object_array[0] = (((((Object)(t1)) == null)) ? t1 : (((BaseShadow)(((Object)(t1)))).Target));
             tmp_object_array[1] = t2;
-            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Equality", tmp_type_array, tmp_object_array)));
-            return tmp_returnValue;
+            return ((bool)(m_privateType.InvokeStatic("op_Equality", tmp_type_array, tmp_object_array)));
         }
 
         [ShadowingAttribute("op_Inequality@2")]
@@ -491,8 +484,7 @@ namespace Perforce.P4
             tmp_type_array[1] = typeof(StreamOption);
             tmp_object_array[0] = (((((Object)(t1)) == null)) ? t1 : (((BaseShadow)(((Object)(t1)))).Target));
             tmp_object_array[1] = t2;
-            bool tmp_returnValue = ((bool)(m_privateType.InvokeStatic("op_Inequality", tmp_type_array, tmp_object_array)));
-            return tmp_returnValue;
+            return ((bool)(m_privateType.InvokeStatic("op_Inequality", tmp_type_array, tmp_object_array)));
         }
 
         [ShadowingAttribute("ToString@0")]
@@ -502,8 +494,7 @@ namespace Perforce.P4
             Object[] tmp_object_array = new Object[0];
             // Empty type and argument arrays select the parameterless ToString overload on the
             // target.
-            String tmp_returnValue = ((String)(m_privateObject.Invoke("ToString", tmp_type_array, tmp_object_array)));
-            return tmp_returnValue;
+            return ((String)(m_privateObject.Invoke("ToString", tmp_type_array, tmp_object_array)));
         }
 
         /// <summary>
