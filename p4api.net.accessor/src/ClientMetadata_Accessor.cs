@@ -66,15 +66,15 @@ namespace Perforce.P4
         [ShadowingAttribute("FromGetClientMetadataCmdTaggedOutput@1")]
         public void FromGetClientMetadataCmdTaggedOutput(TaggedObject objectInfo)
         {
-            Type[] a;
-            object[] b;
-            a = new System.Type[1];
-            b = new object[1];
+            Type[] types;
+            object[] args;
+            types = new System.Type[1];
+            args = new object[1];
             // The declared parameter type, not the runtime type of objectInfo, selects the method.
             // This lets a null argument still resolve the overload.
-            a[0] = typeof(TaggedObject);
-            b[0] = objectInfo;
-            this.m_privateObject.Invoke("FromGetClientMetadataCmdTaggedOutput", a, b);
+            types[0] = typeof(TaggedObject);
+            args[0] = objectInfo;
+            this.m_privateObject.Invoke("FromGetClientMetadataCmdTaggedOutput", types, args);
         }
         #endregion
         
@@ -86,28 +86,28 @@ namespace Perforce.P4
             [ShadowingAttribute("get_Name@0")]
             get
             {
-                Type[] a;
-                object[] b;
+                Type[] types;
+                object[] args;
                 string c;
-                a = new System.Type[0];
-                b = new object[0];
+                types = new System.Type[0];
+                args = new object[0];
                 // The cast to string assumes the property getter returns a string. A null result
                 // passes through unchanged.
-                c = ((string)(this.m_privateObject.Invoke("get_Name", a, b)));
+                c = ((string)(this.m_privateObject.Invoke("get_Name", types, args)));
                 return c;
             }
             [ShadowingAttribute("set_Name@1")]
             set
             {
-                Type[] a;
-                object[] b;
-                a = new System.Type[1];
-                b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
+                Type[] types;
+                object[] args;
+                types = new System.Type[1];
+                args = new object[1];
+                types[0] = typeof(string);
+                args[0] = value;
                 // The setter is reached by its compiler-generated accessor name, so the library
                 // property needs a setter even if that setter is non-public.
-                this.m_privateObject.Invoke("set_Name", a, b);
+                this.m_privateObject.Invoke("set_Name", types, args);
             }
         }
         
@@ -117,24 +117,24 @@ namespace Perforce.P4
             [ShadowingAttribute("get_HostName@0")]
             get
             {
-                Type[] a;
-                object[] b;
+                Type[] types;
+                object[] args;
                 string c;
-                a = new System.Type[0];
-                b = new object[0];
-                c = ((string)(this.m_privateObject.Invoke("get_HostName", a, b)));
+                types = new System.Type[0];
+                args = new object[0];
+                c = ((string)(this.m_privateObject.Invoke("get_HostName", types, args)));
                 return c;
             }
             [ShadowingAttribute("set_HostName@1")]
             set
             {
-                Type[] a;
-                object[] b;
-                a = new System.Type[1];
-                b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_HostName", a, b);
+                Type[] types;
+                object[] args;
+                types = new System.Type[1];
+                args = new object[1];
+                types[0] = typeof(string);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_HostName", types, args);
             }
         }
         
@@ -148,24 +148,24 @@ namespace Perforce.P4
             [ShadowingAttribute("get_Address@0")]
             get
             {
-                Type[] a;
-                object[] b;
+                Type[] types;
+                object[] args;
                 string c;
-                a = new System.Type[0];
-                b = new object[0];
-                c = ((string)(this.m_privateObject.Invoke("get_Address", a, b)));
+                types = new System.Type[0];
+                args = new object[0];
+                c = ((string)(this.m_privateObject.Invoke("get_Address", types, args)));
                 return c;
             }
             [ShadowingAttribute("set_Address@1")]
             set
             {
-                Type[] a;
-                object[] b;
-                a = new System.Type[1];
-                b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_Address", a, b);
+                Type[] types;
+                object[] args;
+                types = new System.Type[1];
+                args = new object[1];
+                types[0] = typeof(string);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_Address", types, args);
             }
         }
         
@@ -175,24 +175,24 @@ namespace Perforce.P4
             [ShadowingAttribute("get_CurrentDirectory@0")]
             get
             {
-                Type[] a;
-                object[] b;
+                Type[] types;
+                object[] args;
                 string c;
-                a = new System.Type[0];
-                b = new object[0];
-                c = ((string)(this.m_privateObject.Invoke("get_CurrentDirectory", a, b)));
+                types = new System.Type[0];
+                args = new object[0];
+                c = ((string)(this.m_privateObject.Invoke("get_CurrentDirectory", types, args)));
                 return c;
             }
             [ShadowingAttribute("set_CurrentDirectory@1")]
             set
             {
-                Type[] a;
-                object[] b;
-                a = new System.Type[1];
-                b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_CurrentDirectory", a, b);
+                Type[] types;
+                object[] args;
+                types = new System.Type[1];
+                args = new object[1];
+                types[0] = typeof(string);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_CurrentDirectory", types, args);
             }
         }
         
@@ -202,24 +202,24 @@ namespace Perforce.P4
             [ShadowingAttribute("get_Root@0")]
             get
             {
-                Type[] a;
-                object[] b;
+                Type[] types;
+                object[] args;
                 string c;
-                a = new System.Type[0];
-                b = new object[0];
-                c = ((string)(this.m_privateObject.Invoke("get_Root", a, b)));
+                types = new System.Type[0];
+                args = new object[0];
+                c = ((string)(this.m_privateObject.Invoke("get_Root", types, args)));
                 return c;
             }
             [ShadowingAttribute("set_Root@1")]
             set
             {
-                Type[] a;
-                object[] b;
-                a = new System.Type[1];
-                b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_Root", a, b);
+                Type[] types;
+                object[] args;
+                types = new System.Type[1];
+                args = new object[1];
+                types[0] = typeof(string);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_Root", types, args);
             }
         }
         #endregion

@@ -63,20 +63,20 @@ namespace Perforce.P4
                 // The Type[] passed to Invoke picks the overload by exact parameter types. It must
                 // have the same length and order as the argument array, even when it is empty as
                 // here.
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((string)(this.m_privateObject.Invoke("get_UserName", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((string)(this.m_privateObject.Invoke("get_UserName", types, args)));
             }
             [ShadowingAttribute("set_UserName@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
+                Type[] types = new Type[1];
+                object[] args = new object[1];
                 // The declared type is given explicitly because a null value carries no runtime
                 // type. Without it, overload lookup could not be done from the argument alone.
-                a[0] = typeof(string);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_UserName", a, b);
+                types[0] = typeof(string);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_UserName", types, args);
             }
         }
         
@@ -86,18 +86,18 @@ namespace Perforce.P4
             [ShadowingAttribute("get_Credential@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((Credential)(this.m_privateObject.Invoke("get_Credential", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((Credential)(this.m_privateObject.Invoke("get_Credential", types, args)));
             }
             [ShadowingAttribute("set_Credential@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(Credential);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_Credential", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(Credential);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_Credential", types, args);
             }
         }
         
@@ -107,18 +107,18 @@ namespace Perforce.P4
             [ShadowingAttribute("get_Client@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((Client)(this.m_privateObject.Invoke("get_Client", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((Client)(this.m_privateObject.Invoke("get_Client", types, args)));
             }
             [ShadowingAttribute("set_Client@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(Client);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_Client", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(Client);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_Client", types, args);
             }
         }
         
@@ -128,29 +128,29 @@ namespace Perforce.P4
             [ShadowingAttribute("get_CurrentWorkingDirectory@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((string)(this.m_privateObject.Invoke("get_CurrentWorkingDirectory", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((string)(this.m_privateObject.Invoke("get_CurrentWorkingDirectory", types, args)));
             }
             [ShadowingAttribute("set_CurrentWorkingDirectory@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_CurrentWorkingDirectory", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(string);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_CurrentWorkingDirectory", types, args);
             }
         }
         
         [ShadowingAttribute("SetClient@1")]
         public void SetClient(string clientId)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(string);
-            b[0] = clientId;
-            this.m_privateObject.Invoke("SetClient", a, b);
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(string);
+            args[0] = clientId;
+            this.m_privateObject.Invoke("SetClient", types, args);
         }
         
         [ShadowingAttribute("CharacterSetName")]
@@ -159,9 +159,9 @@ namespace Perforce.P4
             [ShadowingAttribute("get_CharacterSetName@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((string)(this.m_privateObject.Invoke("get_CharacterSetName", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((string)(this.m_privateObject.Invoke("get_CharacterSetName", types, args)));
             }
         }
         
@@ -175,110 +175,110 @@ namespace Perforce.P4
         [ShadowingAttribute("add_InfoResultsReceived@1")]
         public void add_InfoResultsReceived(P4Server.InfoResultsDelegate value)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(P4Server.InfoResultsDelegate);
-            b[0] = value;
-            this.m_privateObject.Invoke("add_InfoResultsReceived", a, b);
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(P4Server.InfoResultsDelegate);
+            args[0] = value;
+            this.m_privateObject.Invoke("add_InfoResultsReceived", types, args);
         }
         
         [SpecialName]
         [ShadowingAttribute("remove_InfoResultsReceived@1")]
         public void remove_InfoResultsReceived(P4Server.InfoResultsDelegate value)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(P4Server.InfoResultsDelegate);
-            b[0] = value;
-            this.m_privateObject.Invoke("remove_InfoResultsReceived", a, b);
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(P4Server.InfoResultsDelegate);
+            args[0] = value;
+            this.m_privateObject.Invoke("remove_InfoResultsReceived", types, args);
         }
         
         [SpecialName]
         [ShadowingAttribute("add_ErrorReceived@1")]
         public void add_ErrorReceived(P4Server.ErrorDelegate value)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(P4Server.ErrorDelegate);
-            b[0] = value;
-            this.m_privateObject.Invoke("add_ErrorReceived", a, b);
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(P4Server.ErrorDelegate);
+            args[0] = value;
+            this.m_privateObject.Invoke("add_ErrorReceived", types, args);
         }
         
         [SpecialName]
         [ShadowingAttribute("remove_ErrorReceived@1")]
         public void remove_ErrorReceived(P4Server.ErrorDelegate value)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(P4Server.ErrorDelegate);
-            b[0] = value;
-            this.m_privateObject.Invoke("remove_ErrorReceived", a, b);
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(P4Server.ErrorDelegate);
+            args[0] = value;
+            this.m_privateObject.Invoke("remove_ErrorReceived", types, args);
         }
         
         [SpecialName]
         [ShadowingAttribute("add_TextResultsReceived@1")]
         public void add_TextResultsReceived(P4Server.TextResultsDelegate value)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(P4Server.TextResultsDelegate);
-            b[0] = value;
-            this.m_privateObject.Invoke("add_TextResultsReceived", a, b);
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(P4Server.TextResultsDelegate);
+            args[0] = value;
+            this.m_privateObject.Invoke("add_TextResultsReceived", types, args);
         }
         
         [SpecialName]
         [ShadowingAttribute("remove_TextResultsReceived@1")]
         public void remove_TextResultsReceived(P4Server.TextResultsDelegate value)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(P4Server.TextResultsDelegate);
-            b[0] = value;
-            this.m_privateObject.Invoke("remove_TextResultsReceived", a, b);
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(P4Server.TextResultsDelegate);
+            args[0] = value;
+            this.m_privateObject.Invoke("remove_TextResultsReceived", types, args);
         }
         
         [SpecialName]
         [ShadowingAttribute("add_TaggedOutputReceived@1")]
         public void add_TaggedOutputReceived(P4Server.TaggedOutputDelegate value)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(P4Server.TaggedOutputDelegate);
-            b[0] = value;
-            this.m_privateObject.Invoke("add_TaggedOutputReceived", a, b);
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(P4Server.TaggedOutputDelegate);
+            args[0] = value;
+            this.m_privateObject.Invoke("add_TaggedOutputReceived", types, args);
         }
         
         [SpecialName]
         [ShadowingAttribute("remove_TaggedOutputReceived@1")]
         public void remove_TaggedOutputReceived(P4Server.TaggedOutputDelegate value)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(P4Server.TaggedOutputDelegate);
-            b[0] = value;
-            this.m_privateObject.Invoke("remove_TaggedOutputReceived", a, b);
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(P4Server.TaggedOutputDelegate);
+            args[0] = value;
+            this.m_privateObject.Invoke("remove_TaggedOutputReceived", types, args);
         }
         
         [SpecialName]
         [ShadowingAttribute("add_CommandEcho@1")]
         public void add_CommandEcho(P4Server.CommandEchoDelegate value)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(P4Server.CommandEchoDelegate);
-            b[0] = value;
-            this.m_privateObject.Invoke("add_CommandEcho", a, b);
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(P4Server.CommandEchoDelegate);
+            args[0] = value;
+            this.m_privateObject.Invoke("add_CommandEcho", types, args);
         }
         
         [SpecialName]
         [ShadowingAttribute("remove_CommandEcho@1")]
         public void remove_CommandEcho(P4Server.CommandEchoDelegate value)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(P4Server.CommandEchoDelegate);
-            b[0] = value;
-            this.m_privateObject.Invoke("remove_CommandEcho", a, b);
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(P4Server.CommandEchoDelegate);
+            args[0] = value;
+            this.m_privateObject.Invoke("remove_CommandEcho", types, args);
         }
         
         [ShadowingAttribute("ApiLevel")]
@@ -287,11 +287,11 @@ namespace Perforce.P4
             [ShadowingAttribute("get_ApiLevel@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Value-type results come back boxed as object. The cast unboxes, so a null return
                 // here would throw NullReferenceException rather than yield 0.
-                return ((int)(this.m_privateObject.Invoke("get_ApiLevel", a, b)));
+                return ((int)(this.m_privateObject.Invoke("get_ApiLevel", types, args)));
             }
         }
         
@@ -303,87 +303,87 @@ namespace Perforce.P4
         [ShadowingAttribute("Connect@1")]
         public bool Connect(Options options)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(Options);
-            b[0] = options;
-            return ((bool)(this.m_privateObject.Invoke("Connect", a, b)));
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(Options);
+            args[0] = options;
+            return ((bool)(this.m_privateObject.Invoke("Connect", types, args)));
         }
         
         [ShadowingAttribute("TrustAndConnect@3")]
         public bool TrustAndConnect(Options options, string trustFlag, string fingerprint)
         {
-            Type[] a = new Type[3];
-            object[] b = new object[3];
-            a[0] = typeof(Options);
-            a[1] = typeof(string);
-            a[2] = typeof(string);
-            b[0] = options;
-            b[1] = trustFlag;
-            b[2] = fingerprint;
-            return ((bool)(this.m_privateObject.Invoke("TrustAndConnect", a, b)));
+            Type[] types = new Type[3];
+            object[] args = new object[3];
+            types[0] = typeof(Options);
+            types[1] = typeof(string);
+            types[2] = typeof(string);
+            args[0] = options;
+            args[1] = trustFlag;
+            args[2] = fingerprint;
+            return ((bool)(this.m_privateObject.Invoke("TrustAndConnect", types, args)));
         }
         
         [ShadowingAttribute("ReleaseConnection@0")]
         public void ReleaseConnection()
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            this.m_privateObject.Invoke("ReleaseConnection", a, b);
+            Type[] types = new Type[0];
+            object[] args = new object[0];
+            this.m_privateObject.Invoke("ReleaseConnection", types, args);
         }
         
         [ShadowingAttribute("Disconnect@0")]
         public bool Disconnect()
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            return ((bool)(this.m_privateObject.Invoke("Disconnect", a, b)));
+            Type[] types = new Type[0];
+            object[] args = new object[0];
+            return ((bool)(this.m_privateObject.Invoke("Disconnect", types, args)));
         }
         
         [ShadowingAttribute("Disconnect@1")]
         public bool Disconnect(Options options)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(Options);
-            b[0] = options;
-            return ((bool)(this.m_privateObject.Invoke("Disconnect", a, b)));
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(Options);
+            args[0] = options;
+            return ((bool)(this.m_privateObject.Invoke("Disconnect", types, args)));
         }
         
         [ShadowingAttribute("Login@3")]
         public Credential Login(string password, Options options, string user)
         {
-            Type[] a = new Type[3];
-            object[] b = new object[3];
-            a[0] = typeof(string);
-            a[1] = typeof(Options);
-            a[2] = typeof(string);
-            b[0] = password;
-            b[1] = options;
-            b[2] = user;
-            return ((Credential)(this.m_privateObject.Invoke("Login", a, b)));
+            Type[] types = new Type[3];
+            object[] args = new object[3];
+            types[0] = typeof(string);
+            types[1] = typeof(Options);
+            types[2] = typeof(string);
+            args[0] = password;
+            args[1] = options;
+            args[2] = user;
+            return ((Credential)(this.m_privateObject.Invoke("Login", types, args)));
         }
 
         [ShadowingAttribute("Login@2")]
         public Credential Login(string password, Options options)
         {
-            Type[] a = new Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(string);
-            a[1] = typeof(Options);
-            b[0] = password;
-            b[1] = options;
-            return ((Credential)(this.m_privateObject.Invoke("Login", a, b)));
+            Type[] types = new Type[2];
+            object[] args = new object[2];
+            types[0] = typeof(string);
+            types[1] = typeof(Options);
+            args[0] = password;
+            args[1] = options;
+            return ((Credential)(this.m_privateObject.Invoke("Login", types, args)));
         }
         
         [ShadowingAttribute("Login@1")]
         public Credential Login(string password)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(string);
-            b[0] = password;
-            return ((Credential)(this.m_privateObject.Invoke("Login", a, b)));
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(string);
+            args[0] = password;
+            return ((Credential)(this.m_privateObject.Invoke("Login", types, args)));
         }
         
         /// <summary>
@@ -393,69 +393,69 @@ namespace Perforce.P4
         [ShadowingAttribute("Login@2")]
         public Credential Login(string password, bool AllHostTicket)
         {
-            Type[] a = new Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(string);
-            a[1] = typeof(bool);
-            b[0] = password;
-            b[1] = AllHostTicket;
-            return ((Credential)(this.m_privateObject.Invoke("Login", a, b)));
+            Type[] types = new Type[2];
+            object[] args = new object[2];
+            types[0] = typeof(string);
+            types[1] = typeof(bool);
+            args[0] = password;
+            args[1] = AllHostTicket;
+            return ((Credential)(this.m_privateObject.Invoke("Login", types, args)));
         }
         
         [ShadowingAttribute("Logout@1")]
         public bool Logout(Options options)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(Options);
-            b[0] = options;
-            return ((bool)(this.m_privateObject.Invoke("Logout", a, b)));
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(Options);
+            args[0] = options;
+            return ((bool)(this.m_privateObject.Invoke("Logout", types, args)));
         }
         
         [ShadowingAttribute("Trust@2")]
         public bool Trust(Options options, string fingerprint)
         {
-            Type[] a = new Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(Options);
-            a[1] = typeof(string);
-            b[0] = options;
-            b[1] = fingerprint;
-            return ((bool)(this.m_privateObject.Invoke("Trust", a, b)));
+            Type[] types = new Type[2];
+            object[] args = new object[2];
+            types[0] = typeof(Options);
+            types[1] = typeof(string);
+            args[0] = options;
+            args[1] = fingerprint;
+            return ((bool)(this.m_privateObject.Invoke("Trust", types, args)));
         }
         
         [ShadowingAttribute("SetPassword@2")]
         public bool SetPassword(string OldPassword, string NewPassword)
         {
-            Type[] a = new Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(string);
-            a[1] = typeof(string);
-            b[0] = OldPassword;
-            b[1] = NewPassword;
-            return ((bool)(this.m_privateObject.Invoke("SetPassword", a, b)));
+            Type[] types = new Type[2];
+            object[] args = new object[2];
+            types[0] = typeof(string);
+            types[1] = typeof(string);
+            args[0] = OldPassword;
+            args[1] = NewPassword;
+            return ((bool)(this.m_privateObject.Invoke("SetPassword", types, args)));
         }
         
         [ShadowingAttribute("SetPassword@3")]
         public bool SetPassword(string OldPassword, string NewPassword, string User)
         {
-            Type[] a = new Type[3];
-            object[] b = new object[3];
-            a[0] = typeof(string);
-            a[1] = typeof(string);
-            a[2] = typeof(string);
-            b[0] = OldPassword;
-            b[1] = NewPassword;
-            b[2] = User;
-            return ((bool)(this.m_privateObject.Invoke("SetPassword", a, b)));
+            Type[] types = new Type[3];
+            object[] args = new object[3];
+            types[0] = typeof(string);
+            types[1] = typeof(string);
+            types[2] = typeof(string);
+            args[0] = OldPassword;
+            args[1] = NewPassword;
+            args[2] = User;
+            return ((bool)(this.m_privateObject.Invoke("SetPassword", types, args)));
         }
         
         [ShadowingAttribute("GetActiveTicket@0")]
         public string GetActiveTicket()
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            return ((string)(this.m_privateObject.Invoke("GetActiveTicket", a, b)));
+            Type[] types = new Type[0];
+            object[] args = new object[0];
+            return ((string)(this.m_privateObject.Invoke("GetActiveTicket", types, args)));
         }
         
         [ShadowingAttribute("LastResults")]
@@ -464,34 +464,34 @@ namespace Perforce.P4
             [ShadowingAttribute("get_LastResults@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((P4CommandResult)(this.m_privateObject.Invoke("get_LastResults", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((P4CommandResult)(this.m_privateObject.Invoke("get_LastResults", types, args)));
             }
         }
         
         [ShadowingAttribute("CreateCommand@3")]
         public P4Command CreateCommand(string cmd, bool tagged, params string[] args)
         {
-            Type[] a = new Type[3];
+            Type[] types = new Type[3];
             object[] b = new object[3];
-            a[0] = typeof(string);
-            a[1] = typeof(bool);
-            a[2] = typeof(string[]);
+            types[0] = typeof(string);
+            types[1] = typeof(bool);
+            types[2] = typeof(string[]);
             b[0] = cmd;
             b[1] = tagged;
             b[2] = args;
-            return ((P4Command)(this.m_privateObject.Invoke("CreateCommand", a, b)));
+            return ((P4Command)(this.m_privateObject.Invoke("CreateCommand", types, b)));
         }
         
         [ShadowingAttribute("CancelCommand@1")]
         public void CancelCommand(P4Command Cmd)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(P4Command);
-            b[0] = Cmd;
-            this.m_privateObject.Invoke("CancelCommand", a, b);
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(P4Command);
+            args[0] = Cmd;
+            this.m_privateObject.Invoke("CancelCommand", types, args);
         }
         
         /// <summary>
@@ -501,21 +501,21 @@ namespace Perforce.P4
         [ShadowingAttribute("CancelCommand@1")]
         public void CancelCommand(uint CmdId)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(uint);
-            b[0] = CmdId;
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(uint);
+            args[0] = CmdId;
             // CmdId is boxed here. The wrapped method receives the value, not a reference to the
             // caller's variable.
-            this.m_privateObject.Invoke("CancelCommand", a, b);
+            this.m_privateObject.Invoke("CancelCommand", types, args);
         }
         
         [ShadowingAttribute("GetMapApi@0")]
         public P4MapApi GetMapApi()
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            return ((P4MapApi)(this.m_privateObject.Invoke("GetMapApi", a, b)));
+            Type[] types = new Type[0];
+            object[] args = new object[0];
+            return ((P4MapApi)(this.m_privateObject.Invoke("GetMapApi", types, args)));
         }
         
         [ShadowingAttribute("KeepAlive")]
@@ -524,18 +524,18 @@ namespace Perforce.P4
             [ShadowingAttribute("get_KeepAlive@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((IKeepAlive)(this.m_privateObject.Invoke("get_KeepAlive", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((IKeepAlive)(this.m_privateObject.Invoke("get_KeepAlive", types, args)));
             }
             [ShadowingAttribute("set_KeepAlive@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(IKeepAlive);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_KeepAlive", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(IKeepAlive);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_KeepAlive", types, args);
             }
         }
         
@@ -545,18 +545,18 @@ namespace Perforce.P4
             [ShadowingAttribute("get_KeepAliveDelay@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((System.TimeSpan)(this.m_privateObject.Invoke("get_KeepAliveDelay", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((System.TimeSpan)(this.m_privateObject.Invoke("get_KeepAliveDelay", types, args)));
             }
             [ShadowingAttribute("set_KeepAliveDelay@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(System.TimeSpan);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_KeepAliveDelay", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(System.TimeSpan);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_KeepAliveDelay", types, args);
             }
         }
         
@@ -566,79 +566,79 @@ namespace Perforce.P4
             [ShadowingAttribute("get_CommandTimeout@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((System.TimeSpan)(this.m_privateObject.Invoke("get_CommandTimeout", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((System.TimeSpan)(this.m_privateObject.Invoke("get_CommandTimeout", types, args)));
             }
             [ShadowingAttribute("set_CommandTimeout@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(System.TimeSpan);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_CommandTimeout", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(System.TimeSpan);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_CommandTimeout", types, args);
             }
         }
         
         [ShadowingAttribute("GetP4EnvironmentVar@1")]
         public string GetP4EnvironmentVar(string var)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(string);
-            b[0] = var;
-            return ((string)(this.m_privateObject.Invoke("GetP4EnvironmentVar", a, b)));
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(string);
+            args[0] = var;
+            return ((string)(this.m_privateObject.Invoke("GetP4EnvironmentVar", types, args)));
         }
         
         [ShadowingAttribute("SetP4EnvironmentVar@2")]
         public void SetP4EnvironmentVar(string var, string val)
         {
-            Type[] a = new Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(string);
-            a[1] = typeof(string);
-            b[0] = var;
-            b[1] = val;
-            this.m_privateObject.Invoke("SetP4EnvironmentVar", a, b);
+            Type[] types = new Type[2];
+            object[] args = new object[2];
+            types[0] = typeof(string);
+            types[1] = typeof(string);
+            args[0] = var;
+            args[1] = val;
+            this.m_privateObject.Invoke("SetP4EnvironmentVar", types, args);
         }
         
         [ShadowingAttribute("GetP4ConfigFile@0")]
         public string GetP4ConfigFile()
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            return ((string)(this.m_privateObject.Invoke("GetP4ConfigFile", a, b)));
+            Type[] types = new Type[0];
+            object[] args = new object[0];
+            return ((string)(this.m_privateObject.Invoke("GetP4ConfigFile", types, args)));
         }
         
         [ShadowingAttribute("GetP4ConfigFile@1")]
         public string GetP4ConfigFile(string cwd)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(string);
-            b[0] = cwd;
-            return ((string)(this.m_privateObject.Invoke("GetP4ConfigFile", a, b)));
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(string);
+            args[0] = cwd;
+            return ((string)(this.m_privateObject.Invoke("GetP4ConfigFile", types, args)));
         }
         
         [ShadowingAttribute("IsFileIgnored@1")]
         public bool IsFileIgnored(string path)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(string);
-            b[0] = path;
-            return ((bool)(this.m_privateObject.Invoke("IsFileIgnored", a, b)));
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(string);
+            args[0] = path;
+            return ((bool)(this.m_privateObject.Invoke("IsFileIgnored", types, args)));
         }
         
         [ShadowingAttribute("GetExistingTicket@1")]
         public string GetExistingTicket(string user)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(string);
-            b[0] = user;
-            return ((string)(this.m_privateObject.Invoke("GetExistingTicket", a, b)));
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(string);
+            args[0] = user;
+            return ((string)(this.m_privateObject.Invoke("GetExistingTicket", types, args)));
         }
         
         /// <summary>
@@ -648,9 +648,9 @@ namespace Perforce.P4
         [ShadowingAttribute("Dispose@0")]
         public void Dispose()
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            this.m_privateObject.Invoke("Dispose", a, b);
+            Type[] types = new Type[0];
+            object[] args = new object[0];
+            this.m_privateObject.Invoke("Dispose", types, args);
         }
         
         /// <summary>
@@ -664,18 +664,18 @@ namespace Perforce.P4
             [ShadowingAttribute("get_Status@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((ConnectionStatus)(this.m_privateObject.Invoke("get_Status", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((ConnectionStatus)(this.m_privateObject.Invoke("get_Status", types, args)));
             }
             [ShadowingAttribute("set_Status@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(ConnectionStatus);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_Status", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(ConnectionStatus);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_Status", types, args);
             }
         }
         
@@ -685,18 +685,18 @@ namespace Perforce.P4
             [ShadowingAttribute("get_Server@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((Server)(this.m_privateObject.Invoke("get_Server", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((Server)(this.m_privateObject.Invoke("get_Server", types, args)));
             }
             [ShadowingAttribute("set_Server@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(Server);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_Server", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(Server);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_Server", types, args);
             }
         }
         
@@ -706,18 +706,18 @@ namespace Perforce.P4
             [ShadowingAttribute("get_ClientMetadata@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
-                return ((ClientMetadata)(this.m_privateObject.Invoke("get_ClientMetadata", a, b)));
+                Type[] types = new Type[0];
+                object[] args = new object[0];
+                return ((ClientMetadata)(this.m_privateObject.Invoke("get_ClientMetadata", types, args)));
             }
             [ShadowingAttribute("set_ClientMetadata@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(ClientMetadata);
-                b[0] = value;
-                this.m_privateObject.Invoke("set_ClientMetadata", a, b);
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(ClientMetadata);
+                args[0] = value;
+                this.m_privateObject.Invoke("set_ClientMetadata", types, args);
             }
         }
         

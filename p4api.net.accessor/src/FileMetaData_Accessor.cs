@@ -67,13 +67,13 @@ namespace Perforce.P4
         {
             // Arrays of length one hold the single parameter type and its value, in matching
             // positions.
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(global::Perforce.P4.TaggedObject);
-            b[0] = obj;
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(global::Perforce.P4.TaggedObject);
+            args[0] = obj;
             // Passing the parameter type array selects the one-argument overload by exact
             // signature, not by the runtime type of obj. A null obj still resolves that overload.
-            m_privateObject.Invoke("FromFstatCmdTaggedData", a, b);
+            m_privateObject.Invoke("FromFstatCmdTaggedData", types, args);
         }
 
         /// <summary>
@@ -82,10 +82,10 @@ namespace Perforce.P4
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetFileName@0")]
         public string GetFileName()
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
+            Type[] types = new Type[0];
+            object[] args = new object[0];
             // Empty type and value arrays select the overload that takes no parameters.
-            return (string)(m_privateObject.Invoke("GetFileName", a, b));
+            return (string)(m_privateObject.Invoke("GetFileName", types, args));
         }
 
         /// <summary>
@@ -94,10 +94,10 @@ namespace Perforce.P4
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetDirectoryName@0")]
         public string GetDirectoryName()
         {
-            Type[] a = new Type[0];
-            object[] b = new object[0];
+            Type[] types = new Type[0];
+            object[] args = new object[0];
             // Uses the same parameterless overload selection as GetFileName.
-            return (string)(m_privateObject.Invoke("GetDirectoryName", a, b));
+            return (string)(m_privateObject.Invoke("GetDirectoryName", types, args));
         }
 
         /// <summary>
@@ -107,14 +107,14 @@ namespace Perforce.P4
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("op_Implicit@1")]
         public static global::Perforce.P4.FileSpec op_Implicit(global::Perforce.P4.FileMetaData s)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
+            Type[] types = new Type[1];
+            object[] args = new object[1];
             // This selects the conversion from FileMetaData to FileSpec.
-            a[0] = typeof(global::Perforce.P4.FileMetaData);
-            b[0] = s;
+            types[0] = typeof(global::Perforce.P4.FileMetaData);
+            args[0] = s;
             // Three conversions share the name op_Implicit. Only the parameter type array tells
             // them apart, so a[0] must stay the source type, FileMetaData.
-            return (global::Perforce.P4.FileSpec)(m_privateType.InvokeStatic("op_Implicit", a, b));
+            return (global::Perforce.P4.FileSpec)(m_privateType.InvokeStatic("op_Implicit", types, args));
         }
 
         /// <summary>
@@ -124,14 +124,14 @@ namespace Perforce.P4
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("op_Implicit@1")]
         public static global::Perforce.P4.FileMetaData op_Implicit(global::Perforce.P4.FileSpec f)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
+            Type[] types = new Type[1];
+            object[] args = new object[1];
             // Changing this type would bind a different op_Implicit overload.
-            a[0] = typeof(global::Perforce.P4.FileSpec);
-            b[0] = f;
+            types[0] = typeof(global::Perforce.P4.FileSpec);
+            args[0] = f;
             // This calls the static conversion on the type, with no instance, picked out by the
             // FileSpec parameter type.
-            return (global::Perforce.P4.FileMetaData)(m_privateType.InvokeStatic("op_Implicit", a, b));
+            return (global::Perforce.P4.FileMetaData)(m_privateType.InvokeStatic("op_Implicit", types, args));
         }
 
         /// <summary>
@@ -141,14 +141,14 @@ namespace Perforce.P4
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("op_Implicit@1")]
         public static global::Perforce.P4.FileMetaData op_Implicit(global::Perforce.P4.File f)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
+            Type[] types = new Type[1];
+            object[] args = new object[1];
             // This selects the overload that takes File as its source type.
-            a[0] = typeof(global::Perforce.P4.File);
-            b[0] = f;
+            types[0] = typeof(global::Perforce.P4.File);
+            args[0] = f;
             // This is the static conversion from File, kept apart from the FileSpec overload by
             // a[0].
-            return (global::Perforce.P4.FileMetaData)(m_privateType.InvokeStatic("op_Implicit", a, b));
+            return (global::Perforce.P4.FileMetaData)(m_privateType.InvokeStatic("op_Implicit", types, args));
         }
 
         /// <summary>
@@ -160,11 +160,11 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_IsStale@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // The property is reached through its compiler-generated getter name, get_IsStale,
                 // and unboxed to bool. There is no setter, so the property is read-only here.
-                return (bool)(m_privateObject.Invoke("get_IsStale", a, b));
+                return (bool)(m_privateObject.Invoke("get_IsStale", types, args));
             }
         }
 
@@ -177,10 +177,10 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_IsInDepot@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Read-only. It calls the getter get_IsInDepot and unboxes the result to bool.
-                return (bool)(m_privateObject.Invoke("get_IsInDepot", a, b));
+                return (bool)(m_privateObject.Invoke("get_IsInDepot", types, args));
             }
         }
 
@@ -193,10 +193,10 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_IsInClient@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Read-only. It calls the getter get_IsInClient and unboxes the result to bool.
-                return (bool)(m_privateObject.Invoke("get_IsInClient", a, b));
+                return (bool)(m_privateObject.Invoke("get_IsInClient", types, args));
             }
         }
 
@@ -209,22 +209,22 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_HeadAction@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Calls the getter by its accessor-method name. The result is unboxed to
                 // FileAction.
-                return (global::Perforce.P4.FileAction)(m_privateObject.Invoke("get_HeadAction", a, b));
+                return (global::Perforce.P4.FileAction)(m_privateObject.Invoke("get_HeadAction", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_HeadAction@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::Perforce.P4.FileAction);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::Perforce.P4.FileAction);
+                args[0] = value;
                 // Calls the setter with a FileAction parameter signature. The value is boxed into
                 // b[0].
-                m_privateObject.Invoke("set_HeadAction", a, b);
+                m_privateObject.Invoke("set_HeadAction", types, args);
             }
         }
 
@@ -237,20 +237,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Action@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // The getter of Action is invoked by name and returns FileAction.
-                return (global::Perforce.P4.FileAction)(m_privateObject.Invoke("get_Action", a, b));
+                return (global::Perforce.P4.FileAction)(m_privateObject.Invoke("get_Action", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Action@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::Perforce.P4.FileAction);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::Perforce.P4.FileAction);
+                args[0] = value;
                 // The setter signature must name FileAction to bind set_Action.
-                m_privateObject.Invoke("set_Action", a, b);
+                m_privateObject.Invoke("set_Action", types, args);
             }
         }
 
@@ -263,20 +263,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_DepotPath@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Returns the DepotPath instance held by the target object.
-                return (global::Perforce.P4.DepotPath)(m_privateObject.Invoke("get_DepotPath", a, b));
+                return (global::Perforce.P4.DepotPath)(m_privateObject.Invoke("get_DepotPath", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_DepotPath@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::Perforce.P4.DepotPath);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::Perforce.P4.DepotPath);
+                args[0] = value;
                 // The setter is bound by its DepotPath parameter type.
-                m_privateObject.Invoke("set_DepotPath", a, b);
+                m_privateObject.Invoke("set_DepotPath", types, args);
             }
         }
 
@@ -289,20 +289,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_LocalPath@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Returns the LocalPath held by the target object.
-                return (global::Perforce.P4.LocalPath)(m_privateObject.Invoke("get_LocalPath", a, b));
+                return (global::Perforce.P4.LocalPath)(m_privateObject.Invoke("get_LocalPath", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_LocalPath@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::Perforce.P4.LocalPath);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::Perforce.P4.LocalPath);
+                args[0] = value;
                 // The setter is bound by its LocalPath parameter type.
-                m_privateObject.Invoke("set_LocalPath", a, b);
+                m_privateObject.Invoke("set_LocalPath", types, args);
             }
         }
 
@@ -315,20 +315,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ClientPath@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Returns the ClientPath held by the target object.
-                return (global::Perforce.P4.ClientPath)(m_privateObject.Invoke("get_ClientPath", a, b));
+                return (global::Perforce.P4.ClientPath)(m_privateObject.Invoke("get_ClientPath", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ClientPath@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::Perforce.P4.ClientPath);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::Perforce.P4.ClientPath);
+                args[0] = value;
                 // The setter is bound by its ClientPath parameter type.
-                m_privateObject.Invoke("set_ClientPath", a, b);
+                m_privateObject.Invoke("set_ClientPath", types, args);
             }
         }
 
@@ -341,20 +341,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_MovedFile@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // MovedFile is typed as DepotPath, not as a file object.
-                return (global::Perforce.P4.DepotPath)(m_privateObject.Invoke("get_MovedFile", a, b));
+                return (global::Perforce.P4.DepotPath)(m_privateObject.Invoke("get_MovedFile", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_MovedFile@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::Perforce.P4.DepotPath);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::Perforce.P4.DepotPath);
+                args[0] = value;
                 // The setter parameter type is DepotPath, matching the getter.
-                m_privateObject.Invoke("set_MovedFile", a, b);
+                m_privateObject.Invoke("set_MovedFile", types, args);
             }
         }
 
@@ -367,20 +367,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_IsMapped@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // The boxed result is unboxed to bool. A null return would throw here.
-                return (bool)(m_privateObject.Invoke("get_IsMapped", a, b));
+                return (bool)(m_privateObject.Invoke("get_IsMapped", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_IsMapped@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(bool);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(bool);
+                args[0] = value;
                 // The value is boxed as bool for the setter call.
-                m_privateObject.Invoke("set_IsMapped", a, b);
+                m_privateObject.Invoke("set_IsMapped", types, args);
             }
         }
 
@@ -393,20 +393,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Shelved@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Unboxed to bool, so a null return would throw.
-                return (bool)(m_privateObject.Invoke("get_Shelved", a, b));
+                return (bool)(m_privateObject.Invoke("get_Shelved", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Shelved@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(bool);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(bool);
+                args[0] = value;
                 // The setter is bound by its bool parameter.
-                m_privateObject.Invoke("set_Shelved", a, b);
+                m_privateObject.Invoke("set_Shelved", types, args);
             }
         }
 
@@ -419,20 +419,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_HeadChange@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Unboxed to int. The value is the target's change number as stored.
-                return (int)(m_privateObject.Invoke("get_HeadChange", a, b));
+                return (int)(m_privateObject.Invoke("get_HeadChange", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_HeadChange@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(int);
+                args[0] = value;
                 // The setter takes int, so the value is passed without range checks on this side.
-                m_privateObject.Invoke("set_HeadChange", a, b);
+                m_privateObject.Invoke("set_HeadChange", types, args);
             }
         }
 
@@ -445,20 +445,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_HeadRev@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Unboxed to int.
-                return (int)(m_privateObject.Invoke("get_HeadRev", a, b));
+                return (int)(m_privateObject.Invoke("get_HeadRev", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_HeadRev@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(int);
+                args[0] = value;
                 // Passes the int through unchecked. Any range rule is the library's.
-                m_privateObject.Invoke("set_HeadRev", a, b);
+                m_privateObject.Invoke("set_HeadRev", types, args);
             }
         }
 
@@ -471,20 +471,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_HeadType@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Returns the FileType instance that the target holds.
-                return (global::Perforce.P4.FileType)(m_privateObject.Invoke("get_HeadType", a, b));
+                return (global::Perforce.P4.FileType)(m_privateObject.Invoke("get_HeadType", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_HeadType@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::Perforce.P4.FileType);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::Perforce.P4.FileType);
+                args[0] = value;
                 // The setter is bound by its FileType parameter.
-                m_privateObject.Invoke("set_HeadType", a, b);
+                m_privateObject.Invoke("set_HeadType", types, args);
             }
         }
 
@@ -497,21 +497,21 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_HeadTime@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // DateTime is a value type, so the result is unboxed. Its Kind is whatever the
                 // target stored.
-                return (System.DateTime)(m_privateObject.Invoke("get_HeadTime", a, b));
+                return (System.DateTime)(m_privateObject.Invoke("get_HeadTime", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_HeadTime@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(System.DateTime);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(System.DateTime);
+                args[0] = value;
                 // The value is boxed as DateTime and its Kind is kept unchanged.
-                m_privateObject.Invoke("set_HeadTime", a, b);
+                m_privateObject.Invoke("set_HeadTime", types, args);
             }
         }
 
@@ -524,20 +524,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_HeadModTime@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Unboxed to DateTime.
-                return (System.DateTime)(m_privateObject.Invoke("get_HeadModTime", a, b));
+                return (System.DateTime)(m_privateObject.Invoke("get_HeadModTime", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_HeadModTime@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(System.DateTime);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(System.DateTime);
+                args[0] = value;
                 // The setter is bound by its DateTime parameter.
-                m_privateObject.Invoke("set_HeadModTime", a, b);
+                m_privateObject.Invoke("set_HeadModTime", types, args);
             }
         }
 
@@ -550,20 +550,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_MovedRev@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Unboxed to int.
-                return (int)(m_privateObject.Invoke("get_MovedRev", a, b));
+                return (int)(m_privateObject.Invoke("get_MovedRev", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_MovedRev@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(int);
+                args[0] = value;
                 // The setter takes int.
-                m_privateObject.Invoke("set_MovedRev", a, b);
+                m_privateObject.Invoke("set_MovedRev", types, args);
             }
         }
 
@@ -576,20 +576,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_HaveRev@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Unboxed to int.
-                return (int)(m_privateObject.Invoke("get_HaveRev", a, b));
+                return (int)(m_privateObject.Invoke("get_HaveRev", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_HaveRev@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(int);
+                args[0] = value;
                 // The setter takes int, passed unchecked.
-                m_privateObject.Invoke("set_HaveRev", a, b);
+                m_privateObject.Invoke("set_HaveRev", types, args);
             }
         }
 
@@ -602,20 +602,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Desc@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // A string cast lets a null result through as null.
-                return (string)(m_privateObject.Invoke("get_Desc", a, b));
+                return (string)(m_privateObject.Invoke("get_Desc", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Desc@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(string);
+                args[0] = value;
                 // A null string is passed through to the setter.
-                m_privateObject.Invoke("set_Desc", a, b);
+                m_privateObject.Invoke("set_Desc", types, args);
             }
         }
 
@@ -628,20 +628,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Digest@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Null passes through the string cast.
-                return (string)(m_privateObject.Invoke("get_Digest", a, b));
+                return (string)(m_privateObject.Invoke("get_Digest", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Digest@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(string);
+                args[0] = value;
                 // The setter is bound by its string parameter.
-                m_privateObject.Invoke("set_Digest", a, b);
+                m_privateObject.Invoke("set_Digest", types, args);
             }
         }
 
@@ -654,21 +654,21 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_FileSize@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Unboxed to long, so the full 64-bit size is kept.
-                return (long)(m_privateObject.Invoke("get_FileSize", a, b));
+                return (long)(m_privateObject.Invoke("get_FileSize", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_FileSize@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(long);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(long);
+                args[0] = value;
                 // The value is boxed as long. Passing an int here would not bind this signature,
                 // but the property type already forces long.
-                m_privateObject.Invoke("set_FileSize", a, b);
+                m_privateObject.Invoke("set_FileSize", types, args);
             }
         }
 
@@ -681,22 +681,22 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Type@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // A property named Type hides System.Type inside this class only where the name
                 // stands alone. The Type[] arrays still bind to System.Type because they appear in
                 // a type context.
-                return (global::Perforce.P4.FileType)(m_privateObject.Invoke("get_Type", a, b));
+                return (global::Perforce.P4.FileType)(m_privateObject.Invoke("get_Type", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Type@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::Perforce.P4.FileType);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::Perforce.P4.FileType);
+                args[0] = value;
                 // The setter is bound by its FileType parameter.
-                m_privateObject.Invoke("set_Type", a, b);
+                m_privateObject.Invoke("set_Type", types, args);
             }
         }
 
@@ -709,20 +709,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ActionOwner@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Null passes through the string cast.
-                return (string)(m_privateObject.Invoke("get_ActionOwner", a, b));
+                return (string)(m_privateObject.Invoke("get_ActionOwner", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ActionOwner@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(string);
+                args[0] = value;
                 // The setter is bound by its string parameter.
-                m_privateObject.Invoke("set_ActionOwner", a, b);
+                m_privateObject.Invoke("set_ActionOwner", types, args);
             }
         }
 
@@ -735,20 +735,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Change@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Unboxed to int.
-                return (int)(m_privateObject.Invoke("get_Change", a, b));
+                return (int)(m_privateObject.Invoke("get_Change", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Change@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(int);
+                args[0] = value;
                 // The setter takes int.
-                m_privateObject.Invoke("set_Change", a, b);
+                m_privateObject.Invoke("set_Change", types, args);
             }
         }
 
@@ -761,20 +761,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Resolved@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Unboxed to bool.
-                return (bool)(m_privateObject.Invoke("get_Resolved", a, b));
+                return (bool)(m_privateObject.Invoke("get_Resolved", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Resolved@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(bool);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(bool);
+                args[0] = value;
                 // The setter takes bool.
-                m_privateObject.Invoke("set_Resolved", a, b);
+                m_privateObject.Invoke("set_Resolved", types, args);
             }
         }
 
@@ -787,20 +787,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Unresolved@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Unboxed to bool.
-                return (bool)(m_privateObject.Invoke("get_Unresolved", a, b));
+                return (bool)(m_privateObject.Invoke("get_Unresolved", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Unresolved@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(bool);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(bool);
+                args[0] = value;
                 // The setter takes bool.
-                m_privateObject.Invoke("set_Unresolved", a, b);
+                m_privateObject.Invoke("set_Unresolved", types, args);
             }
         }
 
@@ -813,20 +813,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Reresolvable@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Unboxed to bool.
-                return (bool)(m_privateObject.Invoke("get_Reresolvable", a, b));
+                return (bool)(m_privateObject.Invoke("get_Reresolvable", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Reresolvable@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(bool);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(bool);
+                args[0] = value;
                 // The setter takes bool.
-                m_privateObject.Invoke("set_Reresolvable", a, b);
+                m_privateObject.Invoke("set_Reresolvable", types, args);
             }
         }
 
@@ -839,20 +839,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_OtherOpen@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Unboxed to int.
-                return (int)(m_privateObject.Invoke("get_OtherOpen", a, b));
+                return (int)(m_privateObject.Invoke("get_OtherOpen", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OtherOpen@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(int);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(int);
+                args[0] = value;
                 // The setter takes int.
-                m_privateObject.Invoke("set_OtherOpen", a, b);
+                m_privateObject.Invoke("set_OtherOpen", types, args);
             }
         }
 
@@ -865,22 +865,22 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_OtherOpenUserClients@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Returns the list reference, so changes to it reach the target object's list
                 // directly.
-                return (global::System.Collections.Generic.IList<string>)(m_privateObject.Invoke("get_OtherOpenUserClients", a, b));
+                return (global::System.Collections.Generic.IList<string>)(m_privateObject.Invoke("get_OtherOpenUserClients", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OtherOpenUserClients@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::System.Collections.Generic.IList<string>);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::System.Collections.Generic.IList<string>);
+                args[0] = value;
                 // The parameter type must be the IList<string> interface, not a concrete list
                 // type, to bind the setter.
-                m_privateObject.Invoke("set_OtherOpenUserClients", a, b);
+                m_privateObject.Invoke("set_OtherOpenUserClients", types, args);
             }
         }
 
@@ -893,20 +893,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_OtherLock@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Unboxed to bool.
-                return (bool)(m_privateObject.Invoke("get_OtherLock", a, b));
+                return (bool)(m_privateObject.Invoke("get_OtherLock", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OtherLock@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(bool);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(bool);
+                args[0] = value;
                 // The setter takes bool.
-                m_privateObject.Invoke("set_OtherLock", a, b);
+                m_privateObject.Invoke("set_OtherLock", types, args);
             }
         }
 
@@ -919,20 +919,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_OtherLockUserClients@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Returns the target's list reference, not a separate list.
-                return (global::System.Collections.Generic.IList<string>)(m_privateObject.Invoke("get_OtherLockUserClients", a, b));
+                return (global::System.Collections.Generic.IList<string>)(m_privateObject.Invoke("get_OtherLockUserClients", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OtherLockUserClients@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::System.Collections.Generic.IList<string>);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::System.Collections.Generic.IList<string>);
+                args[0] = value;
                 // The parameter type must be IList<string> to bind the setter.
-                m_privateObject.Invoke("set_OtherLockUserClients", a, b);
+                m_privateObject.Invoke("set_OtherLockUserClients", types, args);
             }
         }
 
@@ -945,20 +945,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_OtherActions@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Returns the list reference held by the target.
-                return (global::System.Collections.Generic.IList<global::Perforce.P4.FileAction>)(m_privateObject.Invoke("get_OtherActions", a, b));
+                return (global::System.Collections.Generic.IList<global::Perforce.P4.FileAction>)(m_privateObject.Invoke("get_OtherActions", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OtherActions@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::System.Collections.Generic.IList<global::Perforce.P4.FileAction>);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::System.Collections.Generic.IList<global::Perforce.P4.FileAction>);
+                args[0] = value;
                 // The setter is bound by the IList<FileAction> interface type.
-                m_privateObject.Invoke("set_OtherActions", a, b);
+                m_privateObject.Invoke("set_OtherActions", types, args);
             }
         }
 
@@ -971,20 +971,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_OtherChanges@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Returns the list reference held by the target.
-                return (global::System.Collections.Generic.IList<int>)(m_privateObject.Invoke("get_OtherChanges", a, b));
+                return (global::System.Collections.Generic.IList<int>)(m_privateObject.Invoke("get_OtherChanges", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OtherChanges@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::System.Collections.Generic.IList<int>);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::System.Collections.Generic.IList<int>);
+                args[0] = value;
                 // The setter is bound by the IList<int> interface type.
-                m_privateObject.Invoke("set_OtherChanges", a, b);
+                m_privateObject.Invoke("set_OtherChanges", types, args);
             }
         }
 
@@ -997,20 +997,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_OurLock@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Unboxed to bool.
-                return (bool)(m_privateObject.Invoke("get_OurLock", a, b));
+                return (bool)(m_privateObject.Invoke("get_OurLock", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OurLock@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(bool);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(bool);
+                args[0] = value;
                 // The setter takes bool.
-                m_privateObject.Invoke("set_OurLock", a, b);
+                m_privateObject.Invoke("set_OurLock", types, args);
             }
         }
 
@@ -1023,20 +1023,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_ResolveRecords@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Returns the target's list of resolve records as a reference.
-                return (global::System.Collections.Generic.IList<global::Perforce.P4.FileResolveAction>)(m_privateObject.Invoke("get_ResolveRecords", a, b));
+                return (global::System.Collections.Generic.IList<global::Perforce.P4.FileResolveAction>)(m_privateObject.Invoke("get_ResolveRecords", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_ResolveRecords@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::System.Collections.Generic.IList<global::Perforce.P4.FileResolveAction>);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::System.Collections.Generic.IList<global::Perforce.P4.FileResolveAction>);
+                args[0] = value;
                 // The setter is bound by the IList<FileResolveAction> interface type.
-                m_privateObject.Invoke("set_ResolveRecords", a, b);
+                m_privateObject.Invoke("set_ResolveRecords", types, args);
             }
         }
 
@@ -1049,21 +1049,21 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Attributes@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Returns the dictionary reference, so edits affect the target directly.
-                return (global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_Attributes", a, b));
+                return (global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_Attributes", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Attributes@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::System.Collections.Generic.Dictionary<string, object>);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::System.Collections.Generic.Dictionary<string, object>);
+                args[0] = value;
                 // The parameter type must be the concrete Dictionary<string, object> to bind the
                 // setter.
-                m_privateObject.Invoke("set_Attributes", a, b);
+                m_privateObject.Invoke("set_Attributes", types, args);
             }
         }
 
@@ -1076,20 +1076,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_AttributesProp@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Returns the dictionary reference held by the target.
-                return (global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_AttributesProp", a, b));
+                return (global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_AttributesProp", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_AttributesProp@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::System.Collections.Generic.Dictionary<string, object>);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::System.Collections.Generic.Dictionary<string, object>);
+                args[0] = value;
                 // The setter is bound by the concrete dictionary type.
-                m_privateObject.Invoke("set_AttributesProp", a, b);
+                m_privateObject.Invoke("set_AttributesProp", types, args);
             }
         }
 
@@ -1102,20 +1102,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_AttributeDigests@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Returns the dictionary reference held by the target.
-                return (global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_AttributeDigests", a, b));
+                return (global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_AttributeDigests", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_AttributeDigests@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::System.Collections.Generic.Dictionary<string, object>);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::System.Collections.Generic.Dictionary<string, object>);
+                args[0] = value;
                 // The setter is bound by the concrete dictionary type.
-                m_privateObject.Invoke("set_AttributeDigests", a, b);
+                m_privateObject.Invoke("set_AttributeDigests", types, args);
             }
         }
 
@@ -1128,20 +1128,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_OpenAttributes@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Returns the dictionary reference held by the target.
-                return (global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_OpenAttributes", a, b));
+                return (global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_OpenAttributes", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OpenAttributes@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::System.Collections.Generic.Dictionary<string, object>);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::System.Collections.Generic.Dictionary<string, object>);
+                args[0] = value;
                 // The setter is bound by the concrete dictionary type.
-                m_privateObject.Invoke("set_OpenAttributes", a, b);
+                m_privateObject.Invoke("set_OpenAttributes", types, args);
             }
         }
 
@@ -1154,20 +1154,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_OpenAttributesProp@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Returns the dictionary reference held by the target.
-                return (global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_OpenAttributesProp", a, b));
+                return (global::System.Collections.Generic.Dictionary<string, object>)(m_privateObject.Invoke("get_OpenAttributesProp", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OpenAttributesProp@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::System.Collections.Generic.Dictionary<string, object>);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::System.Collections.Generic.Dictionary<string, object>);
+                args[0] = value;
                 // The setter is bound by the concrete dictionary type.
-                m_privateObject.Invoke("set_OpenAttributesProp", a, b);
+                m_privateObject.Invoke("set_OpenAttributesProp", types, args);
             }
         }
 
@@ -1180,20 +1180,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_TotalFileCount@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Unboxed to long.
-                return (long)(m_privateObject.Invoke("get_TotalFileCount", a, b));
+                return (long)(m_privateObject.Invoke("get_TotalFileCount", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_TotalFileCount@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(long);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(long);
+                args[0] = value;
                 // The setter takes long.
-                m_privateObject.Invoke("set_TotalFileCount", a, b);
+                m_privateObject.Invoke("set_TotalFileCount", types, args);
             }
         }
 
@@ -1206,20 +1206,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_OtherUsers@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Returns the OtherUsers instance that the target holds.
-                return (global::Perforce.P4.OtherUsers)(m_privateObject.Invoke("get_OtherUsers", a, b));
+                return (global::Perforce.P4.OtherUsers)(m_privateObject.Invoke("get_OtherUsers", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_OtherUsers@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(global::Perforce.P4.OtherUsers);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(global::Perforce.P4.OtherUsers);
+                args[0] = value;
                 // The setter is bound by its OtherUsers parameter.
-                m_privateObject.Invoke("set_OtherUsers", a, b);
+                m_privateObject.Invoke("set_OtherUsers", types, args);
             }
         }
 
@@ -1232,20 +1232,20 @@ namespace Perforce.P4
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("get_Directory@0")]
             get
             {
-                Type[] a = new Type[0];
-                object[] b = new object[0];
+                Type[] types = new Type[0];
+                object[] args = new object[0];
                 // Null passes through the string cast.
-                return (string)(m_privateObject.Invoke("get_Directory", a, b));
+                return (string)(m_privateObject.Invoke("get_Directory", types, args));
             }
             [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("set_Directory@1")]
             set
             {
-                Type[] a = new Type[1];
-                object[] b = new object[1];
-                a[0] = typeof(string);
-                b[0] = value;
+                Type[] types = new Type[1];
+                object[] args = new object[1];
+                types[0] = typeof(string);
+                args[0] = value;
                 // The setter is bound by its string parameter.
-                m_privateObject.Invoke("set_Directory", a, b);
+                m_privateObject.Invoke("set_Directory", types, args);
             }
         }
 

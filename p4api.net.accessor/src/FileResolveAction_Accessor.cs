@@ -56,24 +56,24 @@ namespace Perforce.P4
             {
                 // Empty type and argument arrays pick the parameterless getter overload by exact
                 // signature.
-                System.Type[] t = new System.Type[0];
-				object[] m = new object[0];
+                System.Type[] types = new System.Type[0];
+				object[] args = new object[0];
 				
                 // The cast unboxes the reflected result, so a null return would throw here rather
                 // than yield a default.
-                return ((ResolveAction)(this.m_privateObject.Invoke("get_ResolveAction", t, m)));
+                return ((ResolveAction)(this.m_privateObject.Invoke("get_ResolveAction", types, args)));
             }
             [ShadowingAttribute("set_ResolveAction@1")]
             set
             {
-                System.Type[] t = new System.Type[1];
-				object[] m = new object[1];
+                System.Type[] types = new System.Type[1];
+				object[] args = new object[1];
 				// The parameter type list must match the setter signature exactly or the reflected
 				// lookup finds no method.
-				t[0] = typeof(ResolveAction);
-				m[0] = value;
+				types[0] = typeof(ResolveAction);
+				args[0] = value;
 				
-				this.m_privateObject.Invoke("set_ResolveAction", t, m);
+				this.m_privateObject.Invoke("set_ResolveAction", types, args);
             }
         }
         
@@ -83,20 +83,20 @@ namespace Perforce.P4
             [ShadowingAttribute("get_ResolveBaseFile@0")]
             get
             {
-                System.Type[] t = new System.Type[0];
-				object[] m = new object[0];
+                System.Type[] types = new System.Type[0];
+				object[] args = new object[0];
 				
-                return ((FileSpec)(this.m_privateObject.Invoke("get_ResolveBaseFile", t, m)));
+                return ((FileSpec)(this.m_privateObject.Invoke("get_ResolveBaseFile", types, args)));
             }
             [ShadowingAttribute("set_ResolveBaseFile@1")]
             set
             {
-                System.Type[] t = new System.Type[1];
-				object[] m = new object[1];
-				t[0] = typeof(FileSpec);
-				m[0] = value;
+                System.Type[] types = new System.Type[1];
+				object[] args = new object[1];
+				types[0] = typeof(FileSpec);
+				args[0] = value;
 				
-				this.m_privateObject.Invoke("set_ResolveBaseFile", t, m);
+				this.m_privateObject.Invoke("set_ResolveBaseFile", types, args);
             }
         }
         
@@ -106,20 +106,20 @@ namespace Perforce.P4
             [ShadowingAttribute("get_ResolveFromFile@0")]
             get
             {
-                System.Type[] t = new System.Type[0];
-				object[] m = new object[0];
+                System.Type[] types = new System.Type[0];
+				object[] args = new object[0];
 				
-                return ((FileSpec)(this.m_privateObject.Invoke("get_ResolveFromFile", t, m)));
+                return ((FileSpec)(this.m_privateObject.Invoke("get_ResolveFromFile", types, args)));
             }
             [ShadowingAttribute("set_ResolveFromFile@1")]
             set
             {
-                System.Type[] t = new System.Type[1];
-				object[] m = new object[1];
-				t[0] = typeof(FileSpec);
-				m[0] = value;
+                System.Type[] types = new System.Type[1];
+				object[] args = new object[1];
+				types[0] = typeof(FileSpec);
+				args[0] = value;
 				
-				this.m_privateObject.Invoke("set_ResolveFromFile", t, m);
+				this.m_privateObject.Invoke("set_ResolveFromFile", types, args);
             }
         }
         
@@ -129,22 +129,22 @@ namespace Perforce.P4
             [ShadowingAttribute("get_ResolveStartFromRev@0")]
             get
             {
-                System.Type[] t = new System.Type[0];
-				object[] m = new object[0];
+                System.Type[] types = new System.Type[0];
+				object[] args = new object[0];
 				
                 // Unboxing to int throws if the reflected getter ever returns something other than
                 // an int.
-                return ((int)(this.m_privateObject.Invoke("get_ResolveStartFromRev", t, m)));
+                return ((int)(this.m_privateObject.Invoke("get_ResolveStartFromRev", types, args)));
             }
             [ShadowingAttribute("set_ResolveStartFromRev@1")]
             set
             {
-                System.Type[] t = new System.Type[1];
-				object[] m = new object[1];
-				t[0] = typeof(int);
-				m[0] = value;
+                System.Type[] types = new System.Type[1];
+				object[] args = new object[1];
+				types[0] = typeof(int);
+				args[0] = value;
 				
-				this.m_privateObject.Invoke("set_ResolveStartFromRev", t, m);
+				this.m_privateObject.Invoke("set_ResolveStartFromRev", types, args);
             }
         }
         
@@ -154,20 +154,20 @@ namespace Perforce.P4
             [ShadowingAttribute("get_ResolveEndFromRev@0")]
             get
             {
-                System.Type[] t = new System.Type[0];
-				object[] m = new object[0];
+                System.Type[] types = new System.Type[0];
+				object[] args = new object[0];
 				
-                return ((int)(this.m_privateObject.Invoke("get_ResolveEndFromRev", t, m)));
+                return ((int)(this.m_privateObject.Invoke("get_ResolveEndFromRev", types, args)));
             }
             [ShadowingAttribute("set_ResolveEndFromRev@1")]
             set
             {
-                System.Type[] t = new System.Type[1];
-				object[] m = new object[1];
-				t[0] = typeof(int);
-				m[0] = value;
+                System.Type[] types = new System.Type[1];
+				object[] args = new object[1];
+				types[0] = typeof(int);
+				args[0] = value;
 				
-				this.m_privateObject.Invoke("set_ResolveEndFromRev", t, m);
+				this.m_privateObject.Invoke("set_ResolveEndFromRev", types, args);
             }
         }
     }

@@ -39,20 +39,20 @@ public class OtherFileUser_Accessor : BaseShadow {
 			{
 				// Empty type and argument arrays pick the overload that takes no parameters, which
 				// is the property getter.
-				Type[] t = new Type[0];
+				Type[] types = new Type[0];
 				Object[] o = new Object[0];
-				return (System.String)m_privateObject.Invoke("get_Client", t, o );
+				return (System.String)m_privateObject.Invoke("get_Client", types, o );
 			}
 			[ShadowingAttribute("set_Client@1")]
 			set
 			{
 				// The single declared parameter type picks the setter with that exact signature.
 				// If no such setter exists, Invoke throws instead of silently doing nothing.
-				Type[] t = new Type[1];
+				Type[] types = new Type[1];
 				Object[] o = new Object[1];
-				t[0] = typeof(System.String);
+				types[0] = typeof(System.String);
 				o[0] = value;
-				m_privateObject.Invoke("set_Client", t, o);			}
+				m_privateObject.Invoke("set_Client", types, o);			}
 		}
 		///<summary>This is a Shadow Property for UserName.</summary>
 		[ShadowingAttribute("UserName")]
@@ -60,18 +60,18 @@ public class OtherFileUser_Accessor : BaseShadow {
 			[ShadowingAttribute("get_UserName@0")]
 			get
 			{
-				Type[] t = new Type[0];
+				Type[] types = new Type[0];
 				Object[] o = new Object[0];
-				return (System.String)m_privateObject.Invoke("get_UserName", t, o );
+				return (System.String)m_privateObject.Invoke("get_UserName", types, o );
 			}
 			[ShadowingAttribute("set_UserName@1")]
 			set
 			{
-				Type[] t = new Type[1];
+				Type[] types = new Type[1];
 				Object[] o = new Object[1];
-				t[0] = typeof(System.String);
+				types[0] = typeof(System.String);
 				o[0] = value;
-				m_privateObject.Invoke("set_UserName", t, o);			}
+				m_privateObject.Invoke("set_UserName", types, o);			}
 		}
 		///<summary>This is a Shadow Property for Action.</summary>
 		[ShadowingAttribute("Action")]
@@ -79,20 +79,20 @@ public class OtherFileUser_Accessor : BaseShadow {
 			[ShadowingAttribute("get_Action@0")]
 			get
 			{
-				Type[] t = new Type[0];
+				Type[] types = new Type[0];
 				Object[] o = new Object[0];
-				return (FileAction)m_privateObject.Invoke("get_Action", t, o );
+				return (FileAction)m_privateObject.Invoke("get_Action", types, o );
 			}
 			[ShadowingAttribute("set_Action@1")]
 			set
 			{
-				Type[] t = new Type[1];
+				Type[] types = new Type[1];
 				Object[] o = new Object[1];
-				t[0] = typeof(FileAction);
+				types[0] = typeof(FileAction);
 				// The value is passed through unchanged. The reflected setter receives exactly
 				// this enum member.
 				o[0] = value;
-				m_privateObject.Invoke("set_Action", t, o);			}
+				m_privateObject.Invoke("set_Action", types, o);			}
 		}
 		///<summary>This is a Shadow Property for hasLock.</summary>
 		[ShadowingAttribute("hasLock")]
@@ -100,19 +100,19 @@ public class OtherFileUser_Accessor : BaseShadow {
 			[ShadowingAttribute("get_hasLock@0")]
 			get
 			{
-				Type[] t = new Type[0];
+				Type[] types = new Type[0];
 				Object[] o = new Object[0];
-				return (System.Boolean)m_privateObject.Invoke("get_hasLock", t, o );
+				return (System.Boolean)m_privateObject.Invoke("get_hasLock", types, o );
 			}
 			[ShadowingAttribute("set_hasLock@1")]
 			set
 			{
-				Type[] t = new Type[1];
+				Type[] types = new Type[1];
 				Object[] o = new Object[1];
-				t[0] = typeof(System.Boolean);
+				types[0] = typeof(System.Boolean);
 				// Boxed as Boolean to match the declared parameter type given to Invoke.
 				o[0] = value;
-				m_privateObject.Invoke("set_hasLock", t, o);			}
+				m_privateObject.Invoke("set_hasLock", types, o);			}
 		}
 		///<summary>This is a Shadow Property for ClientName.</summary>
 		[ShadowingAttribute("ClientName")]
@@ -120,18 +120,18 @@ public class OtherFileUser_Accessor : BaseShadow {
 			[ShadowingAttribute("get_ClientName@0")]
 			get
 			{
-				Type[] t = new Type[0];
+				Type[] types = new Type[0];
 				Object[] o = new Object[0];
-				return (System.String)m_privateObject.Invoke("get_ClientName", t, o );
+				return (System.String)m_privateObject.Invoke("get_ClientName", types, o );
 			}
 			[ShadowingAttribute("set_ClientName@1")]
 			set
 			{
-				Type[] t = new Type[1];
+				Type[] types = new Type[1];
 				Object[] o = new Object[1];
-				t[0] = typeof(System.String);
+				types[0] = typeof(System.String);
 				o[0] = value;
-				m_privateObject.Invoke("set_ClientName", t, o);			}
+				m_privateObject.Invoke("set_ClientName", types, o);			}
 		}
 		///<summary>This is a Shadow Property for ChangelistId.</summary>
 		[ShadowingAttribute("ChangelistId")]
@@ -139,20 +139,20 @@ public class OtherFileUser_Accessor : BaseShadow {
 			[ShadowingAttribute("get_ChangelistId@0")]
 			get
 			{
-				Type[] t = new Type[0];
+				Type[] types = new Type[0];
 				Object[] o = new Object[0];
-				return (System.Int32)m_privateObject.Invoke("get_ChangelistId", t, o );
+				return (System.Int32)m_privateObject.Invoke("get_ChangelistId", types, o );
 			}
 			[ShadowingAttribute("set_ChangelistId@1")]
 			set
 			{
-				Type[] t = new Type[1];
+				Type[] types = new Type[1];
 				Object[] o = new Object[1];
-				t[0] = typeof(System.Int32);
+				types[0] = typeof(System.Int32);
 				// Any Int32, including zero or negative, is passed through. No range is checked
 				// here.
 				o[0] = value;
-				m_privateObject.Invoke("set_ChangelistId", t, o);			}
+				m_privateObject.Invoke("set_ChangelistId", types, o);			}
 		}
 			///<summary>	This is a Shadow Property for _client.</summary>
 			[ShadowingAttribute("_client")]

@@ -32,26 +32,26 @@ public class OtherUsers_Accessor : BaseShadow {
 			{
 				// The string parameter type selects the string-keyed indexer. That matters if the
 				// shadowed type has other indexers.
-				Type[] t = new Type[1];
+				Type[] types = new Type[1];
 				Object[] o = new Object[1];
-				t[0] = typeof(System.String);
+				types[0] = typeof(System.String);
 				o[0] = key;
 				// Any exception from the indexer itself, such as a missing key, arrives wrapped by
 				// reflection.
-				return (OtherFileUser)m_privateObject.Invoke("get_Item", t, o );
+				return (OtherFileUser)m_privateObject.Invoke("get_Item", types, o );
 			}
 			[ShadowingAttribute("set_Item@2")]
 			set
 			{
 				// The parameter types must be listed in the order key then value, matching
 				// set_Item's signature.
-				Type[] t = new Type[2];
+				Type[] types = new Type[2];
 				Object[] o = new Object[2];
-				t[0] = typeof(System.String);
-				t[1] = typeof(OtherFileUser);
+				types[0] = typeof(System.String);
+				types[1] = typeof(OtherFileUser);
 				o[0] = key;
 				o[1] = value;
-				m_privateObject.Invoke("set_Item", t, o);			}
+				m_privateObject.Invoke("set_Item", types, o);			}
 		}
 	#endregion
 }

@@ -38,34 +38,34 @@ namespace Perforce.P4
 				{
 					// The parameter types are passed explicitly so reflection picks the exact
 					// overload with this signature and not a similarly named member.
-					System.Type[] arg = new System.Type[2];
-					object[] paran = new object[2];
-					arg[0] = typeof(P4Server);
-					arg[1] = typeof(System.IntPtr);
-					paran[0] = p4Server;
-					paran[1] = pObj;
+					System.Type[] types = new System.Type[2];
+					object[] args = new object[2];
+					types[0] = typeof(P4Server);
+					types[1] = typeof(System.IntPtr);
+					args[0] = p4Server;
+					args[1] = pObj;
 					// This runs on the wrapped instance, so the accessor must have been built from
 					// an object, for example through AttachShadow.
-					m_privateObject.Invoke("Init",arg,paran);
+					m_privateObject.Invoke("Init",types,args);
 		}
 		[Shadowing("op_Implicit@1")]
 		static public string[] op_Implicit(P4ClientErrorList l)
 				{
-					System.Type[] arg = new System.Type[1];
-					object[] paran = new object[1];
-					arg[0] = typeof(P4ClientErrorList);
-					paran[0] = l;
-					return (string[])InvokeConversion(m_privateType, typeof(string[]), arg, paran);
+					System.Type[] types = new System.Type[1];
+					object[] args = new object[1];
+					types[0] = typeof(P4ClientErrorList);
+					args[0] = l;
+					return (string[])InvokeConversion(m_privateType, typeof(string[]), types, args);
 		}
 		/// <summary>
 		/// A list's two conversions take the same parameter and differ only in their result
 		/// type, so the operator is chosen by the type it returns.
 		/// </summary>
-		internal static object InvokeConversion(PrivateType type, System.Type result, System.Type[] arg, object[] paran)
+		internal static object InvokeConversion(PrivateType type, System.Type result, System.Type[] types, object[] args)
 		{
 			System.Reflection.MethodInfo method = System.Array.Find(type.ReferencedType.GetMethods(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic),
-				m => m.Name == "op_Implicit" && m.ReturnType == result && m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType == arg[0]);
-			return method.Invoke(null, paran);
+				m => m.Name == "op_Implicit" && m.ReturnType == result && m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType == types[0]);
+			return method.Invoke(null, args);
 		}
 		/// <summary>
 		/// This has the same Shadowing name and parameter types as the accessor above and differs
@@ -74,11 +74,11 @@ namespace Perforce.P4
 		[Shadowing("op_Implicit@1")]
 		static public string op_ImplicitToString(P4ClientErrorList l)
 				{
-					System.Type[] arg = new System.Type[1];
-					object[] paran = new object[1];
-					arg[0] = typeof(P4ClientErrorList);
-					paran[0] = l;
-					return (string)InvokeConversion(m_privateType, typeof(string), arg, paran);
+					System.Type[] types = new System.Type[1];
+					object[] args = new object[1];
+					types[0] = typeof(P4ClientErrorList);
+					args[0] = l;
+					return (string)InvokeConversion(m_privateType, typeof(string), types, args);
 		}
 		#endregion
     }

@@ -33,25 +33,25 @@ namespace Perforce.P4
         {
             // Parameter types are given explicitly so the lookup matches Init(P4Server, IntPtr);
             // the order in a and b must agree.
-            Type[] a = new Type[2];
-            object[] b = new object[2];
-            a[0] = typeof(P4Server);
-            a[1] = typeof(IntPtr);
-            b[0] = p4Server;
-            b[1] = pObj;
+            Type[] types = new Type[2];
+            object[] args = new object[2];
+            types[0] = typeof(P4Server);
+            types[1] = typeof(IntPtr);
+            args[0] = p4Server;
+            args[1] = pObj;
             // The handle is forwarded unchanged; nothing here checks it for IntPtr.Zero.
-            m_privateObject.Invoke("Init", a, b);
+            m_privateObject.Invoke("Init", types, args);
         }
 
         [SpecialName()]
         [ShadowingAttribute("op_Implicit@1")]
         public static string[] op_Implicit(P4ClientInfoMessageList l)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(P4ClientInfoMessageList);
-            b[0] = l;
-            return (string[])P4ClientErrorList_Accessor.InvokeConversion(m_privateType, typeof(string[]), a, b);
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(P4ClientInfoMessageList);
+            args[0] = l;
+            return (string[])P4ClientErrorList_Accessor.InvokeConversion(m_privateType, typeof(string[]), types, args);
         }
 
         /// <summary>
@@ -62,13 +62,13 @@ namespace Perforce.P4
         [ShadowingAttribute("op_Implicit@1")]
         public static string op_ImplicitToString(P4ClientInfoMessageList l)
         {
-            Type[] a = new Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(P4ClientInfoMessageList);
-            b[0] = l;
+            Type[] types = new Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(P4ClientInfoMessageList);
+            args[0] = l;
             // Lookup by parameter types cannot tell the two operators apart, so the one returning
             // a string is chosen by its return type.
-            return (string)P4ClientErrorList_Accessor.InvokeConversion(m_privateType, typeof(string), a, b);
+            return (string)P4ClientErrorList_Accessor.InvokeConversion(m_privateType, typeof(string), types, args);
         }
     }
 }

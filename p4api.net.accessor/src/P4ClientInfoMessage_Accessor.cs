@@ -38,9 +38,9 @@ namespace Perforce.P4
         public override string ToString()
         {
             // Empty type and argument arrays select the overload that takes no parameters.
-            Type[] a = new Type[0];
-            object[] b = new object[0];
-            return (string)m_privateObject.Invoke("ToString", a, b);
+            Type[] types = new Type[0];
+            object[] args = new object[0];
+            return (string)m_privateObject.Invoke("ToString", types, args);
         }
 
         [ShadowingAttribute("MessageLevel")]

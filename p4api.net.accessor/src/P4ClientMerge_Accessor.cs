@@ -47,15 +47,15 @@ namespace Perforce.P4
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("AutoResolve@1")]
         public P4ClientMerge.MergeStatus AutoResolve(P4ClientMerge.MergeForce forceMerge)
         {
-            System.Type[] a = new System.Type[1];
-            object[] b = new object[1];
+            System.Type[] types = new System.Type[1];
+            object[] args = new object[1];
             // The enum type goes into the signature so the lookup finds AutoResolve(MergeForce)
             // exactly; the argument is boxed as that enum.
-            a[0] = typeof(P4ClientMerge.MergeForce);
-            b[0] = forceMerge;
+            types[0] = typeof(P4ClientMerge.MergeForce);
+            args[0] = forceMerge;
             // The result is unboxed straight to MergeStatus, so a null or differently typed return
             // throws here rather than in the test's assertion.
-            return ((P4ClientMerge.MergeStatus)(m_privateObject.Invoke("AutoResolve", a, b)));
+            return ((P4ClientMerge.MergeStatus)(m_privateObject.Invoke("AutoResolve", types, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("Resolve@0")]
@@ -63,122 +63,122 @@ namespace Perforce.P4
         {
             // Empty arrays pick the parameterless overload; the same holds for every zero-argument
             // wrapper below.
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            return ((P4ClientMerge.MergeStatus)(m_privateObject.Invoke("Resolve", a, b)));
+            System.Type[] types = new System.Type[0];
+            object[] args = new object[0];
+            return ((P4ClientMerge.MergeStatus)(m_privateObject.Invoke("Resolve", types, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("DetectResolve@0")]
         public P4ClientMerge.MergeStatus DetectResolve()
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            return ((P4ClientMerge.MergeStatus)(m_privateObject.Invoke("DetectResolve", a, b)));
+            System.Type[] types = new System.Type[0];
+            object[] args = new object[0];
+            return ((P4ClientMerge.MergeStatus)(m_privateObject.Invoke("DetectResolve", types, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("IsAcceptable@0")]
         public bool IsAcceptable()
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
+            System.Type[] types = new System.Type[0];
+            object[] args = new object[0];
             // Unboxed to bool; this throws if the invoked method returns anything else.
-            return ((bool)(m_privateObject.Invoke("IsAcceptable", a, b)));
+            return ((bool)(m_privateObject.Invoke("IsAcceptable", types, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetBaseFile@0")]
         public string GetBaseFile()
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
+            System.Type[] types = new System.Type[0];
+            object[] args = new object[0];
             // Returns whatever string the library gives, null included. No path check or file
             // access happens in the wrapper.
-            return ((string)(m_privateObject.Invoke("GetBaseFile", a, b)));
+            return ((string)(m_privateObject.Invoke("GetBaseFile", types, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetYourFile@0")]
         public string GetYourFile()
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            return ((string)(m_privateObject.Invoke("GetYourFile", a, b)));
+            System.Type[] types = new System.Type[0];
+            object[] args = new object[0];
+            return ((string)(m_privateObject.Invoke("GetYourFile", types, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetTheirFile@0")]
         public string GetTheirFile()
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            return ((string)(m_privateObject.Invoke("GetTheirFile", a, b)));
+            System.Type[] types = new System.Type[0];
+            object[] args = new object[0];
+            return ((string)(m_privateObject.Invoke("GetTheirFile", types, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetResultFile@0")]
         public string GetResultFile()
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            return ((string)(m_privateObject.Invoke("GetResultFile", a, b)));
+            System.Type[] types = new System.Type[0];
+            object[] args = new object[0];
+            return ((string)(m_privateObject.Invoke("GetResultFile", types, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetYourChunks@0")]
         public int GetYourChunks()
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
+            System.Type[] types = new System.Type[0];
+            object[] args = new object[0];
             // Chunk counts are unboxed as they come; nothing here checks that they are
             // non-negative or relate to each other.
-            return ((int)(m_privateObject.Invoke("GetYourChunks", a, b)));
+            return ((int)(m_privateObject.Invoke("GetYourChunks", types, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetTheirChunks@0")]
         public int GetTheirChunks()
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            return ((int)(m_privateObject.Invoke("GetTheirChunks", a, b)));
+            System.Type[] types = new System.Type[0];
+            object[] args = new object[0];
+            return ((int)(m_privateObject.Invoke("GetTheirChunks", types, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetBothChunks@0")]
         public int GetBothChunks()
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            return ((int)(m_privateObject.Invoke("GetBothChunks", a, b)));
+            System.Type[] types = new System.Type[0];
+            object[] args = new object[0];
+            return ((int)(m_privateObject.Invoke("GetBothChunks", types, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetConflictChunks@0")]
         public int GetConflictChunks()
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            return ((int)(m_privateObject.Invoke("GetConflictChunks", a, b)));
+            System.Type[] types = new System.Type[0];
+            object[] args = new object[0];
+            return ((int)(m_privateObject.Invoke("GetConflictChunks", types, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetMergeDigest@1")]
         public string GetMergeDigest(System.IntPtr pObj)
         {
-            System.Type[] a = new System.Type[1];
-            object[] b = new object[1];
+            System.Type[] types = new System.Type[1];
+            object[] args = new object[1];
             // Typed as IntPtr so the native-handle overload is matched. The handle is passed
             // through as given.
-            a[0] = typeof(System.IntPtr);
-            b[0] = pObj;
-            return ((string)(m_privateObject.Invoke("GetMergeDigest", a, b)));
+            types[0] = typeof(System.IntPtr);
+            args[0] = pObj;
+            return ((string)(m_privateObject.Invoke("GetMergeDigest", types, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetYourDigest@0")]
         public string GetYourDigest()
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            return ((string)(m_privateObject.Invoke("GetYourDigest", a, b)));
+            System.Type[] types = new System.Type[0];
+            object[] args = new object[0];
+            return ((string)(m_privateObject.Invoke("GetYourDigest", types, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetTheirDigest@0")]
         public string GetTheirDigest()
         {
-            System.Type[] a = new System.Type[0];
-            object[] b = new object[0];
-            return ((string)(m_privateObject.Invoke("GetTheirDigest", a, b)));
+            System.Type[] types = new System.Type[0];
+            object[] args = new object[0];
+            return ((string)(m_privateObject.Invoke("GetTheirDigest", types, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("GetLastError@1")]
@@ -186,11 +186,11 @@ namespace Perforce.P4
         {
             // Same forwarding as GetMergeDigest. The returned object is only cast, so its type
             // must be P4ClientError or derive from it.
-            System.Type[] a = new System.Type[1];
-            object[] b = new object[1];
-            a[0] = typeof(System.IntPtr);
-            b[0] = pObj;
-            return ((P4ClientError)(m_privateObject.Invoke("GetLastError", a, b)));
+            System.Type[] types = new System.Type[1];
+            object[] args = new object[1];
+            types[0] = typeof(System.IntPtr);
+            args[0] = pObj;
+            return ((P4ClientError)(m_privateObject.Invoke("GetLastError", types, args)));
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.ShadowingAttribute("p4Server")]

@@ -48,23 +48,23 @@ namespace Perforce.P4
             [ShadowingAttribute("get_ResolveType@0")]
             get
             {
-                System.Type[] t = new System.Type[0];
-				object[] m = new object[0];
+                System.Type[] types = new System.Type[0];
+				object[] args = new object[0];
 				
                 // Getters are called through their generated method names, so a property without a
                 // getter fails only when read.
-                return ((ResolveType)(this.m_privateObject.Invoke("get_ResolveType", t, m)));
+                return ((ResolveType)(this.m_privateObject.Invoke("get_ResolveType", types, args)));
             }
             [ShadowingAttribute("set_ResolveType@1")]
             set
             {
-                System.Type[] t = new System.Type[1];
-				object[] m = new object[1];
-				t[0] = typeof(ResolveType);
-				m[0] = value;
+                System.Type[] types = new System.Type[1];
+				object[] args = new object[1];
+				types[0] = typeof(ResolveType);
+				args[0] = value;
 				
 				// The single-entry type list selects the setter taking a ResolveType.
-				this.m_privateObject.Invoke("set_ResolveType", t, m);
+				this.m_privateObject.Invoke("set_ResolveType", types, args);
             }
         }
         
@@ -74,20 +74,20 @@ namespace Perforce.P4
             [ShadowingAttribute("get_Options@0")]
             get
             {
-                System.Type[] t = new System.Type[0];
-				object[] m = new object[0];
+                System.Type[] types = new System.Type[0];
+				object[] args = new object[0];
 				
-                return ((ResolveOptions)(this.m_privateObject.Invoke("get_Options", t, m)));
+                return ((ResolveOptions)(this.m_privateObject.Invoke("get_Options", types, args)));
             }
             [ShadowingAttribute("set_Options@1")]
             set
             {
-                System.Type[] t = new System.Type[1];
-				object[] m = new object[1];
-				t[0] = typeof(ResolveOptions);
-				m[0] = value;
+                System.Type[] types = new System.Type[1];
+				object[] args = new object[1];
+				types[0] = typeof(ResolveOptions);
+				args[0] = value;
 				
-				this.m_privateObject.Invoke("set_Options", t, m);
+				this.m_privateObject.Invoke("set_Options", types, args);
             }
         }
         
@@ -97,22 +97,22 @@ namespace Perforce.P4
             [ShadowingAttribute("get_TargetDiffCnt@0")]
             get
             {
-                System.Type[] t = new System.Type[0];
-				object[] m = new object[0];
+                System.Type[] types = new System.Type[0];
+				object[] args = new object[0];
 				
                 // The count comes back boxed; unboxing to int throws if the getter returns another
                 // type.
-                return ((int)(this.m_privateObject.Invoke("get_TargetDiffCnt", t, m)));
+                return ((int)(this.m_privateObject.Invoke("get_TargetDiffCnt", types, args)));
             }
             [ShadowingAttribute("set_TargetDiffCnt@1")]
             set
             {
-                System.Type[] t = new System.Type[1];
-				object[] m = new object[1];
-				t[0] = typeof(int);
-				m[0] = value;
+                System.Type[] types = new System.Type[1];
+				object[] args = new object[1];
+				types[0] = typeof(int);
+				args[0] = value;
 				
-				this.m_privateObject.Invoke("set_TargetDiffCnt", t, m);
+				this.m_privateObject.Invoke("set_TargetDiffCnt", types, args);
             }
         }
         
@@ -122,20 +122,20 @@ namespace Perforce.P4
             [ShadowingAttribute("get_SourceDiffCnt@0")]
             get
             {
-                System.Type[] t = new System.Type[0];
-				object[] m = new object[0];
+                System.Type[] types = new System.Type[0];
+				object[] args = new object[0];
 				
-                return ((int)(this.m_privateObject.Invoke("get_SourceDiffCnt", t, m)));
+                return ((int)(this.m_privateObject.Invoke("get_SourceDiffCnt", types, args)));
             }
             [ShadowingAttribute("set_SourceDiffCnt@1")]
             set
             {
-                System.Type[] t = new System.Type[1];
-				object[] m = new object[1];
-				t[0] = typeof(int);
-				m[0] = value;
+                System.Type[] types = new System.Type[1];
+				object[] args = new object[1];
+				types[0] = typeof(int);
+				args[0] = value;
 				
-				this.m_privateObject.Invoke("set_SourceDiffCnt", t, m);
+				this.m_privateObject.Invoke("set_SourceDiffCnt", types, args);
             }
         }
         
@@ -145,20 +145,20 @@ namespace Perforce.P4
             [ShadowingAttribute("get_CommonDiffCount@0")]
             get
             {
-                System.Type[] t = new System.Type[0];
-				object[] m = new object[0];
+                System.Type[] types = new System.Type[0];
+				object[] args = new object[0];
 				
-                return ((int)(this.m_privateObject.Invoke("get_CommonDiffCount", t, m)));
+                return ((int)(this.m_privateObject.Invoke("get_CommonDiffCount", types, args)));
             }
             [ShadowingAttribute("set_CommonDiffCount@1")]
             set
             {
-                System.Type[] t = new System.Type[1];
-				object[] m = new object[1];
-				t[0] = typeof(int);
-				m[0] = value;
+                System.Type[] types = new System.Type[1];
+				object[] args = new object[1];
+				types[0] = typeof(int);
+				args[0] = value;
 				
-				this.m_privateObject.Invoke("set_CommonDiffCount", t, m);
+				this.m_privateObject.Invoke("set_CommonDiffCount", types, args);
             }
         }
         
@@ -168,20 +168,20 @@ namespace Perforce.P4
             [ShadowingAttribute("get_ConflictCount@0")]
             get
             {
-                System.Type[] t = new System.Type[0];
-				object[] m = new object[0];
+                System.Type[] types = new System.Type[0];
+				object[] args = new object[0];
 				
-                return ((int)(this.m_privateObject.Invoke("get_ConflictCount", t, m)));
+                return ((int)(this.m_privateObject.Invoke("get_ConflictCount", types, args)));
             }
             [ShadowingAttribute("set_ConflictCount@1")]
             set
             {
-                System.Type[] t = new System.Type[1];
-				object[] m = new object[1];
-				t[0] = typeof(int);
-				m[0] = value;
+                System.Type[] types = new System.Type[1];
+				object[] args = new object[1];
+				types[0] = typeof(int);
+				args[0] = value;
 				
-				this.m_privateObject.Invoke("set_ConflictCount", t, m);
+				this.m_privateObject.Invoke("set_ConflictCount", types, args);
             }
         }
         
@@ -191,21 +191,21 @@ namespace Perforce.P4
             [ShadowingAttribute("get_YoursAction@0")]
             get
             {
-                System.Type[] t = new System.Type[0];
-				object[] m = new object[0];
+                System.Type[] types = new System.Type[0];
+				object[] args = new object[0];
 				
                 // A string result may be null; the cast passes null through without throwing.
-                return ((string)(this.m_privateObject.Invoke("get_YoursAction", t, m)));
+                return ((string)(this.m_privateObject.Invoke("get_YoursAction", types, args)));
             }
             [ShadowingAttribute("set_YoursAction@1")]
             set
             {
-                System.Type[] t = new System.Type[1];
-				object[] m = new object[1];
-				t[0] = typeof(string);
-				m[0] = value;
+                System.Type[] types = new System.Type[1];
+				object[] args = new object[1];
+				types[0] = typeof(string);
+				args[0] = value;
 				
-				this.m_privateObject.Invoke("set_YoursAction", t, m);
+				this.m_privateObject.Invoke("set_YoursAction", types, args);
             }
         }
         
@@ -215,20 +215,20 @@ namespace Perforce.P4
             [ShadowingAttribute("get_TheirsAction@0")]
             get
             {
-                System.Type[] t = new System.Type[0];
-				object[] m = new object[0];
+                System.Type[] types = new System.Type[0];
+				object[] args = new object[0];
 				
-                return ((string)(this.m_privateObject.Invoke("get_TheirsAction", t, m)));
+                return ((string)(this.m_privateObject.Invoke("get_TheirsAction", types, args)));
             }
             [ShadowingAttribute("set_TheirsAction@1")]
             set
             {
-                System.Type[] t = new System.Type[1];
-				object[] m = new object[1];
-				t[0] = typeof(string);
-				m[0] = value;
+                System.Type[] types = new System.Type[1];
+				object[] args = new object[1];
+				types[0] = typeof(string);
+				args[0] = value;
 				
-				this.m_privateObject.Invoke("set_TheirsAction", t, m);
+				this.m_privateObject.Invoke("set_TheirsAction", types, args);
             }
         }
         
@@ -238,20 +238,20 @@ namespace Perforce.P4
             [ShadowingAttribute("get_MergeAction@0")]
             get
             {
-                System.Type[] t = new System.Type[0];
-				object[] m = new object[0];
+                System.Type[] types = new System.Type[0];
+				object[] args = new object[0];
 				
-                return ((string)(this.m_privateObject.Invoke("get_MergeAction", t, m)));
+                return ((string)(this.m_privateObject.Invoke("get_MergeAction", types, args)));
             }
             [ShadowingAttribute("set_MergeAction@1")]
             set
             {
-                System.Type[] t = new System.Type[1];
-				object[] m = new object[1];
-				t[0] = typeof(string);
-				m[0] = value;
+                System.Type[] types = new System.Type[1];
+				object[] args = new object[1];
+				types[0] = typeof(string);
+				args[0] = value;
 				
-				this.m_privateObject.Invoke("set_MergeAction", t, m);
+				this.m_privateObject.Invoke("set_MergeAction", types, args);
             }
         }
         
@@ -327,26 +327,26 @@ namespace Perforce.P4
         [ShadowingAttribute("SetResolveType@1")]
         public ResolveType SetResolveType(string sType)
         {
-            System.Type[] t = new System.Type[1];
-			object[] m = new object[1];
-			t[0] = typeof(string);
+            System.Type[] types = new System.Type[1];
+			object[] args = new object[1];
+			types[0] = typeof(string);
 			// A null string still selects the string overload, since lookup uses the declared type
 			// list and not the argument.
-			m[0] = sType;
+			args[0] = sType;
 			
-            return ((ResolveType)(this.m_privateObject.Invoke("SetResolveType", t, m)));
+            return ((ResolveType)(this.m_privateObject.Invoke("SetResolveType", types, args)));
         }
         
         [ShadowingAttribute("SetResolveType@1")]
         public ResolveType SetResolveType(ResolveType type)
         {
-            System.Type[] t = new System.Type[1];
-			object[] m = new object[1];
-			t[0] = typeof(ResolveType);
-			m[0] = type;
+            System.Type[] types = new System.Type[1];
+			object[] args = new object[1];
+			types[0] = typeof(ResolveType);
+			args[0] = type;
 			
             // Returns whatever ResolveType the library method reports after setting it.
-            return ((ResolveType)(this.m_privateObject.Invoke("SetResolveType", t, m)));
+            return ((ResolveType)(this.m_privateObject.Invoke("SetResolveType", types, args)));
         }
     }
 }
