@@ -153,8 +153,7 @@ void Resolved(Command& cmd)
     {
         return;
     }
-    std::vector<std::string> files = ws.FilesOrAll(args.files);
-    ws.ForFiles(files, ws.OpenedFiles(), NotOpened, NotResolved, [&](const FileRef& ref, const std::string&) {
+    ws.ForFiles(ws.FilesOrAll(args.files), ws.OpenedFiles(), NotOpened, NotResolved, [&](const FileRef& ref, const std::string&) {
         const OpenFile& open = ws.Opened()[ref.depot];
         if (open.fromFile.empty() || open.how.empty() || open.how == "branch from")
         {
@@ -199,8 +198,7 @@ void LabelSync(Command& cmd)
             candidates.push_back(depot);
         }
     }
-    std::vector<std::string> files = ws.FilesOrAll(args.files);
-    ws.ForFiles(files, candidates, NoSuchFile, UpToDate, [&](const FileRef& ref, const std::string&) {
+    ws.ForFiles(ws.FilesOrAll(args.files), candidates, NoSuchFile, UpToDate, [&](const FileRef& ref, const std::string&) {
         int have = ws.HaveRev(ref.depot), labeled = label.count(ref.depot) ? label[ref.depot] : 0;
         bool remove = args.Has("-d") || (!have && !args.Has("-a"));
         if ((remove && !labeled) || (!remove && (!have || have == labeled)))

@@ -211,8 +211,7 @@ View::View(const std::string& text)
         {
             continue;
         }
-        bool exclude = left[0] == '-';
-        Add(left[0] == '-' || left[0] == '+' ? left.substr(1) : left, right, exclude, left[0] == '+');
+        Add(left[0] == '-' || left[0] == '+' ? left.substr(1) : left, right, left[0] == '-', left[0] == '+');
     }
 }
 
