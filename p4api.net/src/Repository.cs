@@ -640,7 +640,7 @@ namespace Perforce.P4
 
         public IList<FileMetaData> GetFileMetaData(Options options, params FileSpec[] filespecs)
         {
-            return GetFileMetaData((IList<FileSpec>)filespecs, options);
+            return GetFileMetaData(filespecs, options);
         }
 
         public IList<FileMetaData> GetFileMetaData(IList<FileSpec> filespecs, Options options)
@@ -650,7 +650,7 @@ namespace Perforce.P4
 
         public IList<File> GetFiles(Options options, params FileSpec[] filespecs)
         {
-            return GetFiles((IList<FileSpec>)filespecs, options);
+            return GetFiles(filespecs, options);
         }
 
         public IList<File> GetFiles(IList<FileSpec> filespecs, Options options)
@@ -660,7 +660,7 @@ namespace Perforce.P4
 
         public IList<String> GetDepotDirs(Options options, params String[] dirs)
         {
-            return GetDepotDirs((IList<String>)dirs, options);
+            return GetDepotDirs(dirs, options);
         }
 
         public IList<String> GetDepotDirs(IList<String> dirs, Options options)
@@ -673,7 +673,7 @@ namespace Perforce.P4
         /// </summary>
         public IList<String> GetFileContents(Options options, params FileSpec[] filespecs)
         {
-            return GetFileContents((IList<FileSpec>)filespecs, options);
+            return GetFileContents(filespecs, options);
         }
 
         public IList<String> GetFileContents(IList<FileSpec> filespecs, Options options)
@@ -683,7 +683,7 @@ namespace Perforce.P4
 
         public IList<object> GetFileContentsEx(Options options, params FileSpec[] filespecs)
         {
-            return GetFileContentsEx((IList<FileSpec>)filespecs, options);
+            return GetFileContentsEx(filespecs, options);
         }
 
         /// <summary>
@@ -735,7 +735,7 @@ namespace Perforce.P4
 
         public IList<FileHistory> GetFileHistory(Options options, params FileSpec[] filespecs)
         {
-            return GetFileHistory((IList<FileSpec>)filespecs, options);
+            return GetFileHistory(filespecs, options);
         }
 
         /// <summary>
