@@ -88,13 +88,11 @@ namespace Perforce.P4
             {
                 Type[] types;
                 object[] args;
-                string c;
                 types = new System.Type[0];
                 args = new object[0];
                 // The cast to string assumes the property getter returns a string. A null result
                 // passes through unchanged.
-                c = ((string)(this.m_privateObject.Invoke("get_Name", types, args)));
-                return c;
+                return ((string)(this.m_privateObject.Invoke("get_Name", types, args)));
             }
             [ShadowingAttribute("set_Name@1")]
             set
@@ -119,11 +117,9 @@ namespace Perforce.P4
             {
                 Type[] types;
                 object[] args;
-                string c;
                 types = new System.Type[0];
                 args = new object[0];
-                c = ((string)(this.m_privateObject.Invoke("get_HostName", types, args)));
-                return c;
+                return ((string)(this.m_privateObject.Invoke("get_HostName", types, args)));
             }
             [ShadowingAttribute("set_HostName@1")]
             set
@@ -150,11 +146,9 @@ namespace Perforce.P4
             {
                 Type[] types;
                 object[] args;
-                string c;
                 types = new System.Type[0];
                 args = new object[0];
-                c = ((string)(this.m_privateObject.Invoke("get_Address", types, args)));
-                return c;
+                return ((string)(this.m_privateObject.Invoke("get_Address", types, args)));
             }
             [ShadowingAttribute("set_Address@1")]
             set
@@ -177,11 +171,9 @@ namespace Perforce.P4
             {
                 Type[] types;
                 object[] args;
-                string c;
                 types = new System.Type[0];
                 args = new object[0];
-                c = ((string)(this.m_privateObject.Invoke("get_CurrentDirectory", types, args)));
-                return c;
+                return ((string)(this.m_privateObject.Invoke("get_CurrentDirectory", types, args)));
             }
             [ShadowingAttribute("set_CurrentDirectory@1")]
             set
@@ -204,11 +196,9 @@ namespace Perforce.P4
             {
                 Type[] types;
                 object[] args;
-                string c;
                 types = new System.Type[0];
                 args = new object[0];
-                c = ((string)(this.m_privateObject.Invoke("get_Root", types, args)));
-                return c;
+                return ((string)(this.m_privateObject.Invoke("get_Root", types, args)));
             }
             [ShadowingAttribute("set_Root@1")]
             set
