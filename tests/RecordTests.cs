@@ -44,6 +44,7 @@ namespace Perforce.P4.Tests
             Assert.Equal("ann", md.Attributes["owner"]);
             Assert.Equal(ResolveAction.MergeFrom, md.ResolveRecords[0].ResolveAction);
             Assert.Equal(4, md.ResolveRecords[0].ResolveEndFromRev);
+            Assert.Null(FileMetaData_Accessor.AttachShadow(new FileMetaData())._action);
         }
 
         [Fact]

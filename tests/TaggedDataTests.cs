@@ -46,9 +46,15 @@ namespace Perforce.P4.Tests
             SimpleList_Accessor<TaggedObject> acc = SimpleList_Accessor<TaggedObject>.AttachShadow(records);
             Assert.Equal(0, acc.Add(first));
             Assert.Equal(1, acc.Add(second));
-            Assert.Same(acc.Tail, acc.Head.Next);
+            Assert.Same(acc.Tail.Target, acc.Head.Next.Target);
+            Assert.Null(acc.Tail.Next);
             Assert.Equal(new[] { first, second }, acc.ToArray());
             Assert.Equal(new[] { first, second }, (TaggedObjectList)OptionsTests.Op(typeof(TaggedObjectList_Accessor), "op_Explicit", records));
+
+            SimpleList_Accessor<TaggedObject_Accessor> shadows = SimpleList_Accessor<TaggedObject_Accessor>.AttachShadow(new SimpleList<TaggedObject>());
+            shadows.Add(TaggedObject_Accessor.AttachShadow(first));
+            shadows.Add(TaggedObject_Accessor.AttachShadow(second));
+            Assert.Same(shadows.Tail.Target, shadows.Head.Next.Target);
         }
     }
 }

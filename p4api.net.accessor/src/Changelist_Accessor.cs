@@ -270,7 +270,7 @@ namespace Perforce.P4
                 object o = m_privateObject.GetField("_type");
                 System.Type s_t = typeof(StringEnum_Accessor<global::ChangeListType>);
                 // Wraps the raw field value in its accessor, a shadow type.
-                if (s_t.IsSubclassOf(typeof(BaseShadow)))
+                if (o != null && s_t.IsSubclassOf(typeof(BaseShadow)))
                 {
                     MethodInfo s_method = s_t.GetMethod("AttachShadow");
                     object[] s_params = new object[1];

@@ -188,7 +188,7 @@ namespace Perforce.P4
                 Type type = typeof(StringEnum_Accessor<SubmitType>);
                 // The accessor type derives from BaseShadow, so its AttachShadow wraps the raw
                 // field object before the cast below.
-                if (type.IsSubclassOf(typeof(BaseShadow)))
+                if (obj != null && type.IsSubclassOf(typeof(BaseShadow)))
                 {
                     System.Reflection.MethodInfo mi = type.GetMethod(@"AttachShadow");
                     object[] args = new object[1];

@@ -328,7 +328,7 @@ public class Client_Accessor : BaseShadow
             object value = m_privateObject.GetField("_lineEnd");
             // The accessor type derives from BaseShadow, so its AttachShadow wraps the raw field
             // value before the cast.
-            return (StringEnum_Accessor<LineEnd>)(typeof(StringEnum_Accessor<LineEnd>).IsSubclassOf(typeof(BaseShadow)) ? typeof(StringEnum_Accessor<LineEnd>).GetMethod("AttachShadow").Invoke(null, new object[] { value }) : value);
+            return (StringEnum_Accessor<LineEnd>)(value != null && typeof(StringEnum_Accessor<LineEnd>).IsSubclassOf(typeof(BaseShadow)) ? typeof(StringEnum_Accessor<LineEnd>).GetMethod("AttachShadow").Invoke(null, new object[] { value }) : value);
         }
         set
         {

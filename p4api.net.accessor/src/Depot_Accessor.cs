@@ -321,7 +321,7 @@ namespace Perforce.P4
                 // generic type derives from BaseShadow.
                 object obj2 = this.m_privateObject.GetField("_type");
                 Type type = typeof(StringEnum_Accessor<DepotType>);
-                if (type.IsSubclassOf(typeof(BaseShadow)))
+                if (obj2 != null && type.IsSubclassOf(typeof(BaseShadow)))
                 {
                     object[] args = new object[] { obj2 };
                     obj2 = type.GetMethod("AttachShadow").Invoke(null, args);

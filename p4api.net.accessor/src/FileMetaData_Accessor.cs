@@ -1263,10 +1263,10 @@ namespace Perforce.P4
                 // This is the accessor type this property returns.
                 Type t = typeof(global::Perforce.P4.StringEnum_Accessor<global::Perforce.P4.FileAction>);
 
-                // The raw field value is wrapped through its AttachShadow method only when the
-                // checked type derives from BaseShadow. Otherwise the raw value goes straight to
-                // the cast below.
-                if (t.IsSubclassOf(typeof(global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)))
+                // The raw field value is wrapped through its AttachShadow method only when it is
+                // not null and the checked type derives from BaseShadow. Otherwise the raw value
+                // goes straight to the cast below.
+                if (val != null && t.IsSubclassOf(typeof(global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)))
                 {
                     // AttachShadow is looked up by name and called as a static method, so a null
                     // first argument to Invoke is required.
@@ -1322,7 +1322,7 @@ namespace Perforce.P4
 
                 // Wrapping through AttachShadow happens only when the checked type derives from
                 // BaseShadow.
-                if (t.IsSubclassOf(typeof(global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)))
+                if (val != null && t.IsSubclassOf(typeof(global::Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)))
                 {
                     MethodInfo attachShadow = t.GetMethod("AttachShadow");
                     object[] args = new object[] { val };

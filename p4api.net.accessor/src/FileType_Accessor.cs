@@ -157,7 +157,7 @@ protected static PrivateType m_privateType = new PrivateType("p4api.net, Version
             {
                 object field = m_privateObject.GetField("_baseType");
                 System.Type type = typeof(StringEnum_Accessor<BaseFileType>);
-                if (type.IsSubclassOf(typeof(BaseShadow)))
+                if (field != null && type.IsSubclassOf(typeof(BaseShadow)))
                 {
                     System.Reflection.MethodInfo attachShadow = type.GetMethod("AttachShadow");
                     object[] args = new object[1];

@@ -472,7 +472,7 @@ namespace Perforce.P4
                 Type t = typeof(StringEnum_Accessor<SpecFieldDataType>);
                 // The stored value is wrapped in its accessor, a shadow class, before the cast
                 // below.
-                if (t.IsSubclassOf(typeof(BaseShadow)))
+                if (value != null && t.IsSubclassOf(typeof(BaseShadow)))
                 {
                     System.Reflection.MethodInfo m = t.GetMethod("AttachShadow");
                     object[] args = new object[1];
@@ -510,7 +510,7 @@ namespace Perforce.P4
                 // without going through the property.
                 object value = m_privateObject.GetField("_fieldType");
                 Type t = typeof(StringEnum_Accessor<SpecFieldFieldType>);
-                if (t.IsSubclassOf(typeof(BaseShadow)))
+                if (value != null && t.IsSubclassOf(typeof(BaseShadow)))
                 {
                     System.Reflection.MethodInfo m = t.GetMethod("AttachShadow");
                     object[] args = new object[1];

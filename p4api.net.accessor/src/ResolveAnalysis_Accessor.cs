@@ -268,7 +268,7 @@ namespace Perforce.P4
 				// Checks that the accessor type derives from BaseShadow before looking up
 				// AttachShadow on it.
 				System.Type t = typeof(StringEnum_Accessor<ResolveType>);
-				if ((t.IsSubclassOf(typeof(BaseShadow)) == true))
+				if (((o != null) && (t.IsSubclassOf(typeof(BaseShadow)) == true)))
 				{
 				    System.Reflection.MethodInfo m = t.GetMethod("AttachShadow");
 				    object[] p = new object[1];

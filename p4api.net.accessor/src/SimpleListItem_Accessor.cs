@@ -69,31 +69,32 @@ public class SimpleListItem_Accessor<T> : Microsoft.VisualStudio.TestTools.UnitT
     }
 
     [Microsoft.VisualStudio.TestTools.UnitTesting.Shadowing("Next")]
-    public Perforce.P4.SimpleListItem<T> Next
+    public SimpleListItem_Accessor<T> Next
     {
         [Microsoft.VisualStudio.TestTools.UnitTesting.Shadowing("get_Next@0")]
         get
         {
             System.Type[] argumentTypes = new System.Type[0];
             object[] arguments = new object[0];
-            // The raw object returned by the library; it is null at the end of the list.
+            // The raw object returned by the library; it is null at the end of the list and is
+            // then returned as null.
             object obj = this.m_privateObject.Invoke("get_Next", argumentTypes, arguments);
-            System.Type shadowType = typeof(Perforce.P4.SimpleListItem<>);
-            if (shadowType.IsSubclassOf(typeof(Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)))
+            System.Type shadowType = typeof(SimpleListItem_Accessor<T>);
+            if (obj != null && shadowType.IsSubclassOf(typeof(Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow)))
             {
                 System.Reflection.MethodInfo attachShadow = shadowType.GetMethod("AttachShadow");
                 obj = attachShadow.Invoke(null, new object[] { obj });
             }
-            return ((Perforce.P4.SimpleListItem<T>)(obj));
+            return ((SimpleListItem_Accessor<T>)(obj));
         }
         [Microsoft.VisualStudio.TestTools.UnitTesting.Shadowing("set_Next@1")]
         set
         {
             System.Type[] argumentTypes = new System.Type[1];
             object[] arguments = new object[1];
-            // The parameter type is built by closing SimpleListItem over T, so the setter overload
-            // matches the library's own generic instance.
-            argumentTypes[0] = Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow.GetTargetType(typeof(SimpleListItem<>).MakeGenericType(new System.Type[] {
+            // The parameter type is built by closing this accessor over T and mapping it to its
+            // target, so the setter overload matches the library's own generic instance.
+            argumentTypes[0] = Microsoft.VisualStudio.TestTools.UnitTesting.BaseShadow.GetTargetType(typeof(SimpleListItem_Accessor<>).MakeGenericType(new System.Type[] {
                             typeof(T)}));
             arguments[0] = value;
             if (value != null)

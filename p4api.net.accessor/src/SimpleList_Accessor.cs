@@ -121,50 +121,49 @@ namespace Perforce.P4
         }
 
         [ShadowingAttribute(@"Head")]
-        public SimpleListItem<T> Head
+        public SimpleListItem_Accessor<T> Head
         {
             [ShadowingAttribute(@"get_Head@0")]
             get
             {
                 object[] args = new object[0];
                 Type[] types = new Type[0];
-                // The shadow is attached through a static AttachShadow method found by reflection,
-                // and only if the declared property type is itself a shadow. Otherwise the
-                // returned item is cast as is.
-                var r = m_privateObject.Invoke(@"get_Head", types, args);var t = typeof(SimpleListItem<T>);if(t.IsSubclassOf(typeof(BaseShadow))){var c = t.GetMethod(@"AttachShadow");r = c.Invoke(null, new object[] { r });}
-                return (SimpleListItem<T>)r;
+                // The item is wrapped in its accessor through the static AttachShadow method found
+                // by reflection. An empty list has no head, and null is returned as it is.
+                var r = m_privateObject.Invoke(@"get_Head", types, args);var t = typeof(SimpleListItem_Accessor<T>);if(r != null && t.IsSubclassOf(typeof(BaseShadow))){var c = t.GetMethod(@"AttachShadow");r = c.Invoke(null, new object[] { r });}
+                return (SimpleListItem_Accessor<T>)r;
             }
             [ShadowingAttribute(@"set_Head@1")]
             set
             {
-                // The value is passed without unwrapping. The setter receives whatever object the
-                // test supplies.
+                // The accessor is unwrapped to its target, and the parameter type is mapped to the
+                // library's SimpleListItem of the target of T. Null is passed as null.
                 object[] args = new object[] { 
-						value};
+						(value != null) ? value.Target : null};
                 Type[] types = new Type[] { 
-						typeof(SimpleListItem<T>)};
+						BaseShadow.GetTargetType(typeof(SimpleListItem_Accessor<T>))};
                 m_privateObject.Invoke(@"set_Head", types, args);
             }
         }
 
         [ShadowingAttribute(@"Tail")]
-        public SimpleListItem<T> Tail
+        public SimpleListItem_Accessor<T> Tail
         {
             [ShadowingAttribute(@"get_Tail@0")]
             get
             {
                 object[] args = new object[0];
                 Type[] types = new Type[0];
-                var r = m_privateObject.Invoke(@"get_Tail", types, args);var t = typeof(SimpleListItem<T>);if(t.IsSubclassOf(typeof(BaseShadow))){var c = t.GetMethod(@"AttachShadow");r = c.Invoke(null, new object[] { r });}
-                return (SimpleListItem<T>)r;
+                var r = m_privateObject.Invoke(@"get_Tail", types, args);var t = typeof(SimpleListItem_Accessor<T>);if(r != null && t.IsSubclassOf(typeof(BaseShadow))){var c = t.GetMethod(@"AttachShadow");r = c.Invoke(null, new object[] { r });}
+                return (SimpleListItem_Accessor<T>)r;
             }
             [ShadowingAttribute(@"set_Tail@1")]
             set
             {
                 object[] args = new object[] { 
-						value};
+						(value != null) ? value.Target : null};
                 Type[] types = new Type[] { 
-						typeof(SimpleListItem<T>)};
+						BaseShadow.GetTargetType(typeof(SimpleListItem_Accessor<T>))};
                 m_privateObject.Invoke(@"set_Tail", types, args);
             }
         }
@@ -696,8 +695,8 @@ namespace Perforce.P4
         {
             get
             {
-                // The shadow is attached when the checked accessor type derives from BaseShadow.
-                var r = m_privateObject.GetField(@"_type");var t = typeof(StringEnum_Accessor<StreamType>);if(t.IsSubclassOf(typeof(BaseShadow))){var c = t.GetMethod(@"AttachShadow");r = c.Invoke(null, new object[] { r });}
+                // A value gets its shadow when the checked accessor type derives from BaseShadow.
+                var r = m_privateObject.GetField(@"_type");var t = typeof(StringEnum_Accessor<StreamType>);if(r != null && t.IsSubclassOf(typeof(BaseShadow))){var c = t.GetMethod(@"AttachShadow");r = c.Invoke(null, new object[] { r });}
                 return (StringEnum_Accessor<StreamType>)r;
             }
             set

@@ -152,7 +152,7 @@ namespace Perforce.P4
                 // The accessor of StringEnum of FileAction is a shadow, so the value is wrapped
                 // in it.
                 Type targetType = typeof(StringEnum_Accessor<FileAction>);
-                if (targetType.IsSubclassOf(typeof(BaseShadow)))
+                if (o != null && targetType.IsSubclassOf(typeof(BaseShadow)))
                 {
                     o = targetType.GetMethod("AttachShadow").Invoke(null, new object[] { o });
                 }

@@ -85,7 +85,7 @@ namespace Perforce.P4
             argTypes[0] = typeof(string);
             arguments[0] = s;
             object target = m_privateType.InvokeStatic("op_Implicit", argTypes, arguments);
-            if (typeof(StringEnum_Accessor<T>).IsSubclassOf(typeof(BaseShadow))) { target = typeof(StringEnum_Accessor<T>).GetMethod("AttachShadow").Invoke(null, new Object[] { target }); }
+            if (target != null && typeof(StringEnum_Accessor<T>).IsSubclassOf(typeof(BaseShadow))) { target = typeof(StringEnum_Accessor<T>).GetMethod("AttachShadow").Invoke(null, new Object[] { target }); }
             return (StringEnum_Accessor<T>)target;
         }
 

@@ -363,7 +363,7 @@ namespace Perforce.P4
                 object result = m_privateObject.GetField(@"_type");
                 System.Type type = typeof(StringEnum_Accessor<UserType>);
                 // The accessor type derives from BaseShadow, so the raw object is wrapped in it.
-                if (type.IsSubclassOf(typeof(BaseShadow))) {
+                if (result != null && type.IsSubclassOf(typeof(BaseShadow))) {
                     System.Reflection.MethodInfo method = type.GetMethod("AttachShadow");
                     object[] arguments = new object[] {
                             result};
